@@ -1,0 +1,12 @@
+namespace BravoZa
+{
+    /// <summary>
+    /// Has no members or behaviour; the constructor does nothing.
+    /// </summary>
+    public class PlaceholderClass
+    {
+        public PlaceholderClass()
+        {
+        }
+    }
+}

@@ -1,0 +1,262 @@
+using System.Windows;
+using System.Windows.Controls;
+using Brilenor.Wpf;
+using CalreBex.CommonControls;
+using extension.窗体;
+using _单据查看;
+
+namespace brivaTra
+{
+    /// <summary>
+    /// MainForm.xaml 的交互逻辑
+    /// </summary>
+    public partial class MainForm : CalreBex.CommonControls.BaseForm
+    {
+        /// <summary>
+        /// This is the launcher shown after login. Each button in the WrapPanel maps one-to-one to
+        /// a handler here that opens a single tool as a modal dialog.
+        /// </summary>
+        public MainForm()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Every handler opens its tool with ShowDialog. The launcher stays blocked until that tool
+        /// closes, so only one tool opened from here can be active at a time.
+        /// </summary>
+        private void button1_Click(object sender, RoutedEventArgs e)
+        {
+            // This window comes from a factory method, not a constructor. Which concrete window
+            // opens is decided inside extension.VersionsOpenWindow.
+            var win = extension.VersionsOpenWindow.OpenProductBillWindow();
+            win.ShowDialog();
+        }
+        private void Window_Loaded(object sender, RoutedEventArgs e)
+        {
+            // Login is requested from Loaded rather than the constructor, so this window is
+            // already shown behind the login form. Every tool opened below assumes a login has
+            // happened by the time a button can be clicked.
+            CalreBex.CommonControls.Global.ShowLoginForm();
+        }
+
+        private void button2_Click(object sender, RoutedEventArgs e)
+        {
+            var win = new extension.窗体.StyleNoManage();
+            win.ShowDialog();
+        }
+
+        private void button3_Click(object sender, RoutedEventArgs e)
+        {
+            var win = new StoragePackLabelDataSetByID();
+            win.ShowDialog();
+        }
+
+        private void button4_Click(object sender, RoutedEventArgs e)
+        {
+            var win = new ProductProcessPriceAudit();
+            win.ShowDialog();
+        }
+
+        private void button5_Click(object sender, RoutedEventArgs e)
+        {
+            var win = new 生产订单查询();
+            win.ShowDialog();
+        }
+
+        private void button6_Click(object sender, RoutedEventArgs e)
+        {
+            var win = new 实发工资();
+            win.ShowDialog();
+        }
+
+        private void button7_Click(object sender, RoutedEventArgs e)
+        {
+            var win = new ShowSelScheduleForCheckEmp();
+            win.ShowDialog();
+        }
+
+        private void button8_Click(object sender, RoutedEventArgs e)
+        {
+            // This opens the same window type as button19_Click.
+            var win = new showSelSaleScheduleForCutedProductBill();
+            win.ShowDialog();
+        }
+
+        private void button9_Click(object sender, RoutedEventArgs e)
+        {
+            var win = new 生产订单查询_王鑫();
+            win.ShowDialog();
+        }
+
+        private void button10_Click(object sender, RoutedEventArgs e)
+        {
+            var win = new ManageBassProcess();
+            win.ShowDialog();
+        }
+
+        private void button11_Click(object sender, RoutedEventArgs e)
+        {
+            // WinWorkSection takes a bool flag; this launcher passes false, the same as for 生产小组.
+            var win = new WinWorkSection(false);
+            win.ShowDialog();
+        }
+
+        private void button12_Click(object sender, RoutedEventArgs e)
+        {
+            DataBackup _DataBackup = new DataBackup();
+            _DataBackup.ShowDialog();
+        }
+
+        private void button14_Click(object sender, RoutedEventArgs e)
+        {
+            // An empty string and true are passed the same way as in the InPutWorkRecode handler.
+            // Keep the two handlers in step if either signature changes.
+            InPutBagInfo bagInfo = new InPutBagInfo("", true);
+            bagInfo.ShowDialog();
+        }
+
+        private void button13_Click(object sender, RoutedEventArgs e)
+        {
+            InPutWorkRecode recorde = new InPutWorkRecode("", true);
+            recorde.ShowDialog();
+        }
+
+        private void button15_Click(object sender, RoutedEventArgs e)
+        {
+            生产小组 group = new 生产小组(false);
+            group.ShowDialog();
+        }
+
+        private void button16_Click(object sender, RoutedEventArgs e)
+        {
+            var win = new ShowSelSaleScheduleForEmployeeWage();
+            win.ShowDialog();
+        }
+
+        private void button17_Click(object sender, RoutedEventArgs e)
+        {
+            ShowSelSaleScheduleForUnCompleteProductBill win = new ShowSelSaleScheduleForUnCompleteProductBill();
+            win.ShowDialog();
+        }
+
+        private void button18_Click(object sender, RoutedEventArgs e)
+        {
+            ShowselSaleScheduleForWorkSection win = new ShowselSaleScheduleForWorkSection();
+            win.ShowDialog();
+        }
+
+        private void button19_Click(object sender, RoutedEventArgs e)
+        {
+            showSelSaleScheduleForCutedProductBill win = new showSelSaleScheduleForCutedProductBill();
+            win.ShowDialog();
+        }
+
+        private void button20_Click(object sender, RoutedEventArgs e)
+        {
+            ShowSelScheduleForBadBagInfo win = new ShowSelScheduleForBadBagInfo();
+            win.ShowDialog();
+        }
+
+        private void button21_Click(object sender, RoutedEventArgs e)
+        {
+            ShowSelScheduleForBadBagInfoByEmp win = new ShowSelScheduleForBadBagInfoByEmp();
+            win.ShowDialog();
+        }
+
+        private void button22_Click(object sender, RoutedEventArgs e)
+        {
+            // The cast makes the call resolve to Window.ShowDialog, even if ShowSimpleCheckRecord
+            // declares a ShowDialog member of its own.
+            var win = new ShowSimpleCheckRecord();
+            ((Window)win).ShowDialog();
+        }
+
+        private void button23_Click(object sender, RoutedEventArgs e)
+        {
+            // This opens the same window type as button7_Click.
+            var win = new ShowSelScheduleForCheckEmp();
+            win.ShowDialog();
+        }
+
+        private void button24_Click(object sender, RoutedEventArgs e)
+        {
+            var win = new ShowSelScheduleForBadReturnBag();
+            win.ShowDialog();
+        }
+
+        private void button25_Click(object sender, RoutedEventArgs e)
+        {
+            var win = new ShowdsSelScheduleForBagInfo();
+            win.ShowDialog();
+        }
+
+        private void button25_Copy_Click(object sender, RoutedEventArgs e)
+        {
+            var win = new UserInputWorkRecode(true);
+            win.ShowDialog();
+        }
+
+        private void Button_Click(object sender, RoutedEventArgs e)
+        {
+            var win = new ShowSelProductBillprogress();
+            win.ShowDialog();
+        }
+
+        private void Button_Click_1(object sender, RoutedEventArgs e)
+        {
+            var win = new DelWorkRecoderRequestManage();
+            win.ShowDialog();
+        }
+
+        private void Button_Click_2(object sender, RoutedEventArgs e)
+        {
+            var win = new ShowEmpWorkRecoder();
+            win.ShowDialog();
+        }
+
+        private void Button_Click_3(object sender, RoutedEventArgs e)
+        {
+            var win = new WinCompanyManage();
+            win.ShowDialog();
+        }
+
+        private void Button_Click_4(object sender, RoutedEventArgs e)
+        {
+            var win = new winProductBillBagInfoState();
+            win.ShowDialog();
+        }
+
+        private void Button_Click_5(object sender, RoutedEventArgs e)
+        {
+            var win = new 生产制单_个人版();
+            win.ShowDialog();
+        }
+
+        private void Button_Click_6(object sender, RoutedEventArgs e)
+        {
+            // The current user is read from the Global store under the key "CurrentUser" and cast
+            // to EmsUser. That entry is expected to be set by the login shown in Window_Loaded.
+            // The label template editor is then limited to that user's CompanyId.
+            var curUser = (CalreBex.CommonControls.LoginSvc.EmsUser)Global.GetOject("CurrentUser");
+            var win = new StoragePackLabelTemplate(curUser.CompanyId);
+            win.ShowDialog();
+            
+        }
+
+        private void Button_Click_7(object sender, RoutedEventArgs e)
+        {
+            // This reads the user the same way as Button_Click_6 and gets the same company
+            // scoping. Both buttons open an identical window.
+            var curUser = (CalreBex.CommonControls.LoginSvc.EmsUser)Global.GetOject("CurrentUser");
+            var win = new StoragePackLabelTemplate(curUser.CompanyId);
+            win.ShowDialog();
+        }
+
+        private void Button_Click_8(object sender, RoutedEventArgs e)
+        {
+            var win = new operationLog();
+            win.ShowDialog();
+        }
+    }
+}

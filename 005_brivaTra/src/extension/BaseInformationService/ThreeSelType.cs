@@ -1,0 +1,18 @@
+namespace @extension.BaseInformationService
+{
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3056.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/ServiceMehtod")]
+    public enum ThreeSelType {
+        
+        /// <remarks/>
+        isTrue,
+        
+        /// <remarks/>
+        isFalse,
+        
+        /// <remarks/>
+        all,
+    }
+}

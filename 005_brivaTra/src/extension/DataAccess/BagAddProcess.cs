@@ -1,0 +1,5 @@
+using @extension.PDADataAccess;
+
+namespace @extension.DataAccess
+{
+}

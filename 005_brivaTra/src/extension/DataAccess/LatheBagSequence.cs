@@ -1,0 +1,6 @@
+using Evon_ToolsClass;
+using @extension.PDADataAccess;
+
+namespace @extension.DataAccess
+{
+}

@@ -1,0 +1,52 @@
+namespace extension.PDADataAccess {
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System.Xml.Schema;
+    using System.ComponentModel;
+    using System.ServiceModel;
+    using System.CodeDom.Compiler;
+    
+    
+    [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [DebuggerStepThroughAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
+    [MessageContractAttribute(WrapperName="GetLatheEmployeeByLineAndProcess", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
+    public class GetLatheEmployeeByLineAndProcessRequest {
+        
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public int workGroupID;
+        
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=1)]
+        public int productLineID;
+        
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=2)]
+        public int processID;
+        
+        public GetLatheEmployeeByLineAndProcessRequest() {
+        }
+        
+        public GetLatheEmployeeByLineAndProcessRequest(int workGroupID, int productLineID, int processID) {
+            this.workGroupID = workGroupID;
+            this.productLineID = productLineID;
+            this.processID = processID;
+        }
+    }
+    
+    [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [DebuggerStepThroughAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
+    [MessageContractAttribute(WrapperName="GetLatheEmployeeByLineAndProcessResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
+    public class GetLatheEmployeeByLineAndProcessResponse {
+        
+        [XmlElementAttribute(IsNullable=true)]
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public LatheEmployeeDataSet GetLatheEmployeeByLineAndProcessResult;
+        
+        public GetLatheEmployeeByLineAndProcessResponse() {
+        }
+        
+        public GetLatheEmployeeByLineAndProcessResponse(LatheEmployeeDataSet GetLatheEmployeeByLineAndProcessResult) {
+            this.GetLatheEmployeeByLineAndProcessResult = GetLatheEmployeeByLineAndProcessResult;
+        }
+    }
+}

@@ -1,0 +1,58 @@
+namespace @extension.PDADataAccess
+{
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3056.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/ServiceMehtod")]
+    public enum BindState {
+        
+        /// <remarks/>
+        cardBindEmployee,
+        
+        /// <remarks/>
+        cardBindBag,
+        
+        /// <remarks/>
+        bagBindCard,
+        
+        /// <remarks/>
+        AllNotBind,
+        
+        /// <remarks/>
+        AllBind,
+        
+        /// <remarks/>
+        same,
+        
+        /// <remarks/>
+        bagDoneProcess,
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3056.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/ServiceMehtod")]
+    public enum CardType {
+        
+        /// <remarks/>
+        employeeCard,
+        
+        /// <remarks/>
+        bindCard,
+        
+        /// <remarks/>
+        newCard,
+        
+        /// <remarks/>
+        batchCard,
+        
+        /// <remarks/>
+        employeeProcessCard,
+        
+        /// <remarks/>
+        visionBagCard,
+        
+        /// <remarks/>
+        slnCard,
+    }
+}

@@ -43,21 +43,21 @@ namespace Brilenor.Associator.ControlLibrary
             get { return (bool)GetValue(AllowsColumnReorderProperty); }
             set { SetValue(AllowsColumnReorderProperty, value); }
         }
-        public static readonly DependencyProperty AllowsColumnReorderProperty = DependencyProperty.Register("AllowsColumnReorder", typeof(bool), typeof(TreeListView), new UIPropertyMetadata(null));
+        public static readonly DependencyProperty AllowsColumnReorderProperty = DependencyProperty.Register("AllowsColumnReorder", typeof(bool), typeof(TreeListView), new UIPropertyMetadata(false));
         //===================================
         public bool ReadOnly
         {
             get { return (bool)GetValue(ReadOnlyProperty); }
             set { SetValue(ReadOnlyProperty, value); }
         }
-        public static readonly DependencyProperty ReadOnlyProperty = DependencyProperty.Register("ReadOnly", typeof(bool), typeof(TreeListView), new UIPropertyMetadata(null));
+        public static readonly DependencyProperty ReadOnlyProperty = DependencyProperty.Register("ReadOnly", typeof(bool), typeof(TreeListView), new UIPropertyMetadata(false));
         //===================================
         public bool Enabled
         {
             get { return (bool)GetValue(EnabledProperty); }
             set { SetValue(EnabledProperty, value); }
         }
-        public static readonly DependencyProperty EnabledProperty = DependencyProperty.Register("Enabled", typeof(bool), typeof(TreeListView), new UIPropertyMetadata(null));
+        public static readonly DependencyProperty EnabledProperty = DependencyProperty.Register("Enabled", typeof(bool), typeof(TreeListView), new UIPropertyMetadata(false));
         #endregion
         /// <summary>
         /// Expands a node and all its descendants, depth first.

@@ -1,0 +1,203 @@
+// Part of the stand-in for the maker's servers (see StandInServer.cs): builds, for each contract interface, a service
+// class whose every operation is answered here from the contract's own declared types.
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Reflection.Emit;
+using System.ServiceModel;
+using System.Threading.Tasks;
+
+namespace ServerStandIn
+{
+    public static class Responder
+    {
+        private static readonly List<MethodInfo> methods = new List<MethodInfo>();
+        private static readonly Dictionary<string, DataSet> kept = new Dictionary<string, DataSet>();
+        private static readonly string[] writes = { "Save", "Insert", "Update", "Add", "Edit" };
+        private static string user, password, userId, companyId;
+
+        internal static void Load(KeyValueConfigurationCollection settings)
+        {
+            Func<string, string> get = key => settings[key] == null ? null : settings[key].Value;
+            user = get("User");
+            password = get("Password");
+            userId = get("UserId");
+            companyId = get("CompanyId");
+            string data = Path.Combine(Path.GetDirectoryName(typeof(Responder).Assembly.Location), "StandInData.xml");
+            if (!File.Exists(data)) return;
+            var all = new DataSet();
+            all.ReadXml(data, XmlReadMode.ReadSchema);
+            foreach (DataTable table in all.Tables)
+            {
+                // a table named "key.table" seeds the rows kept under key (a DataSet type's full name or an entity name)
+                int dot = table.TableName.LastIndexOf('.');
+                var ds = new DataSet();
+                ds.Tables.Add(table.Copy());
+                ds.Tables[0].TableName = table.TableName.Substring(dot + 1);
+                Keep(table.TableName.Substring(0, dot), ds);
+            }
+        }
+
+        internal static Type ImplementationOf(Type contract)
+        {
+            var module = AppDomain.CurrentDomain.DefineDynamicAssembly(new AssemblyName("StandIn." + contract.FullName), AssemblyBuilderAccess.Run)
+                .DefineDynamicModule("StandIn");
+            var type = module.DefineType("StandIn." + contract.FullName, TypeAttributes.Public | TypeAttributes.Class);
+            type.AddInterfaceImplementation(contract);
+            type.SetCustomAttribute(new CustomAttributeBuilder(typeof(ServiceBehaviorAttribute).GetConstructor(Type.EmptyTypes), new object[0],
+                new[] { typeof(ServiceBehaviorAttribute).GetProperty("IncludeExceptionDetailInFaults") }, new object[] { true }));
+            foreach (MethodInfo m in contract.GetMethods().Concat(contract.GetInterfaces().SelectMany(i => i.GetMethods())))
+            {
+                ParameterInfo[] ps = m.GetParameters();
+                var impl = type.DefineMethod(m.Name, MethodAttributes.Public | MethodAttributes.Virtual | MethodAttributes.Final
+                    | MethodAttributes.HideBySig | MethodAttributes.NewSlot, m.ReturnType, ps.Select(p => p.ParameterType).ToArray());
+                ILGenerator il = impl.GetILGenerator();
+                lock (methods) { il.Emit(OpCodes.Ldc_I4, methods.Count); methods.Add(m); }
+                il.Emit(OpCodes.Ldc_I4, ps.Length);
+                il.Emit(OpCodes.Newarr, typeof(object));
+                for (int i = 0; i < ps.Length; i++)
+                {
+                    if (ps[i].ParameterType.IsByRef) continue;
+                    il.Emit(OpCodes.Dup);
+                    il.Emit(OpCodes.Ldc_I4, i);
+                    il.Emit(OpCodes.Ldarg, i + 1);
+                    if (ps[i].ParameterType.IsValueType) il.Emit(OpCodes.Box, ps[i].ParameterType);
+                    il.Emit(OpCodes.Stelem_Ref);
+                }
+                il.Emit(OpCodes.Call, typeof(Responder).GetMethod("Invoke"));
+                if (m.ReturnType == typeof(void)) il.Emit(OpCodes.Pop);
+                else il.Emit(OpCodes.Unbox_Any, m.ReturnType);
+                il.Emit(OpCodes.Ret);
+                type.DefineMethodOverride(impl, m);
+            }
+            return type.CreateType();
+        }
+
+        /// <summary>Called by every generated operation: keeps the DataSets a write sends, then builds the declared answer.</summary>
+        public static object Invoke(int index, object[] args)
+        {
+            MethodInfo m = methods[index];
+            Type result = m.ReturnType;
+            if (m.Name.StartsWith("End") && args.Length == 1 && args[0] is Task<object>) return ((Task<object>)args[0]).Result;
+            string op = m.Name;
+            if (op.StartsWith("Begin") && result == typeof(IAsyncResult))
+            {
+                op = op.Substring(5);
+                MethodInfo end = m.DeclaringType.GetMethod("End" + op);
+                var done = new TaskCompletionSource<object>(args[args.Length - 1]);
+                done.SetResult(Answer(op, end == null ? typeof(void) : end.ReturnType, args.Take(args.Length - 2).ToArray()));
+                var callback = args[args.Length - 2] as AsyncCallback;
+                if (callback != null) callback(done.Task);
+                return done.Task;
+            }
+            if (op.EndsWith("Async") && typeof(Task).IsAssignableFrom(result))
+            {
+                op = op.Substring(0, op.Length - 5);
+                Type inner = result.IsGenericType ? result.GetGenericArguments()[0] : typeof(object);
+                return typeof(Task).GetMethod("FromResult").MakeGenericMethod(inner).Invoke(null, new[] { Answer(op, inner, args) });
+            }
+            return Answer(op, result, args);
+        }
+
+        private static object Answer(string op, Type result, object[] args)
+        {
+            var values = args.SelectMany(Unwrap).ToList();
+            if (writes.Any(op.StartsWith))
+                foreach (DataSet ds in values.OfType<DataSet>()) Keep(Key(ds.GetType(), op), ds);
+            if (op.IndexOf("Login", StringComparison.OrdinalIgnoreCase) >= 0)
+                return SignIn(result, values.OfType<string>().ToList());
+            return Value(result, op);
+        }
+
+        /// <summary>The arguments themselves, or the body members of a message contract.</summary>
+        private static IEnumerable<object> Unwrap(object arg)
+        {
+            if (arg == null || !Attribute.IsDefined(arg.GetType(), typeof(MessageContractAttribute))) return new[] { arg };
+            return Members(arg.GetType()).Select(f => f.GetValue(arg));
+        }
+
+        private static IEnumerable<FieldInfo> Members(Type messageContract)
+        {
+            return messageContract.GetFields().Where(f => Attribute.IsDefined(f, typeof(MessageBodyMemberAttribute)));
+        }
+
+        /// <summary>Accepts the one user of the settings: its id for a string answer, true for a bool; refuses any other.</summary>
+        private static object SignIn(Type result, List<string> strings)
+        {
+            bool accepted = user != null && strings.Count >= 2 && strings[0] == user && strings[1] == password;
+            if (Attribute.IsDefined(result, typeof(MessageContractAttribute)))
+            {
+                object message = Activator.CreateInstance(result);
+                foreach (FieldInfo f in Members(result)) f.SetValue(message, SignIn(f.FieldType, strings));
+                return message;
+            }
+            if (result == typeof(string)) return accepted ? userId : "";
+            if (result == typeof(bool)) return accepted;
+            if (!accepted) return result.IsValueType ? Activator.CreateInstance(result) : null;
+            object signedIn = Value(result, "Login");
+            foreach (FieldInfo f in result.GetFields())
+                f.SetValue(signedIn, Member(f.FieldType, f.Name, f.GetValue(signedIn)));
+            foreach (PropertyInfo p in result.GetProperties().Where(p => p.CanWrite && p.GetIndexParameters().Length == 0))
+                p.SetValue(signedIn, Member(p.PropertyType, p.Name, p.GetValue(signedIn)));
+            return signedIn;
+        }
+
+        /// <summary>The signed-in user's members: its name, its id and its company's id from the settings, no rules.</summary>
+        private static object Member(Type t, string name, object value)
+        {
+            if (t == typeof(string) && name.Contains("Name")) return user;
+            if (t == typeof(Guid)) return new Guid(name.Contains("Company") ? companyId : userId);
+            if (t.IsArray) return Array.CreateInstance(t.GetElementType(), 0);
+            return value;
+        }
+
+        private static object Value(Type t, string op)
+        {
+            if (t == typeof(void)) return null;
+            if (Attribute.IsDefined(t, typeof(MessageContractAttribute)))
+            {
+                object message = Activator.CreateInstance(t);
+                foreach (FieldInfo f in Members(t)) f.SetValue(message, Value(f.FieldType, op));
+                return message;
+            }
+            if (typeof(DataSet).IsAssignableFrom(t))
+            {
+                var ds = (DataSet)Activator.CreateInstance(t);
+                DataSet rows;
+                lock (kept) if (kept.TryGetValue(Key(t, op), out rows)) ds.Merge(rows);
+                return ds;
+            }
+            if (t == typeof(string)) return "";
+            if (t == typeof(bool)) return writes.Any(op.StartsWith) || op.StartsWith("Delete");
+            if (t.IsArray) return Array.CreateInstance(t.GetElementType(), 0);
+            if (t.IsValueType) return Activator.CreateInstance(t);
+            return t.GetConstructor(Type.EmptyTypes) != null ? Activator.CreateInstance(t) : null;
+        }
+
+        /// <summary>A typed DataSet is kept by its type; an untyped one by the entity its operation names (SaveWage, SelectWageById: Wage).</summary>
+        private static string Key(Type t, string op)
+        {
+            if (t != typeof(DataSet)) return t.FullName;
+            foreach (string prefix in writes.Concat(new[] { "Select", "Get", "Delete" }))
+                if (op.StartsWith(prefix)) { op = op.Substring(prefix.Length); break; }
+            foreach (string suffix in new[] { "ById", "ByID", "ByCondition", "ByNo" })
+                if (op.EndsWith(suffix)) { op = op.Substring(0, op.Length - suffix.Length); break; }
+            return op;
+        }
+
+        private static void Keep(string key, DataSet ds)
+        {
+            lock (kept)
+            {
+                DataSet rows;
+                if (!kept.TryGetValue(key, out rows)) kept[key] = rows = (DataSet)Activator.CreateInstance(ds.GetType());
+                rows.Merge(ds);
+                rows.AcceptChanges();
+            }
+        }
+    }
+}

@@ -1,0 +1,100 @@
+// Stand-in for the maker's WCF servers and sign-in service, which can't be had here. It hosts, on this machine, every
+// service contract that the programs' App.config files name, and answers each operation with the response its contract
+// declares: a DataSet result holds the rows kept for that DataSet type (rows arrive through Save/Insert/Update/Add
+// operations or from StandInData.xml), other results are plain values. It computes no report of its own, accepts only
+// the one user its settings name, and grants no licence or edition.
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.ServiceModel;
+using System.Xml.Linq;
+
+namespace ServerStandIn
+{
+    public class StandInServer : IDisposable
+    {
+        private readonly List<ServiceHost> hosts = new List<ServiceHost>();
+
+        public IEnumerable<Uri> Addresses { get { return hosts.SelectMany(h => h.Description.Endpoints).Select(e => e.Address.Uri); } }
+
+        /// <summary>
+        /// Hosts each client endpoint of the given config files whose contract is found in the assemblies beside this one.
+        /// The endpoints named "ImportAssociatorSrv.IAssociatorSrv" are the templates that ReflashSerive re-points: skipped.
+        /// </summary>
+        public static StandInServer Start(params string[] clientConfigFiles)
+        {
+            Responder.Load(Settings());
+            var contracts = ContractTypes();
+            var server = new StandInServer();
+            var seen = new HashSet<string>();
+            foreach (string file in clientConfigFiles)
+            {
+                foreach (XElement endpoint in XDocument.Load(file).Descendants("client").Elements("endpoint"))
+                {
+                    string name = (string)endpoint.Attribute("name"), address = (string)endpoint.Attribute("address");
+                    Type contract;
+                    if (name == "ImportAssociatorSrv.IAssociatorSrv" || address == null || !seen.Add(address)
+                        || !contracts.TryGetValue((string)endpoint.Attribute("contract") ?? "", out contract)) continue;
+                    var host = new ServiceHost(Responder.ImplementationOf(contract));
+                    host.AddServiceEndpoint(contract, Binding(), address);
+                    host.Open();
+                    server.hosts.Add(host);
+                }
+            }
+            return server;
+        }
+
+        public static BasicHttpBinding Binding()
+        {
+            return new BasicHttpBinding
+            {
+                MaxReceivedMessageSize = int.MaxValue,
+                MaxBufferSize = int.MaxValue,
+                ReaderQuotas = System.Xml.XmlDictionaryReaderQuotas.Max
+            };
+        }
+
+        private static Dictionary<string, Type> ContractTypes()
+        {
+            var result = new Dictionary<string, Type>();
+            string dir = Path.GetDirectoryName(typeof(StandInServer).Assembly.Location);
+            foreach (string file in Directory.GetFiles(dir, "*.dll").Concat(Directory.GetFiles(dir, "*.exe")))
+            {
+                Type[] types;
+                try { types = Assembly.LoadFrom(file).GetTypes(); }
+                catch (ReflectionTypeLoadException e) { types = e.Types; }
+                catch (Exception) { continue; }
+                foreach (Type t in types.Where(t => t != null && t.IsInterface && t.IsPublic))
+                {
+                    var attr = (ServiceContractAttribute)Attribute.GetCustomAttribute(t, typeof(ServiceContractAttribute), false);
+                    if (attr != null) result[attr.ConfigurationName ?? t.FullName] = t;
+                }
+            }
+            return result;
+        }
+
+        private static KeyValueConfigurationCollection Settings()
+        {
+            return ConfigurationManager.OpenExeConfiguration(typeof(StandInServer).Assembly.Location).AppSettings.Settings;
+        }
+
+        public void Dispose()
+        {
+            foreach (var host in hosts) host.Abort();
+            hosts.Clear();
+        }
+
+        private static void Main(string[] args)
+        {
+            using (var server = Start(args))
+            {
+                foreach (var address in server.Addresses) Console.WriteLine(address);
+                Console.WriteLine("ready");
+                System.Threading.Thread.Sleep(System.Threading.Timeout.Infinite);
+            }
+        }
+    }
+}

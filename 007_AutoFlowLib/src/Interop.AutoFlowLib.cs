@@ -15,7 +15,7 @@ namespace AutoFlowLib
         Guid("B6FD07F7-9044-4A79-9329-B7A48423DDDD"),
         ClassInterface(ClassInterfaceType.None)
     ]
-    public class AutoFlowClass : AutoFlow, _DAutoFlow, _DAutoFlowEvents_Event
+    public partial class AutoFlowClass : AutoFlow, _DAutoFlow, _DAutoFlowEvents_Event
     {
         /// <summary>
         /// DispId -552 is the standard OLE dispatch id for AboutBox, so hosts can find this method

@@ -2134,7 +2134,7 @@ namespace CalreBex.DiagramControl
                 }
                 if (ne.ProcessId!=null && ne.ProcessId.ToString().Trim() == processId.ToString().Trim())
                 {
-                    if (ne.Type != NodeType.And || ne.Type != NodeType.Or || ne.Type != NodeType.Begin)
+                    if (ne.Type != NodeType.And && ne.Type != NodeType.Or && ne.Type != NodeType.Begin)
                     {
                         ne.ProcessId = newProcessId;
                     }

@@ -45,11 +45,13 @@ namespace CalreBex.UserManager
             if (strNew.IndexOf(' ') > -1 || strNew.IndexOf(',') > -1)
             {
                 MsgBox.Show("角色名不能包含“空格”“,”。");
+                canClose = false;
                 return;
             }
             if (strNew == "")
             {
                 MsgBox.Show("请输入角色名。");
+                canClose = false;
                 return;
             }
             // Quotes are doubled for the Select filter, so O'Neil becomes RoleName='O''Neil'.

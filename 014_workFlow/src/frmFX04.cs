@@ -286,7 +286,6 @@ namespace workFlow
 			this._AxAutoFlow1.Enabled = true;
 			this._AxAutoFlow1.Location = new System.Drawing.Point(2, 68);
 			this._AxAutoFlow1.Name = "AxAutoFlow1";
-			this._AxAutoFlow1.OcxState = (System.Windows.Forms.AxHost.State)(resources.GetObject("AxAutoFlow1.OcxState"));
 			this._AxAutoFlow1.Size = new System.Drawing.Size(784, 502);
 			this._AxAutoFlow1.TabIndex = 122;
 			//
@@ -931,10 +930,10 @@ namespace workFlow
 			int iLink;
 			string sDescribe;
 			string sLinks;
-            int vaQty = 0;
 			int iNodeCount = nodesNow.GetNodeCount(false) - 1;
 			for (iNode = 0; iNode <= iNodeCount; iNode++)
 			{
+				int vaQty = 0;
 				// A step reached through several successors appears in the tree more than once.
 				// nodeText holds each drawn node's text, so the element is added only once.
 				if (Strings.InStr(nodeText,nodesNow.Nodes[iNode].Text, Microsoft.VisualBasic.CompareMethod.Binary) == 0)
@@ -1248,7 +1247,7 @@ namespace workFlow
             }
             // SetRecievedText uses Invoke, so the card lookup and the chart redraw it triggers
             // finish before the port is reopened here.
-            SerialPort.Open();
+            if (!SerialPort.IsOpen) SerialPort.Open();
         }
         /// <summary>
         /// Opens the card reader on COM1 at 9600 baud, 8 data bits, no parity and one stop bit. Any

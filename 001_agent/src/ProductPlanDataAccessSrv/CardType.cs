@@ -1,4 +1,4 @@
-namespace agent.ProductPlanDataAccessSrv {
+namespace extension.ProductPlanDataAccessSrv {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]

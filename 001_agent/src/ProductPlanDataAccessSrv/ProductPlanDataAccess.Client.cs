@@ -1,4 +1,4 @@
-namespace agent.ProductPlanDataAccessSrv {
+namespace extension.ProductPlanDataAccessSrv {
     
     
     public partial class ProductPlanDataAccessClient : System.ServiceModel.ClientBase<IProductPlanDataAccess>, IProductPlanDataAccess {
@@ -9,7 +9,7 @@ namespace agent.ProductPlanDataAccessSrv {
         /// service exactly as passed. Here bagNo is an int, while the bundle and vision queries
         /// further down take bagNo as a string.
         /// </summary>
-        public agent.ProductPlanDataAccessSrv.WorkRecordsByConditionDataSet GetWorkRecordsByCondition(int bagId, int bagNo, int workGroupId, int EmployeeId, string employeeNo, int productBillId, string seriesNo, string styleName, string lotNo, string colorName, string sizeName, int processId, int inputEmployeeId, System.DateTime startDonedTime, System.DateTime endDonedTime) {
+        public extension.ProductPlanDataAccessSrv.WorkRecordsByConditionDataSet GetWorkRecordsByCondition(int bagId, int bagNo, int workGroupId, int EmployeeId, string employeeNo, int productBillId, string seriesNo, string styleName, string lotNo, string colorName, string sizeName, int processId, int inputEmployeeId, System.DateTime startDonedTime, System.DateTime endDonedTime) {
             GetWorkRecordsByConditionRequest inValue = new GetWorkRecordsByConditionRequest();
             inValue.bagId = bagId;
             inValue.bagNo = bagNo;
@@ -79,7 +79,7 @@ namespace agent.ProductPlanDataAccessSrv {
         /// message.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        agent.ProductPlanDataAccessSrv.ChangeBagInfoResponse IProductPlanDataAccess.ChangeBagInfo(agent.ProductPlanDataAccessSrv.ChangeBagInfoRequest request) {
+        extension.ProductPlanDataAccessSrv.ChangeBagInfoResponse IProductPlanDataAccess.ChangeBagInfo(extension.ProductPlanDataAccessSrv.ChangeBagInfoRequest request) {
             return base.Channel.ChangeBagInfo(request);
         }
         
@@ -88,7 +88,7 @@ namespace agent.ProductPlanDataAccessSrv {
         /// DataSet rather than the typed class that was sent, so typed table accessors are not
         /// available on the result.
         /// </summary>
-        public System.Data.DataSet ChangeBagInfo(agent.ProductPlanDataAccessSrv.BagDataSetByConditionYF bagDataset) {
+        public System.Data.DataSet ChangeBagInfo(extension.ProductPlanDataAccessSrv.BagDataSetByConditionYF bagDataset) {
             ChangeBagInfoRequest inValue = new ChangeBagInfoRequest();
             inValue.bagDataset = bagDataset;
             ChangeBagInfoResponse retVal = ((IProductPlanDataAccess)(this)).ChangeBagInfo(inValue);
@@ -98,7 +98,7 @@ namespace agent.ProductPlanDataAccessSrv {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.ChangeBagInfoResponse> IProductPlanDataAccess.ChangeBagInfoAsync(agent.ProductPlanDataAccessSrv.ChangeBagInfoRequest request) {
+        System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.ChangeBagInfoResponse> IProductPlanDataAccess.ChangeBagInfoAsync(extension.ProductPlanDataAccessSrv.ChangeBagInfoRequest request) {
             return base.Channel.ChangeBagInfoAsync(request);
         }
         
@@ -106,14 +106,14 @@ namespace agent.ProductPlanDataAccessSrv {
         /// The task yields ChangeBagInfoResponse, so the saved result is found in its
         /// ChangeBagInfoResult property once the task completes.
         /// </summary>
-        public System.Threading.Tasks.Task<ChangeBagInfoResponse> ChangeBagInfoAsync(agent.ProductPlanDataAccessSrv.BagDataSetByConditionYF bagDataset) {
+        public System.Threading.Tasks.Task<ChangeBagInfoResponse> ChangeBagInfoAsync(extension.ProductPlanDataAccessSrv.BagDataSetByConditionYF bagDataset) {
             ChangeBagInfoRequest inValue = new ChangeBagInfoRequest();
             inValue.bagDataset = bagDataset;
             return ((IProductPlanDataAccess)(this)).ChangeBagInfoAsync(inValue);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        agent.ProductPlanDataAccessSrv.ChangeWorkRecordResponse IProductPlanDataAccess.ChangeWorkRecord(agent.ProductPlanDataAccessSrv.ChangeWorkRecordRequest request) {
+        extension.ProductPlanDataAccessSrv.ChangeWorkRecordResponse IProductPlanDataAccess.ChangeWorkRecord(extension.ProductPlanDataAccessSrv.ChangeWorkRecordRequest request) {
             return base.Channel.ChangeWorkRecord(request);
         }
         
@@ -122,7 +122,7 @@ namespace agent.ProductPlanDataAccessSrv {
         /// so a result that has been queried and then edited can be sent straight back. The return
         /// value is an untyped DataSet.
         /// </summary>
-        public System.Data.DataSet ChangeWorkRecord(agent.ProductPlanDataAccessSrv.WorkRecordsByConditionDataSet workRecords) {
+        public System.Data.DataSet ChangeWorkRecord(extension.ProductPlanDataAccessSrv.WorkRecordsByConditionDataSet workRecords) {
             ChangeWorkRecordRequest inValue = new ChangeWorkRecordRequest();
             inValue.workRecords = workRecords;
             ChangeWorkRecordResponse retVal = ((IProductPlanDataAccess)(this)).ChangeWorkRecord(inValue);
@@ -130,18 +130,18 @@ namespace agent.ProductPlanDataAccessSrv {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.ChangeWorkRecordResponse> IProductPlanDataAccess.ChangeWorkRecordAsync(agent.ProductPlanDataAccessSrv.ChangeWorkRecordRequest request) {
+        System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.ChangeWorkRecordResponse> IProductPlanDataAccess.ChangeWorkRecordAsync(extension.ProductPlanDataAccessSrv.ChangeWorkRecordRequest request) {
             return base.Channel.ChangeWorkRecordAsync(request);
         }
         
-        public System.Threading.Tasks.Task<ChangeWorkRecordResponse> ChangeWorkRecordAsync(agent.ProductPlanDataAccessSrv.WorkRecordsByConditionDataSet workRecords) {
+        public System.Threading.Tasks.Task<ChangeWorkRecordResponse> ChangeWorkRecordAsync(extension.ProductPlanDataAccessSrv.WorkRecordsByConditionDataSet workRecords) {
             ChangeWorkRecordRequest inValue = new ChangeWorkRecordRequest();
             inValue.workRecords = workRecords;
             return ((IProductPlanDataAccess)(this)).ChangeWorkRecordAsync(inValue);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        agent.ProductPlanDataAccessSrv.GetProcessBrushCardAddDataSetResponse IProductPlanDataAccess.GetProcessBrushCardAddDataSet(agent.ProductPlanDataAccessSrv.GetProcessBrushCardAddDataSetRequest request) {
+        extension.ProductPlanDataAccessSrv.GetProcessBrushCardAddDataSetResponse IProductPlanDataAccess.GetProcessBrushCardAddDataSet(extension.ProductPlanDataAccessSrv.GetProcessBrushCardAddDataSetRequest request) {
             return base.Channel.GetProcessBrushCardAddDataSet(request);
         }
         
@@ -149,7 +149,7 @@ namespace agent.ProductPlanDataAccessSrv {
         /// Card-swipe additions are looked up by product bill and lot number only. A null lotNo is
         /// forwarded as-is.
         /// </summary>
-        public agent.ProductPlanDataAccessSrv.ProcessBrushCardAddDataSet GetProcessBrushCardAddDataSet(int productBillID, string lotNo) {
+        public extension.ProductPlanDataAccessSrv.ProcessBrushCardAddDataSet GetProcessBrushCardAddDataSet(int productBillID, string lotNo) {
             GetProcessBrushCardAddDataSetRequest inValue = new GetProcessBrushCardAddDataSetRequest();
             inValue.productBillID = productBillID;
             inValue.lotNo = lotNo;
@@ -158,7 +158,7 @@ namespace agent.ProductPlanDataAccessSrv {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.GetProcessBrushCardAddDataSetResponse> IProductPlanDataAccess.GetProcessBrushCardAddDataSetAsync(agent.ProductPlanDataAccessSrv.GetProcessBrushCardAddDataSetRequest request) {
+        System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.GetProcessBrushCardAddDataSetResponse> IProductPlanDataAccess.GetProcessBrushCardAddDataSetAsync(extension.ProductPlanDataAccessSrv.GetProcessBrushCardAddDataSetRequest request) {
             return base.Channel.GetProcessBrushCardAddDataSetAsync(request);
         }
         
@@ -170,7 +170,7 @@ namespace agent.ProductPlanDataAccessSrv {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        agent.ProductPlanDataAccessSrv.ChangeProcessBrushCardAddDataSetResponse IProductPlanDataAccess.ChangeProcessBrushCardAddDataSet(agent.ProductPlanDataAccessSrv.ChangeProcessBrushCardAddDataSetRequest request) {
+        extension.ProductPlanDataAccessSrv.ChangeProcessBrushCardAddDataSetResponse IProductPlanDataAccess.ChangeProcessBrushCardAddDataSet(extension.ProductPlanDataAccessSrv.ChangeProcessBrushCardAddDataSetRequest request) {
             return base.Channel.ChangeProcessBrushCardAddDataSet(request);
         }
         
@@ -178,7 +178,7 @@ namespace agent.ProductPlanDataAccessSrv {
         /// Saves the card-swipe dataset. The parameter name StateDS is passed on unchanged because
         /// the request message uses that exact member name.
         /// </summary>
-        public System.Data.DataSet ChangeProcessBrushCardAddDataSet(agent.ProductPlanDataAccessSrv.ProcessBrushCardAddDataSet StateDS) {
+        public System.Data.DataSet ChangeProcessBrushCardAddDataSet(extension.ProductPlanDataAccessSrv.ProcessBrushCardAddDataSet StateDS) {
             ChangeProcessBrushCardAddDataSetRequest inValue = new ChangeProcessBrushCardAddDataSetRequest();
             inValue.StateDS = StateDS;
             ChangeProcessBrushCardAddDataSetResponse retVal = ((IProductPlanDataAccess)(this)).ChangeProcessBrushCardAddDataSet(inValue);
@@ -186,18 +186,18 @@ namespace agent.ProductPlanDataAccessSrv {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.ChangeProcessBrushCardAddDataSetResponse> IProductPlanDataAccess.ChangeProcessBrushCardAddDataSetAsync(agent.ProductPlanDataAccessSrv.ChangeProcessBrushCardAddDataSetRequest request) {
+        System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.ChangeProcessBrushCardAddDataSetResponse> IProductPlanDataAccess.ChangeProcessBrushCardAddDataSetAsync(extension.ProductPlanDataAccessSrv.ChangeProcessBrushCardAddDataSetRequest request) {
             return base.Channel.ChangeProcessBrushCardAddDataSetAsync(request);
         }
         
-        public System.Threading.Tasks.Task<ChangeProcessBrushCardAddDataSetResponse> ChangeProcessBrushCardAddDataSetAsync(agent.ProductPlanDataAccessSrv.ProcessBrushCardAddDataSet StateDS) {
+        public System.Threading.Tasks.Task<ChangeProcessBrushCardAddDataSetResponse> ChangeProcessBrushCardAddDataSetAsync(extension.ProductPlanDataAccessSrv.ProcessBrushCardAddDataSet StateDS) {
             ChangeProcessBrushCardAddDataSetRequest inValue = new ChangeProcessBrushCardAddDataSetRequest();
             inValue.StateDS = StateDS;
             return ((IProductPlanDataAccess)(this)).ChangeProcessBrushCardAddDataSetAsync(inValue);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        agent.ProductPlanDataAccessSrv.GetPieceRateChangeByConditionResponse IProductPlanDataAccess.GetPieceRateChangeByCondition(agent.ProductPlanDataAccessSrv.GetPieceRateChangeByConditionRequest request) {
+        extension.ProductPlanDataAccessSrv.GetPieceRateChangeByConditionResponse IProductPlanDataAccess.GetPieceRateChangeByCondition(extension.ProductPlanDataAccessSrv.GetPieceRateChangeByConditionRequest request) {
             return base.Channel.GetPieceRateChangeByCondition(request);
         }
         
@@ -205,7 +205,7 @@ namespace agent.ProductPlanDataAccessSrv {
         /// Piece-rate change query. The sequenceNO argument and the beginTime/endTime pair are sent
         /// just as given; this client does not check that beginTime comes before endTime.
         /// </summary>
-        public agent.ProductPlanDataAccessSrv.PieceRateChangeByConditionDataSet GetPieceRateChangeByCondition(int employeeId, string employeeNo, string employeeName, int processId, string processNo, string processName, int sequenceNO, int productBillId, string lotNo, string styleName, System.DateTime beginTime, System.DateTime endTime) {
+        public extension.ProductPlanDataAccessSrv.PieceRateChangeByConditionDataSet GetPieceRateChangeByCondition(int employeeId, string employeeNo, string employeeName, int processId, string processNo, string processName, int sequenceNO, int productBillId, string lotNo, string styleName, System.DateTime beginTime, System.DateTime endTime) {
             GetPieceRateChangeByConditionRequest inValue = new GetPieceRateChangeByConditionRequest();
             inValue.employeeId = employeeId;
             inValue.employeeNo = employeeNo;
@@ -224,7 +224,7 @@ namespace agent.ProductPlanDataAccessSrv {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.GetPieceRateChangeByConditionResponse> IProductPlanDataAccess.GetPieceRateChangeByConditionAsync(agent.ProductPlanDataAccessSrv.GetPieceRateChangeByConditionRequest request) {
+        System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.GetPieceRateChangeByConditionResponse> IProductPlanDataAccess.GetPieceRateChangeByConditionAsync(extension.ProductPlanDataAccessSrv.GetPieceRateChangeByConditionRequest request) {
             return base.Channel.GetPieceRateChangeByConditionAsync(request);
         }
         
@@ -246,7 +246,7 @@ namespace agent.ProductPlanDataAccessSrv {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        agent.ProductPlanDataAccessSrv.GetPieceRateChangeWorkRecordsResponse IProductPlanDataAccess.GetPieceRateChangeWorkRecords(agent.ProductPlanDataAccessSrv.GetPieceRateChangeWorkRecordsRequest request) {
+        extension.ProductPlanDataAccessSrv.GetPieceRateChangeWorkRecordsResponse IProductPlanDataAccess.GetPieceRateChangeWorkRecords(extension.ProductPlanDataAccessSrv.GetPieceRateChangeWorkRecordsRequest request) {
             return base.Channel.GetPieceRateChangeWorkRecords(request);
         }
         
@@ -254,7 +254,7 @@ namespace agent.ProductPlanDataAccessSrv {
         /// Looks up the work records behind one piece-rate change. payState is a byte, so only
         /// values from 0 to 255 can be passed.
         /// </summary>
-        public agent.ProductPlanDataAccessSrv.PieceRateChangeWorkRecordsDataSet GetPieceRateChangeWorkRecords(int pieceRatePId, int employeeId, int processId, System.DateTime beginTime, System.DateTime endTime, byte payState) {
+        public extension.ProductPlanDataAccessSrv.PieceRateChangeWorkRecordsDataSet GetPieceRateChangeWorkRecords(int pieceRatePId, int employeeId, int processId, System.DateTime beginTime, System.DateTime endTime, byte payState) {
             GetPieceRateChangeWorkRecordsRequest inValue = new GetPieceRateChangeWorkRecordsRequest();
             inValue.pieceRatePId = pieceRatePId;
             inValue.employeeId = employeeId;
@@ -269,7 +269,7 @@ namespace agent.ProductPlanDataAccessSrv {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.GetPieceRateChangeWorkRecordsResponse> IProductPlanDataAccess.GetPieceRateChangeWorkRecordsAsync(agent.ProductPlanDataAccessSrv.GetPieceRateChangeWorkRecordsRequest request) {
+        System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.GetPieceRateChangeWorkRecordsResponse> IProductPlanDataAccess.GetPieceRateChangeWorkRecordsAsync(extension.ProductPlanDataAccessSrv.GetPieceRateChangeWorkRecordsRequest request) {
             return base.Channel.GetPieceRateChangeWorkRecordsAsync(request);
         }
         
@@ -285,7 +285,7 @@ namespace agent.ProductPlanDataAccessSrv {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        agent.ProductPlanDataAccessSrv.ChangePieceRateChangeResponse IProductPlanDataAccess.ChangePieceRateChange(agent.ProductPlanDataAccessSrv.ChangePieceRateChangeRequest request) {
+        extension.ProductPlanDataAccessSrv.ChangePieceRateChangeResponse IProductPlanDataAccess.ChangePieceRateChange(extension.ProductPlanDataAccessSrv.ChangePieceRateChangeRequest request) {
             return base.Channel.ChangePieceRateChange(request);
         }
         
@@ -293,7 +293,7 @@ namespace agent.ProductPlanDataAccessSrv {
         /// The argument type matches what GetPieceRateChangeByCondition returns, so edited query
         /// results can be saved directly.
         /// </summary>
-        public System.Data.DataSet ChangePieceRateChange(agent.ProductPlanDataAccessSrv.PieceRateChangeByConditionDataSet PieceRateChangeDS) {
+        public System.Data.DataSet ChangePieceRateChange(extension.ProductPlanDataAccessSrv.PieceRateChangeByConditionDataSet PieceRateChangeDS) {
             ChangePieceRateChangeRequest inValue = new ChangePieceRateChangeRequest();
             inValue.PieceRateChangeDS = PieceRateChangeDS;
             ChangePieceRateChangeResponse retVal = ((IProductPlanDataAccess)(this)).ChangePieceRateChange(inValue);
@@ -301,18 +301,18 @@ namespace agent.ProductPlanDataAccessSrv {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.ChangePieceRateChangeResponse> IProductPlanDataAccess.ChangePieceRateChangeAsync(agent.ProductPlanDataAccessSrv.ChangePieceRateChangeRequest request) {
+        System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.ChangePieceRateChangeResponse> IProductPlanDataAccess.ChangePieceRateChangeAsync(extension.ProductPlanDataAccessSrv.ChangePieceRateChangeRequest request) {
             return base.Channel.ChangePieceRateChangeAsync(request);
         }
         
-        public System.Threading.Tasks.Task<ChangePieceRateChangeResponse> ChangePieceRateChangeAsync(agent.ProductPlanDataAccessSrv.PieceRateChangeByConditionDataSet PieceRateChangeDS) {
+        public System.Threading.Tasks.Task<ChangePieceRateChangeResponse> ChangePieceRateChangeAsync(extension.ProductPlanDataAccessSrv.PieceRateChangeByConditionDataSet PieceRateChangeDS) {
             ChangePieceRateChangeRequest inValue = new ChangePieceRateChangeRequest();
             inValue.PieceRateChangeDS = PieceRateChangeDS;
             return ((IProductPlanDataAccess)(this)).ChangePieceRateChangeAsync(inValue);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        agent.ProductPlanDataAccessSrv.GetBagAddProcessDataSetByConditionResponse IProductPlanDataAccess.GetBagAddProcessDataSetByCondition(agent.ProductPlanDataAccessSrv.GetBagAddProcessDataSetByConditionRequest request) {
+        extension.ProductPlanDataAccessSrv.GetBagAddProcessDataSetByConditionResponse IProductPlanDataAccess.GetBagAddProcessDataSetByCondition(extension.ProductPlanDataAccessSrv.GetBagAddProcessDataSetByConditionRequest request) {
             return base.Channel.GetBagAddProcessDataSetByCondition(request);
         }
         
@@ -320,7 +320,7 @@ namespace agent.ProductPlanDataAccessSrv {
         /// Added-process query per bundle. Unlike the work-record query, bagNo is a string here and
         /// bagID is a separate int, so callers must not mix the two up.
         /// </summary>
-        public agent.ProductPlanDataAccessSrv.BagAddProcessDataSet GetBagAddProcessDataSetByCondition(int bagAddProcessID, string SeriesNo, string StyleName, string lotNo, int productBillID, int bagID, string bagNo, int makeBOMID, int ProcessID) {
+        public extension.ProductPlanDataAccessSrv.BagAddProcessDataSet GetBagAddProcessDataSetByCondition(int bagAddProcessID, string SeriesNo, string StyleName, string lotNo, int productBillID, int bagID, string bagNo, int makeBOMID, int ProcessID) {
             GetBagAddProcessDataSetByConditionRequest inValue = new GetBagAddProcessDataSetByConditionRequest();
             inValue.bagAddProcessID = bagAddProcessID;
             inValue.SeriesNo = SeriesNo;
@@ -338,7 +338,7 @@ namespace agent.ProductPlanDataAccessSrv {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.GetBagAddProcessDataSetByConditionResponse> IProductPlanDataAccess.GetBagAddProcessDataSetByConditionAsync(agent.ProductPlanDataAccessSrv.GetBagAddProcessDataSetByConditionRequest request) {
+        System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.GetBagAddProcessDataSetByConditionResponse> IProductPlanDataAccess.GetBagAddProcessDataSetByConditionAsync(extension.ProductPlanDataAccessSrv.GetBagAddProcessDataSetByConditionRequest request) {
             return base.Channel.GetBagAddProcessDataSetByConditionAsync(request);
         }
         
@@ -357,7 +357,7 @@ namespace agent.ProductPlanDataAccessSrv {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        agent.ProductPlanDataAccessSrv.ChangeBagAddProcessDataSetResponse IProductPlanDataAccess.ChangeBagAddProcessDataSet(agent.ProductPlanDataAccessSrv.ChangeBagAddProcessDataSetRequest request) {
+        extension.ProductPlanDataAccessSrv.ChangeBagAddProcessDataSetResponse IProductPlanDataAccess.ChangeBagAddProcessDataSet(extension.ProductPlanDataAccessSrv.ChangeBagAddProcessDataSetRequest request) {
             return base.Channel.ChangeBagAddProcessDataSet(request);
         }
         
@@ -365,7 +365,7 @@ namespace agent.ProductPlanDataAccessSrv {
         /// Saves added-process rows. The leading-underscore parameter name mirrors the request
         /// member it is copied into.
         /// </summary>
-        public System.Data.DataSet ChangeBagAddProcessDataSet(agent.ProductPlanDataAccessSrv.BagAddProcessDataSet _BagAddProcessDataSet) {
+        public System.Data.DataSet ChangeBagAddProcessDataSet(extension.ProductPlanDataAccessSrv.BagAddProcessDataSet _BagAddProcessDataSet) {
             ChangeBagAddProcessDataSetRequest inValue = new ChangeBagAddProcessDataSetRequest();
             inValue._BagAddProcessDataSet = _BagAddProcessDataSet;
             ChangeBagAddProcessDataSetResponse retVal = ((IProductPlanDataAccess)(this)).ChangeBagAddProcessDataSet(inValue);
@@ -373,18 +373,18 @@ namespace agent.ProductPlanDataAccessSrv {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.ChangeBagAddProcessDataSetResponse> IProductPlanDataAccess.ChangeBagAddProcessDataSetAsync(agent.ProductPlanDataAccessSrv.ChangeBagAddProcessDataSetRequest request) {
+        System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.ChangeBagAddProcessDataSetResponse> IProductPlanDataAccess.ChangeBagAddProcessDataSetAsync(extension.ProductPlanDataAccessSrv.ChangeBagAddProcessDataSetRequest request) {
             return base.Channel.ChangeBagAddProcessDataSetAsync(request);
         }
         
-        public System.Threading.Tasks.Task<ChangeBagAddProcessDataSetResponse> ChangeBagAddProcessDataSetAsync(agent.ProductPlanDataAccessSrv.BagAddProcessDataSet _BagAddProcessDataSet) {
+        public System.Threading.Tasks.Task<ChangeBagAddProcessDataSetResponse> ChangeBagAddProcessDataSetAsync(extension.ProductPlanDataAccessSrv.BagAddProcessDataSet _BagAddProcessDataSet) {
             ChangeBagAddProcessDataSetRequest inValue = new ChangeBagAddProcessDataSetRequest();
             inValue._BagAddProcessDataSet = _BagAddProcessDataSet;
             return ((IProductPlanDataAccess)(this)).ChangeBagAddProcessDataSetAsync(inValue);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        agent.ProductPlanDataAccessSrv.CreateVisionbagAddBingCardResponse IProductPlanDataAccess.CreateVisionbagAddBingCard(agent.ProductPlanDataAccessSrv.CreateVisionbagAddBingCardRequest request) {
+        extension.ProductPlanDataAccessSrv.CreateVisionbagAddBingCardResponse IProductPlanDataAccess.CreateVisionbagAddBingCard(extension.ProductPlanDataAccessSrv.CreateVisionbagAddBingCardRequest request) {
             return base.Channel.CreateVisionbagAddBingCard(request);
         }
         
@@ -393,7 +393,7 @@ namespace agent.ProductPlanDataAccessSrv {
         /// different service operation; the two are not interchangeable even though their
         /// signatures look alike.
         /// </summary>
-        public System.Data.DataSet CreateVisionbagAddBingCard(agent.ProductPlanDataAccessSrv.BagAddProcessDataSet _BagAddProcessDataSet) {
+        public System.Data.DataSet CreateVisionbagAddBingCard(extension.ProductPlanDataAccessSrv.BagAddProcessDataSet _BagAddProcessDataSet) {
             CreateVisionbagAddBingCardRequest inValue = new CreateVisionbagAddBingCardRequest();
             inValue._BagAddProcessDataSet = _BagAddProcessDataSet;
             CreateVisionbagAddBingCardResponse retVal = ((IProductPlanDataAccess)(this)).CreateVisionbagAddBingCard(inValue);
@@ -401,18 +401,18 @@ namespace agent.ProductPlanDataAccessSrv {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.CreateVisionbagAddBingCardResponse> IProductPlanDataAccess.CreateVisionbagAddBingCardAsync(agent.ProductPlanDataAccessSrv.CreateVisionbagAddBingCardRequest request) {
+        System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.CreateVisionbagAddBingCardResponse> IProductPlanDataAccess.CreateVisionbagAddBingCardAsync(extension.ProductPlanDataAccessSrv.CreateVisionbagAddBingCardRequest request) {
             return base.Channel.CreateVisionbagAddBingCardAsync(request);
         }
         
-        public System.Threading.Tasks.Task<CreateVisionbagAddBingCardResponse> CreateVisionbagAddBingCardAsync(agent.ProductPlanDataAccessSrv.BagAddProcessDataSet _BagAddProcessDataSet) {
+        public System.Threading.Tasks.Task<CreateVisionbagAddBingCardResponse> CreateVisionbagAddBingCardAsync(extension.ProductPlanDataAccessSrv.BagAddProcessDataSet _BagAddProcessDataSet) {
             CreateVisionbagAddBingCardRequest inValue = new CreateVisionbagAddBingCardRequest();
             inValue._BagAddProcessDataSet = _BagAddProcessDataSet;
             return ((IProductPlanDataAccess)(this)).CreateVisionbagAddBingCardAsync(inValue);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        agent.ProductPlanDataAccessSrv.DeleteVisionbagAddBingCardResponse IProductPlanDataAccess.DeleteVisionbagAddBingCard(agent.ProductPlanDataAccessSrv.DeleteVisionbagAddBingCardRequest request) {
+        extension.ProductPlanDataAccessSrv.DeleteVisionbagAddBingCardResponse IProductPlanDataAccess.DeleteVisionbagAddBingCard(extension.ProductPlanDataAccessSrv.DeleteVisionbagAddBingCardRequest request) {
             return base.Channel.DeleteVisionbagAddBingCard(request);
         }
         
@@ -428,7 +428,7 @@ namespace agent.ProductPlanDataAccessSrv {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.DeleteVisionbagAddBingCardResponse> IProductPlanDataAccess.DeleteVisionbagAddBingCardAsync(agent.ProductPlanDataAccessSrv.DeleteVisionbagAddBingCardRequest request) {
+        System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.DeleteVisionbagAddBingCardResponse> IProductPlanDataAccess.DeleteVisionbagAddBingCardAsync(extension.ProductPlanDataAccessSrv.DeleteVisionbagAddBingCardRequest request) {
             return base.Channel.DeleteVisionbagAddBingCardAsync(request);
         }
         
@@ -439,7 +439,7 @@ namespace agent.ProductPlanDataAccessSrv {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        agent.ProductPlanDataAccessSrv.GetBagOfVisionDataSetByConditionResponse IProductPlanDataAccess.GetBagOfVisionDataSetByCondition(agent.ProductPlanDataAccessSrv.GetBagOfVisionDataSetByConditionRequest request) {
+        extension.ProductPlanDataAccessSrv.GetBagOfVisionDataSetByConditionResponse IProductPlanDataAccess.GetBagOfVisionDataSetByCondition(extension.ProductPlanDataAccessSrv.GetBagOfVisionDataSetByConditionRequest request) {
             return base.Channel.GetBagOfVisionDataSetByCondition(request);
         }
         
@@ -447,7 +447,7 @@ namespace agent.ProductPlanDataAccessSrv {
         /// Vision bundle query. It filters by sizeID where the added-process query filters by
         /// bagID, even though the rest of the parameter list is the same.
         /// </summary>
-        public agent.ProductPlanDataAccessSrv.BagOfVisionDataSetByCondition GetBagOfVisionDataSetByCondition(int visionBagID, string SeriesNo, string StyleName, string lotNo, int productBillID, int sizeID, string bagNo, int makeBOMID, int ProcessID) {
+        public extension.ProductPlanDataAccessSrv.BagOfVisionDataSetByCondition GetBagOfVisionDataSetByCondition(int visionBagID, string SeriesNo, string StyleName, string lotNo, int productBillID, int sizeID, string bagNo, int makeBOMID, int ProcessID) {
             GetBagOfVisionDataSetByConditionRequest inValue = new GetBagOfVisionDataSetByConditionRequest();
             inValue.visionBagID = visionBagID;
             inValue.SeriesNo = SeriesNo;
@@ -463,7 +463,7 @@ namespace agent.ProductPlanDataAccessSrv {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.GetBagOfVisionDataSetByConditionResponse> IProductPlanDataAccess.GetBagOfVisionDataSetByConditionAsync(agent.ProductPlanDataAccessSrv.GetBagOfVisionDataSetByConditionRequest request) {
+        System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.GetBagOfVisionDataSetByConditionResponse> IProductPlanDataAccess.GetBagOfVisionDataSetByConditionAsync(extension.ProductPlanDataAccessSrv.GetBagOfVisionDataSetByConditionRequest request) {
             return base.Channel.GetBagOfVisionDataSetByConditionAsync(request);
         }
         
@@ -482,7 +482,7 @@ namespace agent.ProductPlanDataAccessSrv {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        agent.ProductPlanDataAccessSrv.GetBagOfVisionDataSetByCardNoResponse IProductPlanDataAccess.GetBagOfVisionDataSetByCardNo(agent.ProductPlanDataAccessSrv.GetBagOfVisionDataSetByCardNoRequest request) {
+        extension.ProductPlanDataAccessSrv.GetBagOfVisionDataSetByCardNoResponse IProductPlanDataAccess.GetBagOfVisionDataSetByCardNo(extension.ProductPlanDataAccessSrv.GetBagOfVisionDataSetByCardNoRequest request) {
             return base.Channel.GetBagOfVisionDataSetByCardNo(request);
         }
         
@@ -490,7 +490,7 @@ namespace agent.ProductPlanDataAccessSrv {
         /// Lookup by card number alone. It returns the same typed dataset as the conditional query,
         /// so either result can be passed to ChangeBagOfVisionDataSetByCondition.
         /// </summary>
-        public agent.ProductPlanDataAccessSrv.BagOfVisionDataSetByCondition GetBagOfVisionDataSetByCardNo(string cardNo) {
+        public extension.ProductPlanDataAccessSrv.BagOfVisionDataSetByCondition GetBagOfVisionDataSetByCardNo(string cardNo) {
             GetBagOfVisionDataSetByCardNoRequest inValue = new GetBagOfVisionDataSetByCardNoRequest();
             inValue.cardNo = cardNo;
             GetBagOfVisionDataSetByCardNoResponse retVal = ((IProductPlanDataAccess)(this)).GetBagOfVisionDataSetByCardNo(inValue);
@@ -498,7 +498,7 @@ namespace agent.ProductPlanDataAccessSrv {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.GetBagOfVisionDataSetByCardNoResponse> IProductPlanDataAccess.GetBagOfVisionDataSetByCardNoAsync(agent.ProductPlanDataAccessSrv.GetBagOfVisionDataSetByCardNoRequest request) {
+        System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.GetBagOfVisionDataSetByCardNoResponse> IProductPlanDataAccess.GetBagOfVisionDataSetByCardNoAsync(extension.ProductPlanDataAccessSrv.GetBagOfVisionDataSetByCardNoRequest request) {
             return base.Channel.GetBagOfVisionDataSetByCardNoAsync(request);
         }
         
@@ -509,7 +509,7 @@ namespace agent.ProductPlanDataAccessSrv {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        agent.ProductPlanDataAccessSrv.ChangeBagOfVisionDataSetByConditionResponse IProductPlanDataAccess.ChangeBagOfVisionDataSetByCondition(agent.ProductPlanDataAccessSrv.ChangeBagOfVisionDataSetByConditionRequest request) {
+        extension.ProductPlanDataAccessSrv.ChangeBagOfVisionDataSetByConditionResponse IProductPlanDataAccess.ChangeBagOfVisionDataSetByCondition(extension.ProductPlanDataAccessSrv.ChangeBagOfVisionDataSetByConditionRequest request) {
             return base.Channel.ChangeBagOfVisionDataSetByCondition(request);
         }
         
@@ -517,7 +517,7 @@ namespace agent.ProductPlanDataAccessSrv {
         /// Saves vision bundle rows from the typed dataset that the two lookups above return. The
         /// reply is an untyped DataSet.
         /// </summary>
-        public System.Data.DataSet ChangeBagOfVisionDataSetByCondition(agent.ProductPlanDataAccessSrv.BagOfVisionDataSetByCondition BagOfVisionDs) {
+        public System.Data.DataSet ChangeBagOfVisionDataSetByCondition(extension.ProductPlanDataAccessSrv.BagOfVisionDataSetByCondition BagOfVisionDs) {
             ChangeBagOfVisionDataSetByConditionRequest inValue = new ChangeBagOfVisionDataSetByConditionRequest();
             inValue.BagOfVisionDs = BagOfVisionDs;
             ChangeBagOfVisionDataSetByConditionResponse retVal = ((IProductPlanDataAccess)(this)).ChangeBagOfVisionDataSetByCondition(inValue);
@@ -525,18 +525,18 @@ namespace agent.ProductPlanDataAccessSrv {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.ChangeBagOfVisionDataSetByConditionResponse> IProductPlanDataAccess.ChangeBagOfVisionDataSetByConditionAsync(agent.ProductPlanDataAccessSrv.ChangeBagOfVisionDataSetByConditionRequest request) {
+        System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.ChangeBagOfVisionDataSetByConditionResponse> IProductPlanDataAccess.ChangeBagOfVisionDataSetByConditionAsync(extension.ProductPlanDataAccessSrv.ChangeBagOfVisionDataSetByConditionRequest request) {
             return base.Channel.ChangeBagOfVisionDataSetByConditionAsync(request);
         }
         
-        public System.Threading.Tasks.Task<ChangeBagOfVisionDataSetByConditionResponse> ChangeBagOfVisionDataSetByConditionAsync(agent.ProductPlanDataAccessSrv.BagOfVisionDataSetByCondition BagOfVisionDs) {
+        public System.Threading.Tasks.Task<ChangeBagOfVisionDataSetByConditionResponse> ChangeBagOfVisionDataSetByConditionAsync(extension.ProductPlanDataAccessSrv.BagOfVisionDataSetByCondition BagOfVisionDs) {
             ChangeBagOfVisionDataSetByConditionRequest inValue = new ChangeBagOfVisionDataSetByConditionRequest();
             inValue.BagOfVisionDs = BagOfVisionDs;
             return ((IProductPlanDataAccess)(this)).ChangeBagOfVisionDataSetByConditionAsync(inValue);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        agent.ProductPlanDataAccessSrv.GetRedoErrorRecordDataSetByConditionResponse IProductPlanDataAccess.GetRedoErrorRecordDataSetByCondition(agent.ProductPlanDataAccessSrv.GetRedoErrorRecordDataSetByConditionRequest request) {
+        extension.ProductPlanDataAccessSrv.GetRedoErrorRecordDataSetByConditionResponse IProductPlanDataAccess.GetRedoErrorRecordDataSetByCondition(extension.ProductPlanDataAccessSrv.GetRedoErrorRecordDataSetByConditionRequest request) {
             return base.Channel.GetRedoErrorRecordDataSetByCondition(request);
         }
         
@@ -545,7 +545,7 @@ namespace agent.ProductPlanDataAccessSrv {
         /// filters. startTime and endTime are value types, so they are always sent; there is no way
         /// to leave them out from this client.
         /// </summary>
-        public agent.ProductPlanDataAccessSrv.RedoErrorRecordDataSet GetRedoErrorRecordDataSetByCondition(int redoErrorRecordID, string SeriesNo, string StyleName, string lotNo, int productBillID, int sizeID, string bagNo, int makeBOMID, int ProcessID, int employeeID, int workGroupID, System.DateTime startTime, System.DateTime endTime) {
+        public extension.ProductPlanDataAccessSrv.RedoErrorRecordDataSet GetRedoErrorRecordDataSetByCondition(int redoErrorRecordID, string SeriesNo, string StyleName, string lotNo, int productBillID, int sizeID, string bagNo, int makeBOMID, int ProcessID, int employeeID, int workGroupID, System.DateTime startTime, System.DateTime endTime) {
             GetRedoErrorRecordDataSetByConditionRequest inValue = new GetRedoErrorRecordDataSetByConditionRequest();
             inValue.redoErrorRecordID = redoErrorRecordID;
             inValue.SeriesNo = SeriesNo;
@@ -565,7 +565,7 @@ namespace agent.ProductPlanDataAccessSrv {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.GetRedoErrorRecordDataSetByConditionResponse> IProductPlanDataAccess.GetRedoErrorRecordDataSetByConditionAsync(agent.ProductPlanDataAccessSrv.GetRedoErrorRecordDataSetByConditionRequest request) {
+        System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.GetRedoErrorRecordDataSetByConditionResponse> IProductPlanDataAccess.GetRedoErrorRecordDataSetByConditionAsync(extension.ProductPlanDataAccessSrv.GetRedoErrorRecordDataSetByConditionRequest request) {
             return base.Channel.GetRedoErrorRecordDataSetByConditionAsync(request);
         }
         

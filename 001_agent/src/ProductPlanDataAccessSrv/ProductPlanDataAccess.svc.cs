@@ -1,4 +1,4 @@
-namespace agent.ProductPlanDataAccessSrv {
+namespace extension.ProductPlanDataAccessSrv {
     public partial class ProductPlanDataAccessClient : System.ServiceModel.ClientBase<IProductPlanDataAccess>, IProductPlanDataAccess {
         /// <summary>
         /// The Task resolves to the whole response message, not the unwrapped typed DataSet that

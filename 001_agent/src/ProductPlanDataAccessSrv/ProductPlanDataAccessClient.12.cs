@@ -1,9 +1,7 @@
-namespace agent.ProductPlanDataAccessSrv {
+namespace extension.ProductPlanDataAccessSrv {
     using System.Data;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class ProductPlanDataAccessClient : System.ServiceModel.ClientBase<IProductPlanDataAccess>, IProductPlanDataAccess {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         ChangeRedoErrorRecordDataSetResponse IProductPlanDataAccess.ChangeRedoErrorRecordDataSet(ChangeRedoErrorRecordDataSetRequest request) {

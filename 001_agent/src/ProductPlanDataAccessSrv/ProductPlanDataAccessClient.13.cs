@@ -1,10 +1,8 @@
-namespace agent.ProductPlanDataAccessSrv
+namespace extension.ProductPlanDataAccessSrv
 {
     /// <summary>
     /// 自动生成的客户端类。
     /// </summary>
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class ProductPlanDataAccessClient : System.ServiceModel.ClientBase<IProductPlanDataAccess>, IProductPlanDataAccess
     {
         
@@ -17,7 +15,7 @@ namespace agent.ProductPlanDataAccessSrv
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        ChangeProductBillItemQtyDataSetResponse agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.ChangeProductBillItemQtyDataSet(ChangeProductBillItemQtyDataSetRequest request)
+        ChangeProductBillItemQtyDataSetResponse extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.ChangeProductBillItemQtyDataSet(ChangeProductBillItemQtyDataSetRequest request)
         {
             return base.Channel.ChangeProductBillItemQtyDataSet(request);
         }
@@ -31,7 +29,7 @@ namespace agent.ProductPlanDataAccessSrv
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<ChangeProductBillItemQtyDataSetResponse> agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.ChangeProductBillItemQtyDataSetAsync(ChangeProductBillItemQtyDataSetRequest request)
+        System.Threading.Tasks.Task<ChangeProductBillItemQtyDataSetResponse> extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.ChangeProductBillItemQtyDataSetAsync(ChangeProductBillItemQtyDataSetRequest request)
         {
             return base.Channel.ChangeProductBillItemQtyDataSetAsync(request);
         }
@@ -44,7 +42,7 @@ namespace agent.ProductPlanDataAccessSrv
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        CreatProductBillColorSizeResponse agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.CreatProductBillColorSize(CreatProductBillColorSizeRequest request)
+        CreatProductBillColorSizeResponse extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.CreatProductBillColorSize(CreatProductBillColorSizeRequest request)
         {
             return base.Channel.CreatProductBillColorSize(request);
         }
@@ -58,7 +56,7 @@ namespace agent.ProductPlanDataAccessSrv
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<CreatProductBillColorSizeResponse> agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.CreatProductBillColorSizeAsync(CreatProductBillColorSizeRequest request)
+        System.Threading.Tasks.Task<CreatProductBillColorSizeResponse> extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.CreatProductBillColorSizeAsync(CreatProductBillColorSizeRequest request)
         {
             return base.Channel.CreatProductBillColorSizeAsync(request);
         }
@@ -71,7 +69,7 @@ namespace agent.ProductPlanDataAccessSrv
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        GetOutProcessPrintDataSetByConditionResponse agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetOutProcessPrintDataSetByCondition(GetOutProcessPrintDataSetByConditionRequest request)
+        GetOutProcessPrintDataSetByConditionResponse extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetOutProcessPrintDataSetByCondition(GetOutProcessPrintDataSetByConditionRequest request)
         {
             return base.Channel.GetOutProcessPrintDataSetByCondition(request);
         }
@@ -85,7 +83,7 @@ namespace agent.ProductPlanDataAccessSrv
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<GetOutProcessPrintDataSetByConditionResponse> agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetOutProcessPrintDataSetByConditionAsync(GetOutProcessPrintDataSetByConditionRequest request)
+        System.Threading.Tasks.Task<GetOutProcessPrintDataSetByConditionResponse> extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetOutProcessPrintDataSetByConditionAsync(GetOutProcessPrintDataSetByConditionRequest request)
         {
             return base.Channel.GetOutProcessPrintDataSetByConditionAsync(request);
         }
@@ -98,7 +96,7 @@ namespace agent.ProductPlanDataAccessSrv
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        ChangeOutProcessPrintDataSetResponse agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.ChangeOutProcessPrintDataSet(ChangeOutProcessPrintDataSetRequest request)
+        ChangeOutProcessPrintDataSetResponse extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.ChangeOutProcessPrintDataSet(ChangeOutProcessPrintDataSetRequest request)
         {
             return base.Channel.ChangeOutProcessPrintDataSet(request);
         }
@@ -112,7 +110,7 @@ namespace agent.ProductPlanDataAccessSrv
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<ChangeOutProcessPrintDataSetResponse> agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.ChangeOutProcessPrintDataSetAsync(ChangeOutProcessPrintDataSetRequest request)
+        System.Threading.Tasks.Task<ChangeOutProcessPrintDataSetResponse> extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.ChangeOutProcessPrintDataSetAsync(ChangeOutProcessPrintDataSetRequest request)
         {
             return base.Channel.ChangeOutProcessPrintDataSetAsync(request);
         }
@@ -125,7 +123,7 @@ namespace agent.ProductPlanDataAccessSrv
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        GetBagPrintLableMessageByBagIdResponse agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetBagPrintLableMessageByBagId(GetBagPrintLableMessageByBagIdRequest request)
+        GetBagPrintLableMessageByBagIdResponse extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetBagPrintLableMessageByBagId(GetBagPrintLableMessageByBagIdRequest request)
         {
             return base.Channel.GetBagPrintLableMessageByBagId(request);
         }
@@ -139,7 +137,7 @@ namespace agent.ProductPlanDataAccessSrv
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<GetBagPrintLableMessageByBagIdResponse> agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetBagPrintLableMessageByBagIdAsync(GetBagPrintLableMessageByBagIdRequest request)
+        System.Threading.Tasks.Task<GetBagPrintLableMessageByBagIdResponse> extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetBagPrintLableMessageByBagIdAsync(GetBagPrintLableMessageByBagIdRequest request)
         {
             return base.Channel.GetBagPrintLableMessageByBagIdAsync(request);
         }
@@ -152,7 +150,7 @@ namespace agent.ProductPlanDataAccessSrv
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        GetReceiveBillByConditionResponse agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetReceiveBillByCondition(GetReceiveBillByConditionRequest request)
+        GetReceiveBillByConditionResponse extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetReceiveBillByCondition(GetReceiveBillByConditionRequest request)
         {
             return base.Channel.GetReceiveBillByCondition(request);
         }
@@ -174,7 +172,7 @@ namespace agent.ProductPlanDataAccessSrv
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<GetReceiveBillByConditionResponse> agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetReceiveBillByConditionAsync(GetReceiveBillByConditionRequest request)
+        System.Threading.Tasks.Task<GetReceiveBillByConditionResponse> extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetReceiveBillByConditionAsync(GetReceiveBillByConditionRequest request)
         {
             return base.Channel.GetReceiveBillByConditionAsync(request);
         }
@@ -195,7 +193,7 @@ namespace agent.ProductPlanDataAccessSrv
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        GetReceiveBillGetByIdResponse agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetReceiveBillGetById(GetReceiveBillGetByIdRequest request)
+        GetReceiveBillGetByIdResponse extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetReceiveBillGetById(GetReceiveBillGetByIdRequest request)
         {
             return base.Channel.GetReceiveBillGetById(request);
         }
@@ -209,7 +207,7 @@ namespace agent.ProductPlanDataAccessSrv
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<GetReceiveBillGetByIdResponse> agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetReceiveBillGetByIdAsync(GetReceiveBillGetByIdRequest request)
+        System.Threading.Tasks.Task<GetReceiveBillGetByIdResponse> extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetReceiveBillGetByIdAsync(GetReceiveBillGetByIdRequest request)
         {
             return base.Channel.GetReceiveBillGetByIdAsync(request);
         }
@@ -222,7 +220,7 @@ namespace agent.ProductPlanDataAccessSrv
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        GetReceiveBillItemsByConditionResponse agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetReceiveBillItemsByCondition(GetReceiveBillItemsByConditionRequest request)
+        GetReceiveBillItemsByConditionResponse extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetReceiveBillItemsByCondition(GetReceiveBillItemsByConditionRequest request)
         {
             return base.Channel.GetReceiveBillItemsByCondition(request);
         }
@@ -241,7 +239,7 @@ namespace agent.ProductPlanDataAccessSrv
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<GetReceiveBillItemsByConditionResponse> agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetReceiveBillItemsByConditionAsync(GetReceiveBillItemsByConditionRequest request)
+        System.Threading.Tasks.Task<GetReceiveBillItemsByConditionResponse> extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetReceiveBillItemsByConditionAsync(GetReceiveBillItemsByConditionRequest request)
         {
             return base.Channel.GetReceiveBillItemsByConditionAsync(request);
         }
@@ -259,7 +257,7 @@ namespace agent.ProductPlanDataAccessSrv
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        ChangeReceiveBillGetByIdResponse agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.ChangeReceiveBillGetById(ChangeReceiveBillGetByIdRequest request)
+        ChangeReceiveBillGetByIdResponse extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.ChangeReceiveBillGetById(ChangeReceiveBillGetByIdRequest request)
         {
             return base.Channel.ChangeReceiveBillGetById(request);
         }
@@ -273,7 +271,7 @@ namespace agent.ProductPlanDataAccessSrv
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<ChangeReceiveBillGetByIdResponse> agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.ChangeReceiveBillGetByIdAsync(ChangeReceiveBillGetByIdRequest request)
+        System.Threading.Tasks.Task<ChangeReceiveBillGetByIdResponse> extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.ChangeReceiveBillGetByIdAsync(ChangeReceiveBillGetByIdRequest request)
         {
             return base.Channel.ChangeReceiveBillGetByIdAsync(request);
         }
@@ -286,7 +284,7 @@ namespace agent.ProductPlanDataAccessSrv
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        GetBagReceiveInfoResponse agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetBagReceiveInfo(GetBagReceiveInfoRequest request)
+        GetBagReceiveInfoResponse extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetBagReceiveInfo(GetBagReceiveInfoRequest request)
         {
             return base.Channel.GetBagReceiveInfo(request);
         }
@@ -300,7 +298,7 @@ namespace agent.ProductPlanDataAccessSrv
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<GetBagReceiveInfoResponse> agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetBagReceiveInfoAsync(GetBagReceiveInfoRequest request)
+        System.Threading.Tasks.Task<GetBagReceiveInfoResponse> extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetBagReceiveInfoAsync(GetBagReceiveInfoRequest request)
         {
             return base.Channel.GetBagReceiveInfoAsync(request);
         }
@@ -313,7 +311,7 @@ namespace agent.ProductPlanDataAccessSrv
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        DeleteReceiveBillGetByIdResponse agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.DeleteReceiveBillGetById(DeleteReceiveBillGetByIdRequest request)
+        DeleteReceiveBillGetByIdResponse extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.DeleteReceiveBillGetById(DeleteReceiveBillGetByIdRequest request)
         {
             return base.Channel.DeleteReceiveBillGetById(request);
         }
@@ -327,7 +325,7 @@ namespace agent.ProductPlanDataAccessSrv
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<DeleteReceiveBillGetByIdResponse> agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.DeleteReceiveBillGetByIdAsync(DeleteReceiveBillGetByIdRequest request)
+        System.Threading.Tasks.Task<DeleteReceiveBillGetByIdResponse> extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.DeleteReceiveBillGetByIdAsync(DeleteReceiveBillGetByIdRequest request)
         {
             return base.Channel.DeleteReceiveBillGetByIdAsync(request);
         }
@@ -340,7 +338,7 @@ namespace agent.ProductPlanDataAccessSrv
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        isBagDoneProcessResponse agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.isBagDoneProcess(isBagDoneProcessRequest request)
+        isBagDoneProcessResponse extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.isBagDoneProcess(isBagDoneProcessRequest request)
         {
             return base.Channel.isBagDoneProcess(request);
         }
@@ -356,7 +354,7 @@ namespace agent.ProductPlanDataAccessSrv
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<isBagDoneProcessResponse> agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.isBagDoneProcessAsync(isBagDoneProcessRequest request)
+        System.Threading.Tasks.Task<isBagDoneProcessResponse> extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.isBagDoneProcessAsync(isBagDoneProcessRequest request)
         {
             return base.Channel.isBagDoneProcessAsync(request);
         }
@@ -371,7 +369,7 @@ namespace agent.ProductPlanDataAccessSrv
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        GetReceiveBillInfoDataSetByIdResponse agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetReceiveBillInfoDataSetById(GetReceiveBillInfoDataSetByIdRequest request)
+        GetReceiveBillInfoDataSetByIdResponse extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetReceiveBillInfoDataSetById(GetReceiveBillInfoDataSetByIdRequest request)
         {
             return base.Channel.GetReceiveBillInfoDataSetById(request);
         }
@@ -385,7 +383,7 @@ namespace agent.ProductPlanDataAccessSrv
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<GetReceiveBillInfoDataSetByIdResponse> agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetReceiveBillInfoDataSetByIdAsync(GetReceiveBillInfoDataSetByIdRequest request)
+        System.Threading.Tasks.Task<GetReceiveBillInfoDataSetByIdResponse> extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetReceiveBillInfoDataSetByIdAsync(GetReceiveBillInfoDataSetByIdRequest request)
         {
             return base.Channel.GetReceiveBillInfoDataSetByIdAsync(request);
         }
@@ -398,7 +396,7 @@ namespace agent.ProductPlanDataAccessSrv
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        ChangeReceiveBillInfoDataSetResponse agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.ChangeReceiveBillInfoDataSet(ChangeReceiveBillInfoDataSetRequest request)
+        ChangeReceiveBillInfoDataSetResponse extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.ChangeReceiveBillInfoDataSet(ChangeReceiveBillInfoDataSetRequest request)
         {
             return base.Channel.ChangeReceiveBillInfoDataSet(request);
         }
@@ -412,7 +410,7 @@ namespace agent.ProductPlanDataAccessSrv
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<ChangeReceiveBillInfoDataSetResponse> agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.ChangeReceiveBillInfoDataSetAsync(ChangeReceiveBillInfoDataSetRequest request)
+        System.Threading.Tasks.Task<ChangeReceiveBillInfoDataSetResponse> extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.ChangeReceiveBillInfoDataSetAsync(ChangeReceiveBillInfoDataSetRequest request)
         {
             return base.Channel.ChangeReceiveBillInfoDataSetAsync(request);
         }
@@ -425,7 +423,7 @@ namespace agent.ProductPlanDataAccessSrv
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        DeleteReceiveBillInfoDataSetByIdResponse agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.DeleteReceiveBillInfoDataSetById(DeleteReceiveBillInfoDataSetByIdRequest request)
+        DeleteReceiveBillInfoDataSetByIdResponse extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.DeleteReceiveBillInfoDataSetById(DeleteReceiveBillInfoDataSetByIdRequest request)
         {
             return base.Channel.DeleteReceiveBillInfoDataSetById(request);
         }
@@ -439,7 +437,7 @@ namespace agent.ProductPlanDataAccessSrv
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<DeleteReceiveBillInfoDataSetByIdResponse> agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.DeleteReceiveBillInfoDataSetByIdAsync(DeleteReceiveBillInfoDataSetByIdRequest request)
+        System.Threading.Tasks.Task<DeleteReceiveBillInfoDataSetByIdResponse> extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.DeleteReceiveBillInfoDataSetByIdAsync(DeleteReceiveBillInfoDataSetByIdRequest request)
         {
             return base.Channel.DeleteReceiveBillInfoDataSetByIdAsync(request);
         }
@@ -453,121 +451,121 @@ namespace agent.ProductPlanDataAccessSrv
 
         #region 根据员工卡号查询员工信息
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        agent.ProductPlanDataAccessSrv.GetEmployeeInfoByCardNoResponse agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetEmployeeInfoByCardNo(agent.ProductPlanDataAccessSrv.GetEmployeeInfoByCardNoRequest request)
+        extension.ProductPlanDataAccessSrv.GetEmployeeInfoByCardNoResponse extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetEmployeeInfoByCardNo(extension.ProductPlanDataAccessSrv.GetEmployeeInfoByCardNoRequest request)
         {
             return base.Channel.GetEmployeeInfoByCardNo(request);
         }
 
-        public agent.ProductPlanDataAccessSrv.EmployeeDataSetByNo GetEmployeeInfoByCardNo(string cardNo)
+        public extension.ProductPlanDataAccessSrv.EmployeeDataSetByNo GetEmployeeInfoByCardNo(string cardNo)
         {
-            agent.ProductPlanDataAccessSrv.GetEmployeeInfoByCardNoRequest inValue = new agent.ProductPlanDataAccessSrv.GetEmployeeInfoByCardNoRequest();
+            extension.ProductPlanDataAccessSrv.GetEmployeeInfoByCardNoRequest inValue = new extension.ProductPlanDataAccessSrv.GetEmployeeInfoByCardNoRequest();
             inValue.cardNo = cardNo;
-            agent.ProductPlanDataAccessSrv.GetEmployeeInfoByCardNoResponse retVal = ((agent.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).GetEmployeeInfoByCardNo(inValue);
+            extension.ProductPlanDataAccessSrv.GetEmployeeInfoByCardNoResponse retVal = ((extension.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).GetEmployeeInfoByCardNo(inValue);
             return retVal.GetEmployeeInfoByCardNoResult;
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.GetEmployeeInfoByCardNoResponse> agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetEmployeeInfoByCardNoAsync(agent.ProductPlanDataAccessSrv.GetEmployeeInfoByCardNoRequest request)
+        System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.GetEmployeeInfoByCardNoResponse> extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetEmployeeInfoByCardNoAsync(extension.ProductPlanDataAccessSrv.GetEmployeeInfoByCardNoRequest request)
         {
             return base.Channel.GetEmployeeInfoByCardNoAsync(request);
         }
 
-        public System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.GetEmployeeInfoByCardNoResponse> GetEmployeeInfoByCardNoAsync(string cardNo)
+        public System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.GetEmployeeInfoByCardNoResponse> GetEmployeeInfoByCardNoAsync(string cardNo)
         {
-            agent.ProductPlanDataAccessSrv.GetEmployeeInfoByCardNoRequest inValue = new agent.ProductPlanDataAccessSrv.GetEmployeeInfoByCardNoRequest();
+            extension.ProductPlanDataAccessSrv.GetEmployeeInfoByCardNoRequest inValue = new extension.ProductPlanDataAccessSrv.GetEmployeeInfoByCardNoRequest();
             inValue.cardNo = cardNo;
-            return ((agent.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).GetEmployeeInfoByCardNoAsync(inValue);
+            return ((extension.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).GetEmployeeInfoByCardNoAsync(inValue);
         }
 
         #endregion
         #region 拆包时查询拆包类型列表
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        agent.ProductPlanDataAccessSrv.GetSplitBagTypesResponse agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetSplitBagTypes(agent.ProductPlanDataAccessSrv.GetSplitBagTypesRequest request)
+        extension.ProductPlanDataAccessSrv.GetSplitBagTypesResponse extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetSplitBagTypes(extension.ProductPlanDataAccessSrv.GetSplitBagTypesRequest request)
         {
             return base.Channel.GetSplitBagTypes(request);
         }
 
-        public agent.ProductPlanDataAccessSrv.SplitBagDataSet GetSplitBagTypes()
+        public extension.ProductPlanDataAccessSrv.SplitBagDataSet GetSplitBagTypes()
         {
-            agent.ProductPlanDataAccessSrv.GetSplitBagTypesRequest inValue = new agent.ProductPlanDataAccessSrv.GetSplitBagTypesRequest();
-            agent.ProductPlanDataAccessSrv.GetSplitBagTypesResponse retVal = ((agent.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).GetSplitBagTypes(inValue);
+            extension.ProductPlanDataAccessSrv.GetSplitBagTypesRequest inValue = new extension.ProductPlanDataAccessSrv.GetSplitBagTypesRequest();
+            extension.ProductPlanDataAccessSrv.GetSplitBagTypesResponse retVal = ((extension.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).GetSplitBagTypes(inValue);
             return retVal.GetSplitBagTypesResult;
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.GetSplitBagTypesResponse> agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetSplitBagTypesAsync(agent.ProductPlanDataAccessSrv.GetSplitBagTypesRequest request)
+        System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.GetSplitBagTypesResponse> extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetSplitBagTypesAsync(extension.ProductPlanDataAccessSrv.GetSplitBagTypesRequest request)
         {
             return base.Channel.GetSplitBagTypesAsync(request);
         }
 
-        public System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.GetSplitBagTypesResponse> GetSplitBagTypesAsync()
+        public System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.GetSplitBagTypesResponse> GetSplitBagTypesAsync()
         {
-            agent.ProductPlanDataAccessSrv.GetSplitBagTypesRequest inValue = new agent.ProductPlanDataAccessSrv.GetSplitBagTypesRequest();
-            return ((agent.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).GetSplitBagTypesAsync(inValue);
+            extension.ProductPlanDataAccessSrv.GetSplitBagTypesRequest inValue = new extension.ProductPlanDataAccessSrv.GetSplitBagTypesRequest();
+            return ((extension.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).GetSplitBagTypesAsync(inValue);
         }
         #endregion
 
         #region 删除套装中包件的组合分组信息
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        agent.ProductPlanDataAccessSrv.DeleteComboItemGroupResponse agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.DeleteComboItemGroup(agent.ProductPlanDataAccessSrv.DeleteComboItemGroupRequest request)
+        extension.ProductPlanDataAccessSrv.DeleteComboItemGroupResponse extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.DeleteComboItemGroup(extension.ProductPlanDataAccessSrv.DeleteComboItemGroupRequest request)
         {
             return base.Channel.DeleteComboItemGroup(request);
         }
 
-        public System.Data.DataSet DeleteComboItemGroup(agent.ProductPlanDataAccessSrv.ComboDataSet set)
+        public System.Data.DataSet DeleteComboItemGroup(extension.ProductPlanDataAccessSrv.ComboDataSet set)
         {
-            agent.ProductPlanDataAccessSrv.DeleteComboItemGroupRequest inValue = new agent.ProductPlanDataAccessSrv.DeleteComboItemGroupRequest();
+            extension.ProductPlanDataAccessSrv.DeleteComboItemGroupRequest inValue = new extension.ProductPlanDataAccessSrv.DeleteComboItemGroupRequest();
             inValue.set = set;
-            agent.ProductPlanDataAccessSrv.DeleteComboItemGroupResponse retVal = ((agent.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).DeleteComboItemGroup(inValue);
+            extension.ProductPlanDataAccessSrv.DeleteComboItemGroupResponse retVal = ((extension.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).DeleteComboItemGroup(inValue);
             return retVal.DeleteComboItemGroupResult;
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.DeleteComboItemGroupResponse> agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.DeleteComboItemGroupAsync(agent.ProductPlanDataAccessSrv.DeleteComboItemGroupRequest request)
+        System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.DeleteComboItemGroupResponse> extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.DeleteComboItemGroupAsync(extension.ProductPlanDataAccessSrv.DeleteComboItemGroupRequest request)
         {
             return base.Channel.DeleteComboItemGroupAsync(request);
         }
 
-        public System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.DeleteComboItemGroupResponse> DeleteComboItemGroupAsync(agent.ProductPlanDataAccessSrv.ComboDataSet set)
+        public System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.DeleteComboItemGroupResponse> DeleteComboItemGroupAsync(extension.ProductPlanDataAccessSrv.ComboDataSet set)
         {
-            agent.ProductPlanDataAccessSrv.DeleteComboItemGroupRequest inValue = new agent.ProductPlanDataAccessSrv.DeleteComboItemGroupRequest();
+            extension.ProductPlanDataAccessSrv.DeleteComboItemGroupRequest inValue = new extension.ProductPlanDataAccessSrv.DeleteComboItemGroupRequest();
             inValue.set = set;
-            return ((agent.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).DeleteComboItemGroupAsync(inValue);
+            return ((extension.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).DeleteComboItemGroupAsync(inValue);
         }
         #endregion
 
         #region 修改套装中包件的组合分组信息
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        agent.ProductPlanDataAccessSrv.UpdateComboItemGroupResponse agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.UpdateComboItemGroup(agent.ProductPlanDataAccessSrv.UpdateComboItemGroupRequest request)
+        extension.ProductPlanDataAccessSrv.UpdateComboItemGroupResponse extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.UpdateComboItemGroup(extension.ProductPlanDataAccessSrv.UpdateComboItemGroupRequest request)
         {
             return base.Channel.UpdateComboItemGroup(request);
         }
 
-        public System.Data.DataSet UpdateComboItemGroup(agent.ProductPlanDataAccessSrv.ComboDataSet set)
+        public System.Data.DataSet UpdateComboItemGroup(extension.ProductPlanDataAccessSrv.ComboDataSet set)
         {
-            agent.ProductPlanDataAccessSrv.UpdateComboItemGroupRequest inValue = new agent.ProductPlanDataAccessSrv.UpdateComboItemGroupRequest();
+            extension.ProductPlanDataAccessSrv.UpdateComboItemGroupRequest inValue = new extension.ProductPlanDataAccessSrv.UpdateComboItemGroupRequest();
             inValue.set = set;
-            agent.ProductPlanDataAccessSrv.UpdateComboItemGroupResponse retVal = ((agent.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).UpdateComboItemGroup(inValue);
+            extension.ProductPlanDataAccessSrv.UpdateComboItemGroupResponse retVal = ((extension.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).UpdateComboItemGroup(inValue);
             return retVal.UpdateComboItemGroupResult;
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.UpdateComboItemGroupResponse> agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.UpdateComboItemGroupAsync(agent.ProductPlanDataAccessSrv.UpdateComboItemGroupRequest request)
+        System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.UpdateComboItemGroupResponse> extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.UpdateComboItemGroupAsync(extension.ProductPlanDataAccessSrv.UpdateComboItemGroupRequest request)
         {
             return base.Channel.UpdateComboItemGroupAsync(request);
         }
 
-        public System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.UpdateComboItemGroupResponse> UpdateComboItemGroupAsync(agent.ProductPlanDataAccessSrv.ComboDataSet set)
+        public System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.UpdateComboItemGroupResponse> UpdateComboItemGroupAsync(extension.ProductPlanDataAccessSrv.ComboDataSet set)
         {
-            agent.ProductPlanDataAccessSrv.UpdateComboItemGroupRequest inValue = new agent.ProductPlanDataAccessSrv.UpdateComboItemGroupRequest();
+            extension.ProductPlanDataAccessSrv.UpdateComboItemGroupRequest inValue = new extension.ProductPlanDataAccessSrv.UpdateComboItemGroupRequest();
             inValue.set = set;
-            return ((agent.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).UpdateComboItemGroupAsync(inValue);
+            return ((extension.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).UpdateComboItemGroupAsync(inValue);
         }
         #endregion
 
         #region 添加套装中包件的组合分组信息
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        agent.ProductPlanDataAccessSrv.AddComboItemGroupResponse agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.AddComboItemGroup(agent.ProductPlanDataAccessSrv.AddComboItemGroupRequest request)
+        extension.ProductPlanDataAccessSrv.AddComboItemGroupResponse extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.AddComboItemGroup(extension.ProductPlanDataAccessSrv.AddComboItemGroupRequest request)
         {
             return base.Channel.AddComboItemGroup(request);
         }

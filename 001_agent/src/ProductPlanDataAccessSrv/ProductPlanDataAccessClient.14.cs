@@ -1,4 +1,4 @@
-namespace agent.ProductPlanDataAccessSrv {
+namespace extension.ProductPlanDataAccessSrv {
     using System.Data;
     
     

@@ -1,19 +1,19 @@
 #pragma warning disable 1591
 
-namespace agent.ProductPlanDataAccessSrv {
-    public partial class ProductPlanDataAccessClient : System.ServiceModel.ClientBase<agent.ProductPlanDataAccessSrv.IProductPlanDataAccess>, agent.ProductPlanDataAccessSrv.IProductPlanDataAccess {
+namespace extension.ProductPlanDataAccessSrv {
+    public partial class ProductPlanDataAccessClient : System.ServiceModel.ClientBase<extension.ProductPlanDataAccessSrv.IProductPlanDataAccess>, extension.ProductPlanDataAccessSrv.IProductPlanDataAccess {
         /// <summary>
         /// Wraps the data set in an UpdateGroupEmployeeWorkRecordRequest and returns the channel's
         /// task unchanged. The caller receives the response wrapper, not the data set, so it must
         /// read the result from the response once the task completes.
         /// </summary>
-        public System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.UpdateGroupEmployeeWorkRecordResponse> UpdateGroupEmployeeWorkRecordAsync(agent.ProductPlanDataAccessSrv.EmployeeGroupDataSet set) {
-            agent.ProductPlanDataAccessSrv.UpdateGroupEmployeeWorkRecordRequest inValue = new agent.ProductPlanDataAccessSrv.UpdateGroupEmployeeWorkRecordRequest();
+        public System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.UpdateGroupEmployeeWorkRecordResponse> UpdateGroupEmployeeWorkRecordAsync(extension.ProductPlanDataAccessSrv.EmployeeGroupDataSet set) {
+            extension.ProductPlanDataAccessSrv.UpdateGroupEmployeeWorkRecordRequest inValue = new extension.ProductPlanDataAccessSrv.UpdateGroupEmployeeWorkRecordRequest();
             inValue.set = set;
             // Casting to the interface sends the call to the explicit implementation, and from
             // there to base.Channel. Calling the public overload of the same name here would not
             // go through the channel.
-            return ((agent.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).UpdateGroupEmployeeWorkRecordAsync(inValue);
+            return ((extension.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).UpdateGroupEmployeeWorkRecordAsync(inValue);
         }
 
         /// <summary>
@@ -22,7 +22,7 @@ namespace agent.ProductPlanDataAccessSrv {
         /// that go through the interface still reach these members.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        agent.ProductPlanDataAccessSrv.GetPackingSpecsProcessByConditionResponse agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetPackingSpecsProcessByCondition(agent.ProductPlanDataAccessSrv.GetPackingSpecsProcessByConditionRequest request) {
+        extension.ProductPlanDataAccessSrv.GetPackingSpecsProcessByConditionResponse extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetPackingSpecsProcessByCondition(extension.ProductPlanDataAccessSrv.GetPackingSpecsProcessByConditionRequest request) {
             // base.Channel creates the channel on first use and opens it if needed. A faulted
             // channel is not replaced, so every later call on this client fails until a new client
             // is built.
@@ -34,14 +34,14 @@ namespace agent.ProductPlanDataAccessSrv {
         /// ids travel as plain ints, so the server alone decides what a value of zero or a negative
         /// value means.
         /// </summary>
-        public agent.ProductPlanDataAccessSrv.PackingSpecsDataSet GetPackingSpecsProcessByCondition(int productBillID, int processID) {
-            agent.ProductPlanDataAccessSrv.GetPackingSpecsProcessByConditionRequest inValue = new agent.ProductPlanDataAccessSrv.GetPackingSpecsProcessByConditionRequest();
+        public extension.ProductPlanDataAccessSrv.PackingSpecsDataSet GetPackingSpecsProcessByCondition(int productBillID, int processID) {
+            extension.ProductPlanDataAccessSrv.GetPackingSpecsProcessByConditionRequest inValue = new extension.ProductPlanDataAccessSrv.GetPackingSpecsProcessByConditionRequest();
             inValue.productBillID = productBillID;
             inValue.processID = processID;
             // This is a synchronous round trip and blocks the calling thread until the reply
             // arrives or the binding's send timeout runs out. On the WPF UI thread that freezes
             // the window, so the Async overload is the one to use from event handlers.
-            agent.ProductPlanDataAccessSrv.GetPackingSpecsProcessByConditionResponse retVal = ((agent.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).GetPackingSpecsProcessByCondition(inValue);
+            extension.ProductPlanDataAccessSrv.GetPackingSpecsProcessByConditionResponse retVal = ((extension.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).GetPackingSpecsProcessByCondition(inValue);
             // The typed data set comes back unchanged from the response message. If the reply
             // carries no result element, the value is null, so callers should check for null
             // before they reach into its tables.
@@ -49,7 +49,7 @@ namespace agent.ProductPlanDataAccessSrv {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.GetPackingSpecsProcessByConditionResponse> agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetPackingSpecsProcessByConditionAsync(agent.ProductPlanDataAccessSrv.GetPackingSpecsProcessByConditionRequest request) {
+        System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.GetPackingSpecsProcessByConditionResponse> extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetPackingSpecsProcessByConditionAsync(extension.ProductPlanDataAccessSrv.GetPackingSpecsProcessByConditionRequest request) {
             return base.Channel.GetPackingSpecsProcessByConditionAsync(request);
         }
         
@@ -58,15 +58,15 @@ namespace agent.ProductPlanDataAccessSrv {
         /// completes with the response wrapper, and the caller reads
         /// GetPackingSpecsProcessByConditionResult from it.
         /// </summary>
-        public System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.GetPackingSpecsProcessByConditionResponse> GetPackingSpecsProcessByConditionAsync(int productBillID, int processID) {
-            agent.ProductPlanDataAccessSrv.GetPackingSpecsProcessByConditionRequest inValue = new agent.ProductPlanDataAccessSrv.GetPackingSpecsProcessByConditionRequest();
+        public System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.GetPackingSpecsProcessByConditionResponse> GetPackingSpecsProcessByConditionAsync(int productBillID, int processID) {
+            extension.ProductPlanDataAccessSrv.GetPackingSpecsProcessByConditionRequest inValue = new extension.ProductPlanDataAccessSrv.GetPackingSpecsProcessByConditionRequest();
             inValue.productBillID = productBillID;
             inValue.processID = processID;
-            return ((agent.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).GetPackingSpecsProcessByConditionAsync(inValue);
+            return ((extension.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).GetPackingSpecsProcessByConditionAsync(inValue);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        agent.ProductPlanDataAccessSrv.GetPackingSpecsProcessDataSetByIDResponse agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetPackingSpecsProcessDataSetByID(agent.ProductPlanDataAccessSrv.GetPackingSpecsProcessDataSetByIDRequest request) {
+        extension.ProductPlanDataAccessSrv.GetPackingSpecsProcessDataSetByIDResponse extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetPackingSpecsProcessDataSetByID(extension.ProductPlanDataAccessSrv.GetPackingSpecsProcessDataSetByIDRequest request) {
             return base.Channel.GetPackingSpecsProcessDataSetByID(request);
         }
         
@@ -75,28 +75,28 @@ namespace agent.ProductPlanDataAccessSrv {
         /// PackingSpecsDataSet. Whether an unknown id yields an empty set or null depends on the
         /// service.
         /// </summary>
-        public agent.ProductPlanDataAccessSrv.PackingSpecsDataSet GetPackingSpecsProcessDataSetByID(int packingSpecsProcessID) {
-            agent.ProductPlanDataAccessSrv.GetPackingSpecsProcessDataSetByIDRequest inValue = new agent.ProductPlanDataAccessSrv.GetPackingSpecsProcessDataSetByIDRequest();
+        public extension.ProductPlanDataAccessSrv.PackingSpecsDataSet GetPackingSpecsProcessDataSetByID(int packingSpecsProcessID) {
+            extension.ProductPlanDataAccessSrv.GetPackingSpecsProcessDataSetByIDRequest inValue = new extension.ProductPlanDataAccessSrv.GetPackingSpecsProcessDataSetByIDRequest();
             inValue.packingSpecsProcessID = packingSpecsProcessID;
-            agent.ProductPlanDataAccessSrv.GetPackingSpecsProcessDataSetByIDResponse retVal = ((agent.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).GetPackingSpecsProcessDataSetByID(inValue);
+            extension.ProductPlanDataAccessSrv.GetPackingSpecsProcessDataSetByIDResponse retVal = ((extension.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).GetPackingSpecsProcessDataSetByID(inValue);
             // Only the result member of the response is passed on, and any other part of the reply
             // is dropped here.
             return retVal.GetPackingSpecsProcessDataSetByIDResult;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.GetPackingSpecsProcessDataSetByIDResponse> agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetPackingSpecsProcessDataSetByIDAsync(agent.ProductPlanDataAccessSrv.GetPackingSpecsProcessDataSetByIDRequest request) {
+        System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.GetPackingSpecsProcessDataSetByIDResponse> extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetPackingSpecsProcessDataSetByIDAsync(extension.ProductPlanDataAccessSrv.GetPackingSpecsProcessDataSetByIDRequest request) {
             return base.Channel.GetPackingSpecsProcessDataSetByIDAsync(request);
         }
         
-        public System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.GetPackingSpecsProcessDataSetByIDResponse> GetPackingSpecsProcessDataSetByIDAsync(int packingSpecsProcessID) {
-            agent.ProductPlanDataAccessSrv.GetPackingSpecsProcessDataSetByIDRequest inValue = new agent.ProductPlanDataAccessSrv.GetPackingSpecsProcessDataSetByIDRequest();
+        public System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.GetPackingSpecsProcessDataSetByIDResponse> GetPackingSpecsProcessDataSetByIDAsync(int packingSpecsProcessID) {
+            extension.ProductPlanDataAccessSrv.GetPackingSpecsProcessDataSetByIDRequest inValue = new extension.ProductPlanDataAccessSrv.GetPackingSpecsProcessDataSetByIDRequest();
             inValue.packingSpecsProcessID = packingSpecsProcessID;
-            return ((agent.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).GetPackingSpecsProcessDataSetByIDAsync(inValue);
+            return ((extension.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).GetPackingSpecsProcessDataSetByIDAsync(inValue);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        agent.ProductPlanDataAccessSrv.DeletePackingSpecsProcessResponse agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.DeletePackingSpecsProcess(agent.ProductPlanDataAccessSrv.DeletePackingSpecsProcessRequest request) {
+        extension.ProductPlanDataAccessSrv.DeletePackingSpecsProcessResponse extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.DeletePackingSpecsProcess(extension.ProductPlanDataAccessSrv.DeletePackingSpecsProcessRequest request) {
             return base.Channel.DeletePackingSpecsProcess(request);
         }
         
@@ -105,18 +105,18 @@ namespace agent.ProductPlanDataAccessSrv {
         /// callers that need the typed tables must cast it or merge it back into their
         /// PackingSpecsDataSet.
         /// </summary>
-        public System.Data.DataSet DeletePackingSpecsProcess(agent.ProductPlanDataAccessSrv.PackingSpecsDataSet set) {
-            agent.ProductPlanDataAccessSrv.DeletePackingSpecsProcessRequest inValue = new agent.ProductPlanDataAccessSrv.DeletePackingSpecsProcessRequest();
+        public System.Data.DataSet DeletePackingSpecsProcess(extension.ProductPlanDataAccessSrv.PackingSpecsDataSet set) {
+            extension.ProductPlanDataAccessSrv.DeletePackingSpecsProcessRequest inValue = new extension.ProductPlanDataAccessSrv.DeletePackingSpecsProcessRequest();
             inValue.set = set;
             // A fault raised by the service surfaces here as a FaultException or
             // CommunicationException. Afterwards the client may be in the Faulted state, and Close
             // would then throw, so Abort is needed instead.
-            agent.ProductPlanDataAccessSrv.DeletePackingSpecsProcessResponse retVal = ((agent.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).DeletePackingSpecsProcess(inValue);
+            extension.ProductPlanDataAccessSrv.DeletePackingSpecsProcessResponse retVal = ((extension.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).DeletePackingSpecsProcess(inValue);
             return retVal.DeletePackingSpecsProcessResult;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.DeletePackingSpecsProcessResponse> agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.DeletePackingSpecsProcessAsync(agent.ProductPlanDataAccessSrv.DeletePackingSpecsProcessRequest request) {
+        System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.DeletePackingSpecsProcessResponse> extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.DeletePackingSpecsProcessAsync(extension.ProductPlanDataAccessSrv.DeletePackingSpecsProcessRequest request) {
             return base.Channel.DeletePackingSpecsProcessAsync(request);
         }
         
@@ -124,14 +124,14 @@ namespace agent.ProductPlanDataAccessSrv {
         /// The task-based delete returns the response wrapper. The DataSet result has to be read
         /// from DeletePackingSpecsProcessResult once the task completes.
         /// </summary>
-        public System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.DeletePackingSpecsProcessResponse> DeletePackingSpecsProcessAsync(agent.ProductPlanDataAccessSrv.PackingSpecsDataSet set) {
-            agent.ProductPlanDataAccessSrv.DeletePackingSpecsProcessRequest inValue = new agent.ProductPlanDataAccessSrv.DeletePackingSpecsProcessRequest();
+        public System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.DeletePackingSpecsProcessResponse> DeletePackingSpecsProcessAsync(extension.ProductPlanDataAccessSrv.PackingSpecsDataSet set) {
+            extension.ProductPlanDataAccessSrv.DeletePackingSpecsProcessRequest inValue = new extension.ProductPlanDataAccessSrv.DeletePackingSpecsProcessRequest();
             inValue.set = set;
-            return ((agent.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).DeletePackingSpecsProcessAsync(inValue);
+            return ((extension.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).DeletePackingSpecsProcessAsync(inValue);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        agent.ProductPlanDataAccessSrv.AddPackingSpecsProcessResponse agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.AddPackingSpecsProcess(agent.ProductPlanDataAccessSrv.AddPackingSpecsProcessRequest request) {
+        extension.ProductPlanDataAccessSrv.AddPackingSpecsProcessResponse extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.AddPackingSpecsProcess(extension.ProductPlanDataAccessSrv.AddPackingSpecsProcessRequest request) {
             return base.Channel.AddPackingSpecsProcess(request);
         }
         
@@ -140,18 +140,18 @@ namespace agent.ProductPlanDataAccessSrv {
         /// returned DataSet and are not written into the set passed in, so callers that need new
         /// ids must read them from the result.
         /// </summary>
-        public System.Data.DataSet AddPackingSpecsProcess(agent.ProductPlanDataAccessSrv.PackingSpecsDataSet set) {
-            agent.ProductPlanDataAccessSrv.AddPackingSpecsProcessRequest inValue = new agent.ProductPlanDataAccessSrv.AddPackingSpecsProcessRequest();
+        public System.Data.DataSet AddPackingSpecsProcess(extension.ProductPlanDataAccessSrv.PackingSpecsDataSet set) {
+            extension.ProductPlanDataAccessSrv.AddPackingSpecsProcessRequest inValue = new extension.ProductPlanDataAccessSrv.AddPackingSpecsProcessRequest();
             inValue.set = set;
             // The request carries the set as it stands, including the RowState of each row.
             // Calling AcceptChanges on it beforehand could hide rows from a server that works from
             // the change state.
-            agent.ProductPlanDataAccessSrv.AddPackingSpecsProcessResponse retVal = ((agent.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).AddPackingSpecsProcess(inValue);
+            extension.ProductPlanDataAccessSrv.AddPackingSpecsProcessResponse retVal = ((extension.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).AddPackingSpecsProcess(inValue);
             return retVal.AddPackingSpecsProcessResult;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.AddPackingSpecsProcessResponse> agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.AddPackingSpecsProcessAsync(agent.ProductPlanDataAccessSrv.AddPackingSpecsProcessRequest request) {
+        System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.AddPackingSpecsProcessResponse> extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.AddPackingSpecsProcessAsync(extension.ProductPlanDataAccessSrv.AddPackingSpecsProcessRequest request) {
             return base.Channel.AddPackingSpecsProcessAsync(request);
         }
         
@@ -159,14 +159,14 @@ namespace agent.ProductPlanDataAccessSrv {
         /// This is the task-based form of AddPackingSpecsProcess and has the same rules for reading
         /// the result from the response.
         /// </summary>
-        public System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.AddPackingSpecsProcessResponse> AddPackingSpecsProcessAsync(agent.ProductPlanDataAccessSrv.PackingSpecsDataSet set) {
-            agent.ProductPlanDataAccessSrv.AddPackingSpecsProcessRequest inValue = new agent.ProductPlanDataAccessSrv.AddPackingSpecsProcessRequest();
+        public System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.AddPackingSpecsProcessResponse> AddPackingSpecsProcessAsync(extension.ProductPlanDataAccessSrv.PackingSpecsDataSet set) {
+            extension.ProductPlanDataAccessSrv.AddPackingSpecsProcessRequest inValue = new extension.ProductPlanDataAccessSrv.AddPackingSpecsProcessRequest();
             inValue.set = set;
-            return ((agent.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).AddPackingSpecsProcessAsync(inValue);
+            return ((extension.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).AddPackingSpecsProcessAsync(inValue);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        agent.ProductPlanDataAccessSrv.UpdatePackingSpecsProcessResponse agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.UpdatePackingSpecsProcess(agent.ProductPlanDataAccessSrv.UpdatePackingSpecsProcessRequest request) {
+        extension.ProductPlanDataAccessSrv.UpdatePackingSpecsProcessResponse extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.UpdatePackingSpecsProcess(extension.ProductPlanDataAccessSrv.UpdatePackingSpecsProcessRequest request) {
             return base.Channel.UpdatePackingSpecsProcess(request);
         }
         
@@ -174,15 +174,15 @@ namespace agent.ProductPlanDataAccessSrv {
         /// Sends the edited set for update and returns a plain DataSet. That result is a separate
         /// object from the set that was sent, so both need to be kept in step on the client.
         /// </summary>
-        public System.Data.DataSet UpdatePackingSpecsProcess(agent.ProductPlanDataAccessSrv.PackingSpecsDataSet set) {
-            agent.ProductPlanDataAccessSrv.UpdatePackingSpecsProcessRequest inValue = new agent.ProductPlanDataAccessSrv.UpdatePackingSpecsProcessRequest();
+        public System.Data.DataSet UpdatePackingSpecsProcess(extension.ProductPlanDataAccessSrv.PackingSpecsDataSet set) {
+            extension.ProductPlanDataAccessSrv.UpdatePackingSpecsProcessRequest inValue = new extension.ProductPlanDataAccessSrv.UpdatePackingSpecsProcessRequest();
             inValue.set = set;
-            agent.ProductPlanDataAccessSrv.UpdatePackingSpecsProcessResponse retVal = ((agent.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).UpdatePackingSpecsProcess(inValue);
+            extension.ProductPlanDataAccessSrv.UpdatePackingSpecsProcessResponse retVal = ((extension.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).UpdatePackingSpecsProcess(inValue);
             return retVal.UpdatePackingSpecsProcessResult;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.UpdatePackingSpecsProcessResponse> agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.UpdatePackingSpecsProcessAsync(agent.ProductPlanDataAccessSrv.UpdatePackingSpecsProcessRequest request) {
+        System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.UpdatePackingSpecsProcessResponse> extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.UpdatePackingSpecsProcessAsync(extension.ProductPlanDataAccessSrv.UpdatePackingSpecsProcessRequest request) {
             return base.Channel.UpdatePackingSpecsProcessAsync(request);
         }
         
@@ -190,14 +190,14 @@ namespace agent.ProductPlanDataAccessSrv {
         /// This is the task-based form of the process update. The result is read from
         /// UpdatePackingSpecsProcessResult.
         /// </summary>
-        public System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.UpdatePackingSpecsProcessResponse> UpdatePackingSpecsProcessAsync(agent.ProductPlanDataAccessSrv.PackingSpecsDataSet set) {
-            agent.ProductPlanDataAccessSrv.UpdatePackingSpecsProcessRequest inValue = new agent.ProductPlanDataAccessSrv.UpdatePackingSpecsProcessRequest();
+        public System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.UpdatePackingSpecsProcessResponse> UpdatePackingSpecsProcessAsync(extension.ProductPlanDataAccessSrv.PackingSpecsDataSet set) {
+            extension.ProductPlanDataAccessSrv.UpdatePackingSpecsProcessRequest inValue = new extension.ProductPlanDataAccessSrv.UpdatePackingSpecsProcessRequest();
             inValue.set = set;
-            return ((agent.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).UpdatePackingSpecsProcessAsync(inValue);
+            return ((extension.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).UpdatePackingSpecsProcessAsync(inValue);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        agent.ProductPlanDataAccessSrv.DeletePackingSpecsProcessByIDResponse agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.DeletePackingSpecsProcessByID(agent.ProductPlanDataAccessSrv.DeletePackingSpecsProcessByIDRequest request) {
+        extension.ProductPlanDataAccessSrv.DeletePackingSpecsProcessByIDResponse extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.DeletePackingSpecsProcessByID(extension.ProductPlanDataAccessSrv.DeletePackingSpecsProcessByIDRequest request) {
             return base.Channel.DeletePackingSpecsProcessByID(request);
         }
         
@@ -206,14 +206,14 @@ namespace agent.ProductPlanDataAccessSrv {
         /// version to compare, so it cannot detect a concurrent edit by this route.
         /// </summary>
         public System.Data.DataSet DeletePackingSpecsProcessByID(int packingSpecsProcessID) {
-            agent.ProductPlanDataAccessSrv.DeletePackingSpecsProcessByIDRequest inValue = new agent.ProductPlanDataAccessSrv.DeletePackingSpecsProcessByIDRequest();
+            extension.ProductPlanDataAccessSrv.DeletePackingSpecsProcessByIDRequest inValue = new extension.ProductPlanDataAccessSrv.DeletePackingSpecsProcessByIDRequest();
             inValue.packingSpecsProcessID = packingSpecsProcessID;
-            agent.ProductPlanDataAccessSrv.DeletePackingSpecsProcessByIDResponse retVal = ((agent.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).DeletePackingSpecsProcessByID(inValue);
+            extension.ProductPlanDataAccessSrv.DeletePackingSpecsProcessByIDResponse retVal = ((extension.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).DeletePackingSpecsProcessByID(inValue);
             return retVal.DeletePackingSpecsProcessByIDResult;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.DeletePackingSpecsProcessByIDResponse> agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.DeletePackingSpecsProcessByIDAsync(agent.ProductPlanDataAccessSrv.DeletePackingSpecsProcessByIDRequest request) {
+        System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.DeletePackingSpecsProcessByIDResponse> extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.DeletePackingSpecsProcessByIDAsync(extension.ProductPlanDataAccessSrv.DeletePackingSpecsProcessByIDRequest request) {
             return base.Channel.DeletePackingSpecsProcessByIDAsync(request);
         }
         
@@ -221,14 +221,14 @@ namespace agent.ProductPlanDataAccessSrv {
         /// This is the task-based delete by id. The caller receives
         /// DeletePackingSpecsProcessByIDResponse.
         /// </summary>
-        public System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.DeletePackingSpecsProcessByIDResponse> DeletePackingSpecsProcessByIDAsync(int packingSpecsProcessID) {
-            agent.ProductPlanDataAccessSrv.DeletePackingSpecsProcessByIDRequest inValue = new agent.ProductPlanDataAccessSrv.DeletePackingSpecsProcessByIDRequest();
+        public System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.DeletePackingSpecsProcessByIDResponse> DeletePackingSpecsProcessByIDAsync(int packingSpecsProcessID) {
+            extension.ProductPlanDataAccessSrv.DeletePackingSpecsProcessByIDRequest inValue = new extension.ProductPlanDataAccessSrv.DeletePackingSpecsProcessByIDRequest();
             inValue.packingSpecsProcessID = packingSpecsProcessID;
-            return ((agent.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).DeletePackingSpecsProcessByIDAsync(inValue);
+            return ((extension.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).DeletePackingSpecsProcessByIDAsync(inValue);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        agent.ProductPlanDataAccessSrv.GetPackingSpecsStandardByConditionResponse agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetPackingSpecsStandardByCondition(agent.ProductPlanDataAccessSrv.GetPackingSpecsStandardByConditionRequest request) {
+        extension.ProductPlanDataAccessSrv.GetPackingSpecsStandardByConditionResponse extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetPackingSpecsStandardByCondition(extension.ProductPlanDataAccessSrv.GetPackingSpecsStandardByConditionRequest request) {
             return base.Channel.GetPackingSpecsStandardByCondition(request);
         }
         
@@ -236,19 +236,19 @@ namespace agent.ProductPlanDataAccessSrv {
         /// The standard lookup takes a size id on top of product bill and process, so it selects at
         /// a finer level than the process and condition lookups.
         /// </summary>
-        public agent.ProductPlanDataAccessSrv.PackingSpecsDataSet GetPackingSpecsStandardByCondition(int productBillID, int processID, int sizeID) {
-            agent.ProductPlanDataAccessSrv.GetPackingSpecsStandardByConditionRequest inValue = new agent.ProductPlanDataAccessSrv.GetPackingSpecsStandardByConditionRequest();
+        public extension.ProductPlanDataAccessSrv.PackingSpecsDataSet GetPackingSpecsStandardByCondition(int productBillID, int processID, int sizeID) {
+            extension.ProductPlanDataAccessSrv.GetPackingSpecsStandardByConditionRequest inValue = new extension.ProductPlanDataAccessSrv.GetPackingSpecsStandardByConditionRequest();
             inValue.productBillID = productBillID;
             inValue.processID = processID;
             inValue.sizeID = sizeID;
             // This is a blocking call through the interface channel, with the same thread and
             // timeout rules as the other synchronous overloads.
-            agent.ProductPlanDataAccessSrv.GetPackingSpecsStandardByConditionResponse retVal = ((agent.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).GetPackingSpecsStandardByCondition(inValue);
+            extension.ProductPlanDataAccessSrv.GetPackingSpecsStandardByConditionResponse retVal = ((extension.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).GetPackingSpecsStandardByCondition(inValue);
             return retVal.GetPackingSpecsStandardByConditionResult;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.GetPackingSpecsStandardByConditionResponse> agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetPackingSpecsStandardByConditionAsync(agent.ProductPlanDataAccessSrv.GetPackingSpecsStandardByConditionRequest request) {
+        System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.GetPackingSpecsStandardByConditionResponse> extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetPackingSpecsStandardByConditionAsync(extension.ProductPlanDataAccessSrv.GetPackingSpecsStandardByConditionRequest request) {
             return base.Channel.GetPackingSpecsStandardByConditionAsync(request);
         }
         
@@ -256,16 +256,16 @@ namespace agent.ProductPlanDataAccessSrv {
         /// This is the task-based form of the standard lookup with the same three ids. The order
         /// productBillID, processID, sizeID must match the request fields.
         /// </summary>
-        public System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.GetPackingSpecsStandardByConditionResponse> GetPackingSpecsStandardByConditionAsync(int productBillID, int processID, int sizeID) {
-            agent.ProductPlanDataAccessSrv.GetPackingSpecsStandardByConditionRequest inValue = new agent.ProductPlanDataAccessSrv.GetPackingSpecsStandardByConditionRequest();
+        public System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.GetPackingSpecsStandardByConditionResponse> GetPackingSpecsStandardByConditionAsync(int productBillID, int processID, int sizeID) {
+            extension.ProductPlanDataAccessSrv.GetPackingSpecsStandardByConditionRequest inValue = new extension.ProductPlanDataAccessSrv.GetPackingSpecsStandardByConditionRequest();
             inValue.productBillID = productBillID;
             inValue.processID = processID;
             inValue.sizeID = sizeID;
-            return ((agent.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).GetPackingSpecsStandardByConditionAsync(inValue);
+            return ((extension.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).GetPackingSpecsStandardByConditionAsync(inValue);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        agent.ProductPlanDataAccessSrv.GetPackingSpecsStandardDataSetByIDResponse agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetPackingSpecsStandardDataSetByID(agent.ProductPlanDataAccessSrv.GetPackingSpecsStandardDataSetByIDRequest request) {
+        extension.ProductPlanDataAccessSrv.GetPackingSpecsStandardDataSetByIDResponse extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetPackingSpecsStandardDataSetByID(extension.ProductPlanDataAccessSrv.GetPackingSpecsStandardDataSetByIDRequest request) {
             return base.Channel.GetPackingSpecsStandardDataSetByID(request);
         }
         
@@ -273,29 +273,29 @@ namespace agent.ProductPlanDataAccessSrv {
         /// Fetches the packing-specs standard with the given id, returned in the shared
         /// PackingSpecsDataSet type.
         /// </summary>
-        public agent.ProductPlanDataAccessSrv.PackingSpecsDataSet GetPackingSpecsStandardDataSetByID(int standardID) {
-            agent.ProductPlanDataAccessSrv.GetPackingSpecsStandardDataSetByIDRequest inValue = new agent.ProductPlanDataAccessSrv.GetPackingSpecsStandardDataSetByIDRequest();
+        public extension.ProductPlanDataAccessSrv.PackingSpecsDataSet GetPackingSpecsStandardDataSetByID(int standardID) {
+            extension.ProductPlanDataAccessSrv.GetPackingSpecsStandardDataSetByIDRequest inValue = new extension.ProductPlanDataAccessSrv.GetPackingSpecsStandardDataSetByIDRequest();
             inValue.standardID = standardID;
-            agent.ProductPlanDataAccessSrv.GetPackingSpecsStandardDataSetByIDResponse retVal = ((agent.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).GetPackingSpecsStandardDataSetByID(inValue);
+            extension.ProductPlanDataAccessSrv.GetPackingSpecsStandardDataSetByIDResponse retVal = ((extension.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).GetPackingSpecsStandardDataSetByID(inValue);
             return retVal.GetPackingSpecsStandardDataSetByIDResult;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.GetPackingSpecsStandardDataSetByIDResponse> agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetPackingSpecsStandardDataSetByIDAsync(agent.ProductPlanDataAccessSrv.GetPackingSpecsStandardDataSetByIDRequest request) {
+        System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.GetPackingSpecsStandardDataSetByIDResponse> extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetPackingSpecsStandardDataSetByIDAsync(extension.ProductPlanDataAccessSrv.GetPackingSpecsStandardDataSetByIDRequest request) {
             return base.Channel.GetPackingSpecsStandardDataSetByIDAsync(request);
         }
         
         /// <summary>
         /// This is the task-based form of GetPackingSpecsStandardDataSetByID.
         /// </summary>
-        public System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.GetPackingSpecsStandardDataSetByIDResponse> GetPackingSpecsStandardDataSetByIDAsync(int standardID) {
-            agent.ProductPlanDataAccessSrv.GetPackingSpecsStandardDataSetByIDRequest inValue = new agent.ProductPlanDataAccessSrv.GetPackingSpecsStandardDataSetByIDRequest();
+        public System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.GetPackingSpecsStandardDataSetByIDResponse> GetPackingSpecsStandardDataSetByIDAsync(int standardID) {
+            extension.ProductPlanDataAccessSrv.GetPackingSpecsStandardDataSetByIDRequest inValue = new extension.ProductPlanDataAccessSrv.GetPackingSpecsStandardDataSetByIDRequest();
             inValue.standardID = standardID;
-            return ((agent.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).GetPackingSpecsStandardDataSetByIDAsync(inValue);
+            return ((extension.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).GetPackingSpecsStandardDataSetByIDAsync(inValue);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        agent.ProductPlanDataAccessSrv.ChangePackingSpecsDataSetBaseResponse agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.ChangePackingSpecsDataSetBase(agent.ProductPlanDataAccessSrv.ChangePackingSpecsDataSetBaseRequest request) {
+        extension.ProductPlanDataAccessSrv.ChangePackingSpecsDataSetBaseResponse extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.ChangePackingSpecsDataSetBase(extension.ProductPlanDataAccessSrv.ChangePackingSpecsDataSetBaseRequest request) {
             return base.Channel.ChangePackingSpecsDataSetBase(request);
         }
         
@@ -303,16 +303,16 @@ namespace agent.ProductPlanDataAccessSrv {
         /// Sends the set to ChangePackingSpecsDataSetBase. The name does not say which tables it
         /// touches, so callers should go by what the service does with them.
         /// </summary>
-        public System.Data.DataSet ChangePackingSpecsDataSetBase(agent.ProductPlanDataAccessSrv.PackingSpecsDataSet set) {
-            agent.ProductPlanDataAccessSrv.ChangePackingSpecsDataSetBaseRequest inValue = new agent.ProductPlanDataAccessSrv.ChangePackingSpecsDataSetBaseRequest();
+        public System.Data.DataSet ChangePackingSpecsDataSetBase(extension.ProductPlanDataAccessSrv.PackingSpecsDataSet set) {
+            extension.ProductPlanDataAccessSrv.ChangePackingSpecsDataSetBaseRequest inValue = new extension.ProductPlanDataAccessSrv.ChangePackingSpecsDataSetBaseRequest();
             inValue.set = set;
             // A DataSet is returned here, unlike the typed set the lookups return.
-            agent.ProductPlanDataAccessSrv.ChangePackingSpecsDataSetBaseResponse retVal = ((agent.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).ChangePackingSpecsDataSetBase(inValue);
+            extension.ProductPlanDataAccessSrv.ChangePackingSpecsDataSetBaseResponse retVal = ((extension.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).ChangePackingSpecsDataSetBase(inValue);
             return retVal.ChangePackingSpecsDataSetBaseResult;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.ChangePackingSpecsDataSetBaseResponse> agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.ChangePackingSpecsDataSetBaseAsync(agent.ProductPlanDataAccessSrv.ChangePackingSpecsDataSetBaseRequest request) {
+        System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.ChangePackingSpecsDataSetBaseResponse> extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.ChangePackingSpecsDataSetBaseAsync(extension.ProductPlanDataAccessSrv.ChangePackingSpecsDataSetBaseRequest request) {
             return base.Channel.ChangePackingSpecsDataSetBaseAsync(request);
         }
         
@@ -320,14 +320,14 @@ namespace agent.ProductPlanDataAccessSrv {
         /// This is the task-based form of ChangePackingSpecsDataSetBase and returns the response
         /// wrapper.
         /// </summary>
-        public System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.ChangePackingSpecsDataSetBaseResponse> ChangePackingSpecsDataSetBaseAsync(agent.ProductPlanDataAccessSrv.PackingSpecsDataSet set) {
-            agent.ProductPlanDataAccessSrv.ChangePackingSpecsDataSetBaseRequest inValue = new agent.ProductPlanDataAccessSrv.ChangePackingSpecsDataSetBaseRequest();
+        public System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.ChangePackingSpecsDataSetBaseResponse> ChangePackingSpecsDataSetBaseAsync(extension.ProductPlanDataAccessSrv.PackingSpecsDataSet set) {
+            extension.ProductPlanDataAccessSrv.ChangePackingSpecsDataSetBaseRequest inValue = new extension.ProductPlanDataAccessSrv.ChangePackingSpecsDataSetBaseRequest();
             inValue.set = set;
-            return ((agent.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).ChangePackingSpecsDataSetBaseAsync(inValue);
+            return ((extension.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).ChangePackingSpecsDataSetBaseAsync(inValue);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        agent.ProductPlanDataAccessSrv.DeletePackingSpecsStandardResponse agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.DeletePackingSpecsStandard(agent.ProductPlanDataAccessSrv.DeletePackingSpecsStandardRequest request) {
+        extension.ProductPlanDataAccessSrv.DeletePackingSpecsStandardResponse extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.DeletePackingSpecsStandard(extension.ProductPlanDataAccessSrv.DeletePackingSpecsStandardRequest request) {
             return base.Channel.DeletePackingSpecsStandard(request);
         }
         
@@ -335,29 +335,29 @@ namespace agent.ProductPlanDataAccessSrv {
         /// Deletes the standard rows carried in the set. The same rules on row state and on the
         /// untyped result apply as for the process delete.
         /// </summary>
-        public System.Data.DataSet DeletePackingSpecsStandard(agent.ProductPlanDataAccessSrv.PackingSpecsDataSet set) {
-            agent.ProductPlanDataAccessSrv.DeletePackingSpecsStandardRequest inValue = new agent.ProductPlanDataAccessSrv.DeletePackingSpecsStandardRequest();
+        public System.Data.DataSet DeletePackingSpecsStandard(extension.ProductPlanDataAccessSrv.PackingSpecsDataSet set) {
+            extension.ProductPlanDataAccessSrv.DeletePackingSpecsStandardRequest inValue = new extension.ProductPlanDataAccessSrv.DeletePackingSpecsStandardRequest();
             inValue.set = set;
-            agent.ProductPlanDataAccessSrv.DeletePackingSpecsStandardResponse retVal = ((agent.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).DeletePackingSpecsStandard(inValue);
+            extension.ProductPlanDataAccessSrv.DeletePackingSpecsStandardResponse retVal = ((extension.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).DeletePackingSpecsStandard(inValue);
             return retVal.DeletePackingSpecsStandardResult;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.DeletePackingSpecsStandardResponse> agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.DeletePackingSpecsStandardAsync(agent.ProductPlanDataAccessSrv.DeletePackingSpecsStandardRequest request) {
+        System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.DeletePackingSpecsStandardResponse> extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.DeletePackingSpecsStandardAsync(extension.ProductPlanDataAccessSrv.DeletePackingSpecsStandardRequest request) {
             return base.Channel.DeletePackingSpecsStandardAsync(request);
         }
         
         /// <summary>
         /// This is the task-based form of DeletePackingSpecsStandard.
         /// </summary>
-        public System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.DeletePackingSpecsStandardResponse> DeletePackingSpecsStandardAsync(agent.ProductPlanDataAccessSrv.PackingSpecsDataSet set) {
-            agent.ProductPlanDataAccessSrv.DeletePackingSpecsStandardRequest inValue = new agent.ProductPlanDataAccessSrv.DeletePackingSpecsStandardRequest();
+        public System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.DeletePackingSpecsStandardResponse> DeletePackingSpecsStandardAsync(extension.ProductPlanDataAccessSrv.PackingSpecsDataSet set) {
+            extension.ProductPlanDataAccessSrv.DeletePackingSpecsStandardRequest inValue = new extension.ProductPlanDataAccessSrv.DeletePackingSpecsStandardRequest();
             inValue.set = set;
-            return ((agent.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).DeletePackingSpecsStandardAsync(inValue);
+            return ((extension.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).DeletePackingSpecsStandardAsync(inValue);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        agent.ProductPlanDataAccessSrv.AddPackingSpecsStandardResponse agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.AddPackingSpecsStandard(agent.ProductPlanDataAccessSrv.AddPackingSpecsStandardRequest request) {
+        extension.ProductPlanDataAccessSrv.AddPackingSpecsStandardResponse extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.AddPackingSpecsStandard(extension.ProductPlanDataAccessSrv.AddPackingSpecsStandardRequest request) {
             return base.Channel.AddPackingSpecsStandard(request);
         }
         
@@ -365,29 +365,29 @@ namespace agent.ProductPlanDataAccessSrv {
         /// Adds the standard rows in the set. New keys, if the service assigns any, are read from
         /// the returned DataSet.
         /// </summary>
-        public System.Data.DataSet AddPackingSpecsStandard(agent.ProductPlanDataAccessSrv.PackingSpecsDataSet set) {
-            agent.ProductPlanDataAccessSrv.AddPackingSpecsStandardRequest inValue = new agent.ProductPlanDataAccessSrv.AddPackingSpecsStandardRequest();
+        public System.Data.DataSet AddPackingSpecsStandard(extension.ProductPlanDataAccessSrv.PackingSpecsDataSet set) {
+            extension.ProductPlanDataAccessSrv.AddPackingSpecsStandardRequest inValue = new extension.ProductPlanDataAccessSrv.AddPackingSpecsStandardRequest();
             inValue.set = set;
-            agent.ProductPlanDataAccessSrv.AddPackingSpecsStandardResponse retVal = ((agent.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).AddPackingSpecsStandard(inValue);
+            extension.ProductPlanDataAccessSrv.AddPackingSpecsStandardResponse retVal = ((extension.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).AddPackingSpecsStandard(inValue);
             return retVal.AddPackingSpecsStandardResult;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.AddPackingSpecsStandardResponse> agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.AddPackingSpecsStandardAsync(agent.ProductPlanDataAccessSrv.AddPackingSpecsStandardRequest request) {
+        System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.AddPackingSpecsStandardResponse> extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.AddPackingSpecsStandardAsync(extension.ProductPlanDataAccessSrv.AddPackingSpecsStandardRequest request) {
             return base.Channel.AddPackingSpecsStandardAsync(request);
         }
         
         /// <summary>
         /// This is the task-based form of AddPackingSpecsStandard.
         /// </summary>
-        public System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.AddPackingSpecsStandardResponse> AddPackingSpecsStandardAsync(agent.ProductPlanDataAccessSrv.PackingSpecsDataSet set) {
-            agent.ProductPlanDataAccessSrv.AddPackingSpecsStandardRequest inValue = new agent.ProductPlanDataAccessSrv.AddPackingSpecsStandardRequest();
+        public System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.AddPackingSpecsStandardResponse> AddPackingSpecsStandardAsync(extension.ProductPlanDataAccessSrv.PackingSpecsDataSet set) {
+            extension.ProductPlanDataAccessSrv.AddPackingSpecsStandardRequest inValue = new extension.ProductPlanDataAccessSrv.AddPackingSpecsStandardRequest();
             inValue.set = set;
-            return ((agent.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).AddPackingSpecsStandardAsync(inValue);
+            return ((extension.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).AddPackingSpecsStandardAsync(inValue);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        agent.ProductPlanDataAccessSrv.UpdatePackingSpecsStandardResponse agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.UpdatePackingSpecsStandard(agent.ProductPlanDataAccessSrv.UpdatePackingSpecsStandardRequest request) {
+        extension.ProductPlanDataAccessSrv.UpdatePackingSpecsStandardResponse extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.UpdatePackingSpecsStandard(extension.ProductPlanDataAccessSrv.UpdatePackingSpecsStandardRequest request) {
             return base.Channel.UpdatePackingSpecsStandard(request);
         }
         
@@ -395,29 +395,29 @@ namespace agent.ProductPlanDataAccessSrv {
         /// Sends the edited standard rows. The reply is a new DataSet rather than the object that
         /// was passed in.
         /// </summary>
-        public System.Data.DataSet UpdatePackingSpecsStandard(agent.ProductPlanDataAccessSrv.PackingSpecsDataSet set) {
-            agent.ProductPlanDataAccessSrv.UpdatePackingSpecsStandardRequest inValue = new agent.ProductPlanDataAccessSrv.UpdatePackingSpecsStandardRequest();
+        public System.Data.DataSet UpdatePackingSpecsStandard(extension.ProductPlanDataAccessSrv.PackingSpecsDataSet set) {
+            extension.ProductPlanDataAccessSrv.UpdatePackingSpecsStandardRequest inValue = new extension.ProductPlanDataAccessSrv.UpdatePackingSpecsStandardRequest();
             inValue.set = set;
-            agent.ProductPlanDataAccessSrv.UpdatePackingSpecsStandardResponse retVal = ((agent.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).UpdatePackingSpecsStandard(inValue);
+            extension.ProductPlanDataAccessSrv.UpdatePackingSpecsStandardResponse retVal = ((extension.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).UpdatePackingSpecsStandard(inValue);
             return retVal.UpdatePackingSpecsStandardResult;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.UpdatePackingSpecsStandardResponse> agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.UpdatePackingSpecsStandardAsync(agent.ProductPlanDataAccessSrv.UpdatePackingSpecsStandardRequest request) {
+        System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.UpdatePackingSpecsStandardResponse> extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.UpdatePackingSpecsStandardAsync(extension.ProductPlanDataAccessSrv.UpdatePackingSpecsStandardRequest request) {
             return base.Channel.UpdatePackingSpecsStandardAsync(request);
         }
         
         /// <summary>
         /// This is the task-based form of UpdatePackingSpecsStandard.
         /// </summary>
-        public System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.UpdatePackingSpecsStandardResponse> UpdatePackingSpecsStandardAsync(agent.ProductPlanDataAccessSrv.PackingSpecsDataSet set) {
-            agent.ProductPlanDataAccessSrv.UpdatePackingSpecsStandardRequest inValue = new agent.ProductPlanDataAccessSrv.UpdatePackingSpecsStandardRequest();
+        public System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.UpdatePackingSpecsStandardResponse> UpdatePackingSpecsStandardAsync(extension.ProductPlanDataAccessSrv.PackingSpecsDataSet set) {
+            extension.ProductPlanDataAccessSrv.UpdatePackingSpecsStandardRequest inValue = new extension.ProductPlanDataAccessSrv.UpdatePackingSpecsStandardRequest();
             inValue.set = set;
-            return ((agent.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).UpdatePackingSpecsStandardAsync(inValue);
+            return ((extension.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).UpdatePackingSpecsStandardAsync(inValue);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        agent.ProductPlanDataAccessSrv.DeletePackingSpecsStandardByIDResponse agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.DeletePackingSpecsStandardByID(agent.ProductPlanDataAccessSrv.DeletePackingSpecsStandardByIDRequest request) {
+        extension.ProductPlanDataAccessSrv.DeletePackingSpecsStandardByIDResponse extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.DeletePackingSpecsStandardByID(extension.ProductPlanDataAccessSrv.DeletePackingSpecsStandardByIDRequest request) {
             return base.Channel.DeletePackingSpecsStandardByID(request);
         }
         
@@ -425,28 +425,28 @@ namespace agent.ProductPlanDataAccessSrv {
         /// Deletes a standard by id without a data set, so no row version is sent with the request.
         /// </summary>
         public System.Data.DataSet DeletePackingSpecsStandardByID(int standardID) {
-            agent.ProductPlanDataAccessSrv.DeletePackingSpecsStandardByIDRequest inValue = new agent.ProductPlanDataAccessSrv.DeletePackingSpecsStandardByIDRequest();
+            extension.ProductPlanDataAccessSrv.DeletePackingSpecsStandardByIDRequest inValue = new extension.ProductPlanDataAccessSrv.DeletePackingSpecsStandardByIDRequest();
             inValue.standardID = standardID;
-            agent.ProductPlanDataAccessSrv.DeletePackingSpecsStandardByIDResponse retVal = ((agent.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).DeletePackingSpecsStandardByID(inValue);
+            extension.ProductPlanDataAccessSrv.DeletePackingSpecsStandardByIDResponse retVal = ((extension.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).DeletePackingSpecsStandardByID(inValue);
             return retVal.DeletePackingSpecsStandardByIDResult;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.DeletePackingSpecsStandardByIDResponse> agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.DeletePackingSpecsStandardByIDAsync(agent.ProductPlanDataAccessSrv.DeletePackingSpecsStandardByIDRequest request) {
+        System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.DeletePackingSpecsStandardByIDResponse> extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.DeletePackingSpecsStandardByIDAsync(extension.ProductPlanDataAccessSrv.DeletePackingSpecsStandardByIDRequest request) {
             return base.Channel.DeletePackingSpecsStandardByIDAsync(request);
         }
         
         /// <summary>
         /// This is the task-based form of DeletePackingSpecsStandardByID.
         /// </summary>
-        public System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.DeletePackingSpecsStandardByIDResponse> DeletePackingSpecsStandardByIDAsync(int standardID) {
-            agent.ProductPlanDataAccessSrv.DeletePackingSpecsStandardByIDRequest inValue = new agent.ProductPlanDataAccessSrv.DeletePackingSpecsStandardByIDRequest();
+        public System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.DeletePackingSpecsStandardByIDResponse> DeletePackingSpecsStandardByIDAsync(int standardID) {
+            extension.ProductPlanDataAccessSrv.DeletePackingSpecsStandardByIDRequest inValue = new extension.ProductPlanDataAccessSrv.DeletePackingSpecsStandardByIDRequest();
             inValue.standardID = standardID;
-            return ((agent.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).DeletePackingSpecsStandardByIDAsync(inValue);
+            return ((extension.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).DeletePackingSpecsStandardByIDAsync(inValue);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        agent.ProductPlanDataAccessSrv.GetPackingSpecsConditionByConditionResponse agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetPackingSpecsConditionByCondition(agent.ProductPlanDataAccessSrv.GetPackingSpecsConditionByConditionRequest request) {
+        extension.ProductPlanDataAccessSrv.GetPackingSpecsConditionByConditionResponse extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetPackingSpecsConditionByCondition(extension.ProductPlanDataAccessSrv.GetPackingSpecsConditionByConditionRequest request) {
             return base.Channel.GetPackingSpecsConditionByCondition(request);
         }
         
@@ -454,16 +454,16 @@ namespace agent.ProductPlanDataAccessSrv {
         /// Looks up conditions by product bill and process. It has the same parameters as the
         /// process lookup but calls a separate operation.
         /// </summary>
-        public agent.ProductPlanDataAccessSrv.PackingSpecsDataSet GetPackingSpecsConditionByCondition(int productBillID, int processID) {
-            agent.ProductPlanDataAccessSrv.GetPackingSpecsConditionByConditionRequest inValue = new agent.ProductPlanDataAccessSrv.GetPackingSpecsConditionByConditionRequest();
+        public extension.ProductPlanDataAccessSrv.PackingSpecsDataSet GetPackingSpecsConditionByCondition(int productBillID, int processID) {
+            extension.ProductPlanDataAccessSrv.GetPackingSpecsConditionByConditionRequest inValue = new extension.ProductPlanDataAccessSrv.GetPackingSpecsConditionByConditionRequest();
             inValue.productBillID = productBillID;
             inValue.processID = processID;
-            agent.ProductPlanDataAccessSrv.GetPackingSpecsConditionByConditionResponse retVal = ((agent.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).GetPackingSpecsConditionByCondition(inValue);
+            extension.ProductPlanDataAccessSrv.GetPackingSpecsConditionByConditionResponse retVal = ((extension.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).GetPackingSpecsConditionByCondition(inValue);
             return retVal.GetPackingSpecsConditionByConditionResult;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.GetPackingSpecsConditionByConditionResponse> agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetPackingSpecsConditionByConditionAsync(agent.ProductPlanDataAccessSrv.GetPackingSpecsConditionByConditionRequest request) {
+        System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.GetPackingSpecsConditionByConditionResponse> extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetPackingSpecsConditionByConditionAsync(extension.ProductPlanDataAccessSrv.GetPackingSpecsConditionByConditionRequest request) {
             return base.Channel.GetPackingSpecsConditionByConditionAsync(request);
         }
         
@@ -471,73 +471,73 @@ namespace agent.ProductPlanDataAccessSrv {
         /// This is the task-based condition lookup. The argument order must stay productBillID,
         /// processID.
         /// </summary>
-        public System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.GetPackingSpecsConditionByConditionResponse> GetPackingSpecsConditionByConditionAsync(int productBillID, int processID) {
-            agent.ProductPlanDataAccessSrv.GetPackingSpecsConditionByConditionRequest inValue = new agent.ProductPlanDataAccessSrv.GetPackingSpecsConditionByConditionRequest();
+        public System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.GetPackingSpecsConditionByConditionResponse> GetPackingSpecsConditionByConditionAsync(int productBillID, int processID) {
+            extension.ProductPlanDataAccessSrv.GetPackingSpecsConditionByConditionRequest inValue = new extension.ProductPlanDataAccessSrv.GetPackingSpecsConditionByConditionRequest();
             inValue.productBillID = productBillID;
             inValue.processID = processID;
-            return ((agent.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).GetPackingSpecsConditionByConditionAsync(inValue);
+            return ((extension.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).GetPackingSpecsConditionByConditionAsync(inValue);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        agent.ProductPlanDataAccessSrv.GetPackingSpecsConditionDataSetByIDResponse agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetPackingSpecsConditionDataSetByID(agent.ProductPlanDataAccessSrv.GetPackingSpecsConditionDataSetByIDRequest request) {
+        extension.ProductPlanDataAccessSrv.GetPackingSpecsConditionDataSetByIDResponse extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetPackingSpecsConditionDataSetByID(extension.ProductPlanDataAccessSrv.GetPackingSpecsConditionDataSetByIDRequest request) {
             return base.Channel.GetPackingSpecsConditionDataSetByID(request);
         }
         
         /// <summary>
         /// Fetches one packing-specs condition record by its id.
         /// </summary>
-        public agent.ProductPlanDataAccessSrv.PackingSpecsDataSet GetPackingSpecsConditionDataSetByID(int packingSpecsConditionID) {
-            agent.ProductPlanDataAccessSrv.GetPackingSpecsConditionDataSetByIDRequest inValue = new agent.ProductPlanDataAccessSrv.GetPackingSpecsConditionDataSetByIDRequest();
+        public extension.ProductPlanDataAccessSrv.PackingSpecsDataSet GetPackingSpecsConditionDataSetByID(int packingSpecsConditionID) {
+            extension.ProductPlanDataAccessSrv.GetPackingSpecsConditionDataSetByIDRequest inValue = new extension.ProductPlanDataAccessSrv.GetPackingSpecsConditionDataSetByIDRequest();
             inValue.packingSpecsConditionID = packingSpecsConditionID;
-            agent.ProductPlanDataAccessSrv.GetPackingSpecsConditionDataSetByIDResponse retVal = ((agent.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).GetPackingSpecsConditionDataSetByID(inValue);
+            extension.ProductPlanDataAccessSrv.GetPackingSpecsConditionDataSetByIDResponse retVal = ((extension.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).GetPackingSpecsConditionDataSetByID(inValue);
             return retVal.GetPackingSpecsConditionDataSetByIDResult;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.GetPackingSpecsConditionDataSetByIDResponse> agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetPackingSpecsConditionDataSetByIDAsync(agent.ProductPlanDataAccessSrv.GetPackingSpecsConditionDataSetByIDRequest request) {
+        System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.GetPackingSpecsConditionDataSetByIDResponse> extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetPackingSpecsConditionDataSetByIDAsync(extension.ProductPlanDataAccessSrv.GetPackingSpecsConditionDataSetByIDRequest request) {
             return base.Channel.GetPackingSpecsConditionDataSetByIDAsync(request);
         }
         
         /// <summary>
         /// This is the task-based form of GetPackingSpecsConditionDataSetByID.
         /// </summary>
-        public System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.GetPackingSpecsConditionDataSetByIDResponse> GetPackingSpecsConditionDataSetByIDAsync(int packingSpecsConditionID) {
-            agent.ProductPlanDataAccessSrv.GetPackingSpecsConditionDataSetByIDRequest inValue = new agent.ProductPlanDataAccessSrv.GetPackingSpecsConditionDataSetByIDRequest();
+        public System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.GetPackingSpecsConditionDataSetByIDResponse> GetPackingSpecsConditionDataSetByIDAsync(int packingSpecsConditionID) {
+            extension.ProductPlanDataAccessSrv.GetPackingSpecsConditionDataSetByIDRequest inValue = new extension.ProductPlanDataAccessSrv.GetPackingSpecsConditionDataSetByIDRequest();
             inValue.packingSpecsConditionID = packingSpecsConditionID;
-            return ((agent.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).GetPackingSpecsConditionDataSetByIDAsync(inValue);
+            return ((extension.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).GetPackingSpecsConditionDataSetByIDAsync(inValue);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        agent.ProductPlanDataAccessSrv.DeletePackingSpecsConditionResponse agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.DeletePackingSpecsCondition(agent.ProductPlanDataAccessSrv.DeletePackingSpecsConditionRequest request) {
+        extension.ProductPlanDataAccessSrv.DeletePackingSpecsConditionResponse extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.DeletePackingSpecsCondition(extension.ProductPlanDataAccessSrv.DeletePackingSpecsConditionRequest request) {
             return base.Channel.DeletePackingSpecsCondition(request);
         }
         
         /// <summary>
         /// Deletes the condition rows in the set, and the result comes back as an untyped DataSet.
         /// </summary>
-        public System.Data.DataSet DeletePackingSpecsCondition(agent.ProductPlanDataAccessSrv.PackingSpecsDataSet set) {
-            agent.ProductPlanDataAccessSrv.DeletePackingSpecsConditionRequest inValue = new agent.ProductPlanDataAccessSrv.DeletePackingSpecsConditionRequest();
+        public System.Data.DataSet DeletePackingSpecsCondition(extension.ProductPlanDataAccessSrv.PackingSpecsDataSet set) {
+            extension.ProductPlanDataAccessSrv.DeletePackingSpecsConditionRequest inValue = new extension.ProductPlanDataAccessSrv.DeletePackingSpecsConditionRequest();
             inValue.set = set;
-            agent.ProductPlanDataAccessSrv.DeletePackingSpecsConditionResponse retVal = ((agent.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).DeletePackingSpecsCondition(inValue);
+            extension.ProductPlanDataAccessSrv.DeletePackingSpecsConditionResponse retVal = ((extension.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).DeletePackingSpecsCondition(inValue);
             return retVal.DeletePackingSpecsConditionResult;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.DeletePackingSpecsConditionResponse> agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.DeletePackingSpecsConditionAsync(agent.ProductPlanDataAccessSrv.DeletePackingSpecsConditionRequest request) {
+        System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.DeletePackingSpecsConditionResponse> extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.DeletePackingSpecsConditionAsync(extension.ProductPlanDataAccessSrv.DeletePackingSpecsConditionRequest request) {
             return base.Channel.DeletePackingSpecsConditionAsync(request);
         }
         
         /// <summary>
         /// This is the task-based form of DeletePackingSpecsCondition.
         /// </summary>
-        public System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.DeletePackingSpecsConditionResponse> DeletePackingSpecsConditionAsync(agent.ProductPlanDataAccessSrv.PackingSpecsDataSet set) {
-            agent.ProductPlanDataAccessSrv.DeletePackingSpecsConditionRequest inValue = new agent.ProductPlanDataAccessSrv.DeletePackingSpecsConditionRequest();
+        public System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.DeletePackingSpecsConditionResponse> DeletePackingSpecsConditionAsync(extension.ProductPlanDataAccessSrv.PackingSpecsDataSet set) {
+            extension.ProductPlanDataAccessSrv.DeletePackingSpecsConditionRequest inValue = new extension.ProductPlanDataAccessSrv.DeletePackingSpecsConditionRequest();
             inValue.set = set;
-            return ((agent.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).DeletePackingSpecsConditionAsync(inValue);
+            return ((extension.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).DeletePackingSpecsConditionAsync(inValue);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        agent.ProductPlanDataAccessSrv.AddPackingSpecsConditionResponse agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.AddPackingSpecsCondition(agent.ProductPlanDataAccessSrv.AddPackingSpecsConditionRequest request) {
+        extension.ProductPlanDataAccessSrv.AddPackingSpecsConditionResponse extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.AddPackingSpecsCondition(extension.ProductPlanDataAccessSrv.AddPackingSpecsConditionRequest request) {
             return base.Channel.AddPackingSpecsCondition(request);
         }
         
@@ -545,58 +545,58 @@ namespace agent.ProductPlanDataAccessSrv {
         /// Adds the condition rows in the set. Keys assigned by the server come back only in the
         /// result.
         /// </summary>
-        public System.Data.DataSet AddPackingSpecsCondition(agent.ProductPlanDataAccessSrv.PackingSpecsDataSet set) {
-            agent.ProductPlanDataAccessSrv.AddPackingSpecsConditionRequest inValue = new agent.ProductPlanDataAccessSrv.AddPackingSpecsConditionRequest();
+        public System.Data.DataSet AddPackingSpecsCondition(extension.ProductPlanDataAccessSrv.PackingSpecsDataSet set) {
+            extension.ProductPlanDataAccessSrv.AddPackingSpecsConditionRequest inValue = new extension.ProductPlanDataAccessSrv.AddPackingSpecsConditionRequest();
             inValue.set = set;
-            agent.ProductPlanDataAccessSrv.AddPackingSpecsConditionResponse retVal = ((agent.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).AddPackingSpecsCondition(inValue);
+            extension.ProductPlanDataAccessSrv.AddPackingSpecsConditionResponse retVal = ((extension.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).AddPackingSpecsCondition(inValue);
             return retVal.AddPackingSpecsConditionResult;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.AddPackingSpecsConditionResponse> agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.AddPackingSpecsConditionAsync(agent.ProductPlanDataAccessSrv.AddPackingSpecsConditionRequest request) {
+        System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.AddPackingSpecsConditionResponse> extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.AddPackingSpecsConditionAsync(extension.ProductPlanDataAccessSrv.AddPackingSpecsConditionRequest request) {
             return base.Channel.AddPackingSpecsConditionAsync(request);
         }
         
         /// <summary>
         /// This is the task-based form of AddPackingSpecsCondition.
         /// </summary>
-        public System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.AddPackingSpecsConditionResponse> AddPackingSpecsConditionAsync(agent.ProductPlanDataAccessSrv.PackingSpecsDataSet set) {
-            agent.ProductPlanDataAccessSrv.AddPackingSpecsConditionRequest inValue = new agent.ProductPlanDataAccessSrv.AddPackingSpecsConditionRequest();
+        public System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.AddPackingSpecsConditionResponse> AddPackingSpecsConditionAsync(extension.ProductPlanDataAccessSrv.PackingSpecsDataSet set) {
+            extension.ProductPlanDataAccessSrv.AddPackingSpecsConditionRequest inValue = new extension.ProductPlanDataAccessSrv.AddPackingSpecsConditionRequest();
             inValue.set = set;
-            return ((agent.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).AddPackingSpecsConditionAsync(inValue);
+            return ((extension.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).AddPackingSpecsConditionAsync(inValue);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        agent.ProductPlanDataAccessSrv.UpdatePackingSpecsConditionResponse agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.UpdatePackingSpecsCondition(agent.ProductPlanDataAccessSrv.UpdatePackingSpecsConditionRequest request) {
+        extension.ProductPlanDataAccessSrv.UpdatePackingSpecsConditionResponse extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.UpdatePackingSpecsCondition(extension.ProductPlanDataAccessSrv.UpdatePackingSpecsConditionRequest request) {
             return base.Channel.UpdatePackingSpecsCondition(request);
         }
         
         /// <summary>
         /// Sends the edited condition rows and returns a separate DataSet.
         /// </summary>
-        public System.Data.DataSet UpdatePackingSpecsCondition(agent.ProductPlanDataAccessSrv.PackingSpecsDataSet set) {
-            agent.ProductPlanDataAccessSrv.UpdatePackingSpecsConditionRequest inValue = new agent.ProductPlanDataAccessSrv.UpdatePackingSpecsConditionRequest();
+        public System.Data.DataSet UpdatePackingSpecsCondition(extension.ProductPlanDataAccessSrv.PackingSpecsDataSet set) {
+            extension.ProductPlanDataAccessSrv.UpdatePackingSpecsConditionRequest inValue = new extension.ProductPlanDataAccessSrv.UpdatePackingSpecsConditionRequest();
             inValue.set = set;
-            agent.ProductPlanDataAccessSrv.UpdatePackingSpecsConditionResponse retVal = ((agent.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).UpdatePackingSpecsCondition(inValue);
+            extension.ProductPlanDataAccessSrv.UpdatePackingSpecsConditionResponse retVal = ((extension.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).UpdatePackingSpecsCondition(inValue);
             return retVal.UpdatePackingSpecsConditionResult;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.UpdatePackingSpecsConditionResponse> agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.UpdatePackingSpecsConditionAsync(agent.ProductPlanDataAccessSrv.UpdatePackingSpecsConditionRequest request) {
+        System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.UpdatePackingSpecsConditionResponse> extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.UpdatePackingSpecsConditionAsync(extension.ProductPlanDataAccessSrv.UpdatePackingSpecsConditionRequest request) {
             return base.Channel.UpdatePackingSpecsConditionAsync(request);
         }
         
         /// <summary>
         /// This is the task-based form of UpdatePackingSpecsCondition.
         /// </summary>
-        public System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.UpdatePackingSpecsConditionResponse> UpdatePackingSpecsConditionAsync(agent.ProductPlanDataAccessSrv.PackingSpecsDataSet set) {
-            agent.ProductPlanDataAccessSrv.UpdatePackingSpecsConditionRequest inValue = new agent.ProductPlanDataAccessSrv.UpdatePackingSpecsConditionRequest();
+        public System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.UpdatePackingSpecsConditionResponse> UpdatePackingSpecsConditionAsync(extension.ProductPlanDataAccessSrv.PackingSpecsDataSet set) {
+            extension.ProductPlanDataAccessSrv.UpdatePackingSpecsConditionRequest inValue = new extension.ProductPlanDataAccessSrv.UpdatePackingSpecsConditionRequest();
             inValue.set = set;
-            return ((agent.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).UpdatePackingSpecsConditionAsync(inValue);
+            return ((extension.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).UpdatePackingSpecsConditionAsync(inValue);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        agent.ProductPlanDataAccessSrv.DeletePackingSpecsConditionByIDResponse agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.DeletePackingSpecsConditionByID(agent.ProductPlanDataAccessSrv.DeletePackingSpecsConditionByIDRequest request) {
+        extension.ProductPlanDataAccessSrv.DeletePackingSpecsConditionByIDResponse extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.DeletePackingSpecsConditionByID(extension.ProductPlanDataAccessSrv.DeletePackingSpecsConditionByIDRequest request) {
             return base.Channel.DeletePackingSpecsConditionByID(request);
         }
         
@@ -604,28 +604,28 @@ namespace agent.ProductPlanDataAccessSrv {
         /// Deletes a condition by id alone, without sending a data set.
         /// </summary>
         public System.Data.DataSet DeletePackingSpecsConditionByID(int packingSpecsConditionID) {
-            agent.ProductPlanDataAccessSrv.DeletePackingSpecsConditionByIDRequest inValue = new agent.ProductPlanDataAccessSrv.DeletePackingSpecsConditionByIDRequest();
+            extension.ProductPlanDataAccessSrv.DeletePackingSpecsConditionByIDRequest inValue = new extension.ProductPlanDataAccessSrv.DeletePackingSpecsConditionByIDRequest();
             inValue.packingSpecsConditionID = packingSpecsConditionID;
-            agent.ProductPlanDataAccessSrv.DeletePackingSpecsConditionByIDResponse retVal = ((agent.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).DeletePackingSpecsConditionByID(inValue);
+            extension.ProductPlanDataAccessSrv.DeletePackingSpecsConditionByIDResponse retVal = ((extension.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).DeletePackingSpecsConditionByID(inValue);
             return retVal.DeletePackingSpecsConditionByIDResult;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.DeletePackingSpecsConditionByIDResponse> agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.DeletePackingSpecsConditionByIDAsync(agent.ProductPlanDataAccessSrv.DeletePackingSpecsConditionByIDRequest request) {
+        System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.DeletePackingSpecsConditionByIDResponse> extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.DeletePackingSpecsConditionByIDAsync(extension.ProductPlanDataAccessSrv.DeletePackingSpecsConditionByIDRequest request) {
             return base.Channel.DeletePackingSpecsConditionByIDAsync(request);
         }
         
         /// <summary>
         /// This is the task-based form of DeletePackingSpecsConditionByID.
         /// </summary>
-        public System.Threading.Tasks.Task<agent.ProductPlanDataAccessSrv.DeletePackingSpecsConditionByIDResponse> DeletePackingSpecsConditionByIDAsync(int packingSpecsConditionID) {
-            agent.ProductPlanDataAccessSrv.DeletePackingSpecsConditionByIDRequest inValue = new agent.ProductPlanDataAccessSrv.DeletePackingSpecsConditionByIDRequest();
+        public System.Threading.Tasks.Task<extension.ProductPlanDataAccessSrv.DeletePackingSpecsConditionByIDResponse> DeletePackingSpecsConditionByIDAsync(int packingSpecsConditionID) {
+            extension.ProductPlanDataAccessSrv.DeletePackingSpecsConditionByIDRequest inValue = new extension.ProductPlanDataAccessSrv.DeletePackingSpecsConditionByIDRequest();
             inValue.packingSpecsConditionID = packingSpecsConditionID;
-            return ((agent.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).DeletePackingSpecsConditionByIDAsync(inValue);
+            return ((extension.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).DeletePackingSpecsConditionByIDAsync(inValue);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        agent.ProductPlanDataAccessSrv.GetFixBackProcessTypeByConditionResponse agent.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetFixBackProcessTypeByCondition(agent.ProductPlanDataAccessSrv.GetFixBackProcessTypeByConditionRequest request) {
+        extension.ProductPlanDataAccessSrv.GetFixBackProcessTypeByConditionResponse extension.ProductPlanDataAccessSrv.IProductPlanDataAccess.GetFixBackProcessTypeByCondition(extension.ProductPlanDataAccessSrv.GetFixBackProcessTypeByConditionRequest request) {
             return base.Channel.GetFixBackProcessTypeByCondition(request);
         }
         
@@ -633,13 +633,13 @@ namespace agent.ProductPlanDataAccessSrv {
         /// Looks up rework process types by type id and name. The name may be null, and how an
         /// empty or null name filters the results is decided by the service.
         /// </summary>
-        public agent.ProductPlanDataAccessSrv.FixBackProcessTypeDataSet GetFixBackProcessTypeByCondition(int typeID, string name) {
-            agent.ProductPlanDataAccessSrv.GetFixBackProcessTypeByConditionRequest inValue = new agent.ProductPlanDataAccessSrv.GetFixBackProcessTypeByConditionRequest();
+        public extension.ProductPlanDataAccessSrv.FixBackProcessTypeDataSet GetFixBackProcessTypeByCondition(int typeID, string name) {
+            extension.ProductPlanDataAccessSrv.GetFixBackProcessTypeByConditionRequest inValue = new extension.ProductPlanDataAccessSrv.GetFixBackProcessTypeByConditionRequest();
             inValue.typeID = typeID;
             inValue.name = name;
             // Unlike the packing lookups, this call returns a FixBackProcessTypeDataSet. It has
             // its own schema and cannot be merged into a PackingSpecsDataSet.
-            agent.ProductPlanDataAccessSrv.GetFixBackProcessTypeByConditionResponse retVal = ((agent.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).GetFixBackProcessTypeByCondition(inValue);
+            extension.ProductPlanDataAccessSrv.GetFixBackProcessTypeByConditionResponse retVal = ((extension.ProductPlanDataAccessSrv.IProductPlanDataAccess)(this)).GetFixBackProcessTypeByCondition(inValue);
             return retVal.GetFixBackProcessTypeByConditionResult;
         }
     }

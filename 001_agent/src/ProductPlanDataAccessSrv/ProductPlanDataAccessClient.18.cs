@@ -1,6 +1,4 @@
-namespace agent.ProductPlanDataAccessSrv {
-    [System.Diagnostics.DebuggerStepThrough()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+namespace extension.ProductPlanDataAccessSrv {
     public partial class ProductPlanDataAccessClient : System.ServiceModel.ClientBase<IProductPlanDataAccess>, IProductPlanDataAccess {
         
         public System.Threading.Tasks.Task<DeleteProductBillControlFileResponse> DeleteProductBillControlFileAsync(ProductBillControlFileDataSet set) {

@@ -1,6 +1,4 @@
-namespace agent.ProductPlanDataAccessSrv {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+namespace extension.ProductPlanDataAccessSrv {
     public partial class ProductPlanDataAccessClient : System.ServiceModel.ClientBase<IProductPlanDataAccess>, IProductPlanDataAccess {
         
         public System.Data.DataSet AddProductBillProcess(ProductBillProcessDataSet set) {

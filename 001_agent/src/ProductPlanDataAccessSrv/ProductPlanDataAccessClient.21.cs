@@ -3,10 +3,8 @@ using System.Data;
 using System.ServiceModel;
 using System.Diagnostics;
 
-namespace agent.ProductPlanDataAccessSrv
+namespace extension.ProductPlanDataAccessSrv
 {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class ProductPlanDataAccessClient : System.ServiceModel.ClientBase<IProductPlanDataAccess>, IProductPlanDataAccess {
         public System.Data.DataSet BatchDeleteColor(ColorDataSet set)
         {

@@ -1,6 +1,4 @@
-namespace agent.ProductPlanDataAccessSrv {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+namespace extension.ProductPlanDataAccessSrv {
     public partial class ProductPlanDataAccessClient : System.ServiceModel.ClientBase<IProductPlanDataAccess>, IProductPlanDataAccess {
         public ProductPlanDataAccessClient() {
         }
@@ -420,27 +418,32 @@ namespace agent.ProductPlanDataAccessSrv {
             return base.Channel.selProductScheduleForWorkSection(request);
         }
         
+#if REPEATED
         public System.Data.DataSet selProductScheduleForWorkSection() {
             selProductScheduleForWorkSectionRequest inValue = new selProductScheduleForWorkSectionRequest();
             selProductScheduleForWorkSectionResponse retVal = ((IProductPlanDataAccess)(this)).selProductScheduleForWorkSection(inValue);
             return retVal.selProductScheduleForWorkSectionResult;
         }
+#endif
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<selProductScheduleForWorkSectionResponse> IProductPlanDataAccess.selProductScheduleForWorkSectionAsync(selProductScheduleForWorkSectionRequest request) {
             return base.Channel.selProductScheduleForWorkSectionAsync(request);
         }
         
+#if REPEATED
         public System.Threading.Tasks.Task<selProductScheduleForWorkSectionResponse> selProductScheduleForWorkSectionAsync() {
             selProductScheduleForWorkSectionRequest inValue = new selProductScheduleForWorkSectionRequest();
             return ((IProductPlanDataAccess)(this)).selProductScheduleForWorkSectionAsync(inValue);
         }
+#endif
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         UserInputWorkRecodeResponse IProductPlanDataAccess.UserInputWorkRecode(UserInputWorkRecodeRequest request) {
             return base.Channel.UserInputWorkRecode(request);
         }
         
+#if REPEATED
         public string UserInputWorkRecode(int ProductBillId, int employeeID, int processID, int ColorId, int SizeId, int MissionQty) {
             UserInputWorkRecodeRequest inValue = new UserInputWorkRecodeRequest();
             inValue.ProductBillId = ProductBillId;
@@ -452,12 +455,14 @@ namespace agent.ProductPlanDataAccessSrv {
             UserInputWorkRecodeResponse retVal = ((IProductPlanDataAccess)(this)).UserInputWorkRecode(inValue);
             return retVal.UserInputWorkRecodeResult;
         }
+#endif
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<UserInputWorkRecodeResponse> IProductPlanDataAccess.UserInputWorkRecodeAsync(UserInputWorkRecodeRequest request) {
             return base.Channel.UserInputWorkRecodeAsync(request);
         }
         
+#if REPEATED
         public System.Threading.Tasks.Task<UserInputWorkRecodeResponse> UserInputWorkRecodeAsync(int ProductBillId, int employeeID, int processID, int ColorId, int SizeId, int MissionQty) {
             UserInputWorkRecodeRequest inValue = new UserInputWorkRecodeRequest();
             inValue.ProductBillId = ProductBillId;
@@ -468,6 +473,7 @@ namespace agent.ProductPlanDataAccessSrv {
             inValue.MissionQty = MissionQty;
             return ((IProductPlanDataAccess)(this)).UserInputWorkRecodeAsync(inValue);
         }
+#endif
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         Save生产订单生产功能_ColorAndSizeResponse IProductPlanDataAccess.Save生产订单生产功能_ColorAndSize(Save生产订单生产功能_ColorAndSizeRequest request) {

@@ -50,7 +50,7 @@ namespace extension
             // Returns true only when m_ws was replaced with a client pointing at
             // Global.IPConnect.ConnetIP. An empty or all-space IP leaves m_ws untouched.
             bool reflashSerive = false;
-            string ConnetIP = Global.IPConnect.ConnetIP.Trim();
+            string ConnetIP = Brilenor.Wpf.CommonControls.Global.IPConnect.ConnetIP.Trim();
             if (ConnetIP != "")
             {
                 BagDataAccessClient ps = new BagDataAccessClient();

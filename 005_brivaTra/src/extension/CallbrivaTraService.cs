@@ -290,7 +290,7 @@ namespace extension
             DataSet returnDs = null;
             try
             {
-                returnDs = null;
+                returnDs = MyWs.Saveds销售订单DataSet(saveDataSet);
             }
             catch (Exception exec)
             {
@@ -303,7 +303,7 @@ namespace extension
             DataSet returnDs = null;
             try
             {
-                returnDs = null;
+                returnDs = MyWs.Saveds到货DataSet(saveDataSet);
             }
             catch (Exception exec)
             {
@@ -2566,16 +2566,14 @@ namespace extension
         }
 
         /// <summary>
-        /// Returns company data, whatever its name says. It makes the same
-        /// SelectdsCompanyByCondition call as the typed method below; only the declared return type
-        /// differs.
+        /// Returns all sizes and colours, as the overload above; the service takes no company filter.
         /// </summary>
         public DataSet GetAllSizeAndColor(string CompanyName, string CompanyCode)
         {
             DataSet returnDs = new DataSet();
             try
             {
-               returnDs= MyWs.SelectdsCompanyByCondition(CompanyName, CompanyCode);
+               returnDs= MyWs.GetAllSizeAndColor();
             }
             catch (Exception exec)
             {
@@ -3109,6 +3107,39 @@ namespace extension
                 HandleServicesException.Handle(exec);
             }
             return b;
+        }
+
+        //代理登录
+        public string agentLogin(string agentCode, string companyId)
+        {
+            string a_Result = "";
+            try
+            {
+                // A null companyId is sent as an empty string. On an exception this returns "",
+                // which callers read as a failed login.
+                a_Result = MyWs.agentLogin(agentCode, companyId??"");
+            }
+            catch (System.Exception e)
+            {
+                HandleServicesException.Handle(e);
+            }
+            return a_Result;
+        }
+
+        //agentEditPassword
+        public bool agentEditPassword(System.Guid agentId, string Password)
+        {
+            bool a_Result = false;
+            try
+            {
+                a_Result = MyWs.agentEditPassword(agentId.ToString(), Password);
+            }
+            catch (System.Exception e)
+            {
+                // The exception is handled here and false is returned.
+                HandleServicesException.Handle(e);
+            }
+            return a_Result;
         }
     }
 }

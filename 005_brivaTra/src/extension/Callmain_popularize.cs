@@ -53,7 +53,7 @@ namespace extension
             {
                 // This client is created only to read the configured listen address and is closed
                 // right after. The popularize client reuses that address.
-                NormalVerions.ImainClient ws = new NormalVerions.ImainClient();
+                popularizeVerions.ImainClient ws = new popularizeVerions.ImainClient();
                 string ListenUriHost = ws.Endpoint.ListenUri.Host;	//以前连接的IP
                 string ListenUri = ws.Endpoint.ListenUri.ToString();    //连接的Wcf通讯协议
 

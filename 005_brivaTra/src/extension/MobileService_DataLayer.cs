@@ -2,6 +2,7 @@ using System;
 using extension.MobileServiceSrv;
 using System.ServiceModel.Description;
 using Brilenor.Wpf.CommonControls;
+using CalreBex.CommonControls;
 using Brilenor.Wpf.CommonControls.Global;
 namespace extension
 {
@@ -47,7 +48,7 @@ namespace extension
             {
                 // This client is created only to read its configured address as a template, then
                 // closed.
-                var k = new ProductPlanDataAccessSrv.ProductPlanDataAccessClient();
+                var k = new MobileServiceSrv.MobileServiceClient();
                 string host = k.Endpoint.ListenUri.Host.ToString();
                 string hostpara = k.Endpoint.ListenUri.ToString();
                 hostpara = hostpara.Replace("http://" + host, "http://" + ipText);

@@ -53,7 +53,7 @@ namespace extension
             // Returns true only when m_ws was replaced. A blank IP keeps the current client or
             // leaves it null.
             bool reflashSerive = false;
-            string ConnetIP = Global.IPConnect.ConnetIP.Trim();
+            string ConnetIP = Brilenor.Wpf.CommonControls.Global.IPConnect.ConnetIP.Trim();
             if (ConnetIP != "")
             {
                 PDADataAccessClient ps = new PDADataAccessClient();

@@ -77,7 +77,7 @@ namespace extension
                     }
                     xml.Append(" RowState=\"2\" ");
                     xml.AppendLine("></ROW>");
-                    dt.Rows[i].Delete();//删除
+                    dtDelete.Rows[i].Delete();//删除
                 }
             }
             xml.AppendLine("</ROOT>");

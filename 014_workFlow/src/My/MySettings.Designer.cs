@@ -42,5 +42,15 @@ namespace workFlow.My {
                 return MySettings.defaultInstance;
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=localhost;Integrated Security=True")]
+        public string GWConnectionString {
+            get {
+                return ((string)(this["GWConnectionString"]));
+            }
+        }
     }
 }

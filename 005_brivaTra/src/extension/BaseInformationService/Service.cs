@@ -3,9 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.ServiceModel;
 using System.Xml.Serialization;
-using Brilenor.Core;
 using System.Diagnostics;
-using extension.Domain;
 
 namespace extension.BaseInformationService
 {

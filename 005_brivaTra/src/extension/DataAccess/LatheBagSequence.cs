@@ -1,4 +1,3 @@
-using Evon_ToolsClass;
 using @extension.PDADataAccess;
 
 namespace @extension.DataAccess

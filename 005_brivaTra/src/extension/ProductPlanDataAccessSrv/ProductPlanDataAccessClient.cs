@@ -5,6 +5,7 @@ namespace extension.ProductPlanDataAccessSrv {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class ProductPlanDataAccessClient : System.ServiceModel.ClientBase<IProductPlanDataAccess>, IProductPlanDataAccess {
         
+#if REPEATED
         public ProductPlanDataAccessClient() {
         }
         
@@ -207,6 +208,7 @@ namespace extension.ProductPlanDataAccessSrv {
             InputWorkRecodeResponse retVal = ((IProductPlanDataAccess)(this)).InputWorkRecode(inValue);
             return retVal.InputWorkRecodeResult;
         }
+#endif
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         UserInputFindResponse IProductPlanDataAccess.UserInputFind(UserInputFindRequest request) {
@@ -229,6 +231,7 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.UserInputDel(ProductBillId, empId, ProcessId, doneTime);
         }
         
+#if REPEATED
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         SelScheduleForBagInfoResponse IProductPlanDataAccess.SelScheduleForBagInfo(SelScheduleForBagInfoRequest request) {
             return base.Channel.SelScheduleForBagInfo(request);
@@ -255,6 +258,7 @@ namespace extension.ProductPlanDataAccessSrv {
         selProductScheduleForWorkSectionResponse IProductPlanDataAccess.selProductScheduleForWorkSection(selProductScheduleForWorkSectionRequest request) {
             return base.Channel.selProductScheduleForWorkSection(request);
         }
+#endif
         
         public System.Data.DataSet selProductScheduleForWorkSection(System.DateTime bTime) {
             selProductScheduleForWorkSectionRequest inValue = new selProductScheduleForWorkSectionRequest();
@@ -263,10 +267,12 @@ namespace extension.ProductPlanDataAccessSrv {
             return retVal.selProductScheduleForWorkSectionResult;
         }
         
+#if REPEATED
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         UserInputWorkRecodeResponse IProductPlanDataAccess.UserInputWorkRecode(UserInputWorkRecodeRequest request) {
             return base.Channel.UserInputWorkRecode(request);
         }
+#endif
         
         public string UserInputWorkRecode(int ProductBillId, int employeeID, int processID, int ColorId, int SizeId, int MissionQty, System.DateTime DoneTime, bool IsAutoCompensationBag) {
             UserInputWorkRecodeRequest inValue = new UserInputWorkRecodeRequest();
@@ -282,6 +288,7 @@ namespace extension.ProductPlanDataAccessSrv {
             return retVal.UserInputWorkRecodeResult;
         }
         
+#if REPEATED
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         Save生产订单生产功能_ColorAndSizeResponse IProductPlanDataAccess.Save生产订单生产功能_ColorAndSize(Save生产订单生产功能_ColorAndSizeRequest request) {
             return base.Channel.Save生产订单生产功能_ColorAndSize(request);
@@ -486,6 +493,7 @@ namespace extension.ProductPlanDataAccessSrv {
             SavedsCompanyResponse retVal = ((IProductPlanDataAccess)(this)).SavedsCompany(inValue);
             return retVal.SavedsCompanyResult;
         }
+#endif
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         isExistsReCommendCodeResponse IProductPlanDataAccess.isExistsReCommendCode(isExistsReCommendCodeRequest request) {
@@ -499,6 +507,7 @@ namespace extension.ProductPlanDataAccessSrv {
             return retVal.isExistsReCommendCodeResult;
         }
         
+#if REPEATED
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         agentLoginResponse IProductPlanDataAccess.agentLogin(agentLoginRequest request) {
             return base.Channel.agentLogin(request);
@@ -583,5 +592,6 @@ namespace extension.ProductPlanDataAccessSrv {
             GetdsBagInfoResponse retVal = ((IProductPlanDataAccess)(this)).GetdsBagInfo(inValue);
             return retVal.GetdsBagInfoResult;
         }
+#endif
     }
 }

@@ -3,7 +3,7 @@ namespace extension.ProductPlanDataAccessSrv {
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public interface IProductPlanDataAccess {
+    public partial interface IProductPlanDataAccess {
         
         // CODEGEN: 正在生成消息协定，因为操作 isFullUser 同时返回多个消息。
         [System.ServiceModel.OperationContractAttribute(Action="ProductPlanDataAccess/isFullUser", ReplyAction="ProductPlanDataAccess/isFullUserRespo" +
@@ -311,6 +311,7 @@ namespace extension.ProductPlanDataAccessSrv {
     
     public partial class ProductPlanDataAccessClient : System.ServiceModel.ClientBase<IProductPlanDataAccess>, IProductPlanDataAccess {
         
+#if REPEATED
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         isFullUserResponse IProductPlanDataAccess.isFullUser(isFullUserRequest request) {
             return base.Channel.isFullUser(request);
@@ -402,6 +403,7 @@ namespace extension.ProductPlanDataAccessSrv {
             agentEditPasswordResponse response = ((IProductPlanDataAccess)(this)).agentEditPassword(request);
             return response.agentEditPasswordResult;
         }
+#endif
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         selCutOutListResponse IProductPlanDataAccess.selCutOutList(selCutOutListRequest request) {
@@ -577,6 +579,7 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.UserInputWorkRecode_CheckIsBeyond(ProductBillId, processID, ColorId, SizeId, MissionQty);
         }
         
+#if REPEATED
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         Selectds组名DataSetResponse IProductPlanDataAccess.Selectds组名DataSet(Selectds组名DataSetRequest request) {
             return base.Channel.Selectds组名DataSet(request);
@@ -876,5 +879,6 @@ namespace extension.ProductPlanDataAccessSrv {
             Saveds订单查询DataSetResponse response = ((IProductPlanDataAccess)(this)).Saveds订单查询DataSet(request);
             return response.Saveds订单查询DataSetResult;
         }
+#endif
     }
 }

@@ -1,0 +1,351 @@
+namespace extension.BaseInformationService {
+    using System.ServiceModel;
+    [MessageContract(WrapperName="GetConnectionsCount", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetConnectionsCountRequest { }
+    [MessageContract(WrapperName="GetConnectionsCountResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetConnectionsCountResponse { }
+    [MessageContract(WrapperName="GetConnectionsDetailByLatheId", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetConnectionsDetailByLatheIdRequest { }
+    [MessageContract(WrapperName="GetConnectionsDetailByLatheIdResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetConnectionsDetailByLatheIdResponse { }
+    [MessageContract(WrapperName="SaveProcessGradeDs", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class SaveProcessGradeDsRequest { }
+    [MessageContract(WrapperName="SaveProcessGradeDsResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class SaveProcessGradeDsResponse { }
+    [MessageContract(WrapperName="GetProcessGradeDs", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetProcessGradeDsRequest { }
+    [MessageContract(WrapperName="GetProcessGradeDsResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetProcessGradeDsResponse { }
+    [MessageContract(WrapperName="SaveBaseProcessExDs", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class SaveBaseProcessExDsRequest { }
+    [MessageContract(WrapperName="SaveBaseProcessExDsResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class SaveBaseProcessExDsResponse { }
+    [MessageContract(WrapperName="GetBaseProcessExDs", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetBaseProcessExDsRequest { }
+    [MessageContract(WrapperName="GetBaseProcessExDsResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetBaseProcessExDsResponse { }
+    [MessageContract(WrapperName="SaveProductLineProcessCodeDs", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class SaveProductLineProcessCodeDsRequest { }
+    [MessageContract(WrapperName="SaveProductLineProcessCodeDsResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class SaveProductLineProcessCodeDsResponse { }
+    [MessageContract(WrapperName="GetProductLineProcessCodeDs", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetProductLineProcessCodeDsRequest { }
+    [MessageContract(WrapperName="GetProductLineProcessCodeDsResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetProductLineProcessCodeDsResponse { }
+    [MessageContract(WrapperName="AddLayPosition", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class AddLayPositionRequest { }
+    [MessageContract(WrapperName="AddLayPositionResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class AddLayPositionResponse { }
+    [MessageContract(WrapperName="UpdateLayPosition", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class UpdateLayPositionRequest { }
+    [MessageContract(WrapperName="UpdateLayPositionResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class UpdateLayPositionResponse { }
+    [MessageContract(WrapperName="DeleteLayPositionByID", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeleteLayPositionByIDRequest { }
+    [MessageContract(WrapperName="DeleteLayPositionByIDResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeleteLayPositionByIDResponse { }
+    [MessageContract(WrapperName="GetReDoTypeByCondition", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetReDoTypeByConditionRequest { }
+    [MessageContract(WrapperName="GetReDoTypeByConditionResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetReDoTypeByConditionResponse { }
+    [MessageContract(WrapperName="GetAllReDoTypeItems", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetAllReDoTypeItemsRequest { }
+    [MessageContract(WrapperName="GetAllReDoTypeItemsResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetAllReDoTypeItemsResponse { }
+    [MessageContract(WrapperName="GetReDoTypeItemByEqName", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetReDoTypeItemByEqNameRequest { }
+    [MessageContract(WrapperName="GetReDoTypeItemByEqNameResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetReDoTypeItemByEqNameResponse { }
+    [MessageContract(WrapperName="GetReDoItemProcessByItemID", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetReDoItemProcessByItemIDRequest { }
+    [MessageContract(WrapperName="GetReDoItemProcessByItemIDResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetReDoItemProcessByItemIDResponse { }
+    [MessageContract(WrapperName="GetReDoItemByItemID", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetReDoItemByItemIDRequest { }
+    [MessageContract(WrapperName="GetReDoItemByItemIDResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetReDoItemByItemIDResponse { }
+    [MessageContract(WrapperName="DeleteReDoTypeItem", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeleteReDoTypeItemRequest { }
+    [MessageContract(WrapperName="DeleteReDoTypeItemResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeleteReDoTypeItemResponse { }
+    [MessageContract(WrapperName="DeletReDoTypeItemByID", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeletReDoTypeItemByIDRequest { }
+    [MessageContract(WrapperName="DeletReDoTypeItemByIDResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeletReDoTypeItemByIDResponse { }
+    [MessageContract(WrapperName="UpdateReDoTypeItem", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class UpdateReDoTypeItemRequest { }
+    [MessageContract(WrapperName="UpdateReDoTypeItemResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class UpdateReDoTypeItemResponse { }
+    [MessageContract(WrapperName="AddReDoTypeItem", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class AddReDoTypeItemRequest { }
+    [MessageContract(WrapperName="AddReDoTypeItemResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class AddReDoTypeItemResponse { }
+    [MessageContract(WrapperName="ChangeReDoTypeItemDataBase", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class ChangeReDoTypeItemDataBaseRequest { }
+    [MessageContract(WrapperName="ChangeReDoTypeItemDataBaseResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class ChangeReDoTypeItemDataBaseResponse { }
+    [MessageContract(WrapperName="DeleteReDoItemProcess", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeleteReDoItemProcessRequest { }
+    [MessageContract(WrapperName="DeleteReDoItemProcessResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeleteReDoItemProcessResponse { }
+    [MessageContract(WrapperName="UpdateReDoItemProcess", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class UpdateReDoItemProcessRequest { }
+    [MessageContract(WrapperName="UpdateReDoItemProcessResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class UpdateReDoItemProcessResponse { }
+    [MessageContract(WrapperName="AddReDoItemProcess", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class AddReDoItemProcessRequest { }
+    [MessageContract(WrapperName="AddReDoItemProcessResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class AddReDoItemProcessResponse { }
+    [MessageContract(WrapperName="GetPachingSpecsGroupByCondition", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetPachingSpecsGroupByConditionRequest { }
+    [MessageContract(WrapperName="GetPachingSpecsGroupByConditionResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetPachingSpecsGroupByConditionResponse { }
+    [MessageContract(WrapperName="GetPachingSpecsGroupByEqNo", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetPachingSpecsGroupByEqNoRequest { }
+    [MessageContract(WrapperName="GetPachingSpecsGroupByEqNoResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetPachingSpecsGroupByEqNoResponse { }
+    [MessageContract(WrapperName="GetPachingSpecsGroupByID", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetPachingSpecsGroupByIDRequest { }
+    [MessageContract(WrapperName="GetPachingSpecsGroupByIDResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetPachingSpecsGroupByIDResponse { }
+    [MessageContract(WrapperName="ChangePachingSpecsGroupDataBase", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class ChangePachingSpecsGroupDataBaseRequest { }
+    [MessageContract(WrapperName="ChangePachingSpecsGroupDataBaseResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class ChangePachingSpecsGroupDataBaseResponse { }
+    [MessageContract(WrapperName="DeletePachingSpecsGroupByID", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeletePachingSpecsGroupByIDRequest { }
+    [MessageContract(WrapperName="DeletePachingSpecsGroupByIDResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeletePachingSpecsGroupByIDResponse { }
+    [MessageContract(WrapperName="DeletePachingSpecsGroup", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeletePachingSpecsGroupRequest { }
+    [MessageContract(WrapperName="DeletePachingSpecsGroupResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeletePachingSpecsGroupResponse { }
+    [MessageContract(WrapperName="AddPachingSpecsGroup", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class AddPachingSpecsGroupRequest { }
+    [MessageContract(WrapperName="AddPachingSpecsGroupResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class AddPachingSpecsGroupResponse { }
+    [MessageContract(WrapperName="UpdatePachingSpecsGroup", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class UpdatePachingSpecsGroupRequest { }
+    [MessageContract(WrapperName="UpdatePachingSpecsGroupResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class UpdatePachingSpecsGroupResponse { }
+    [MessageContract(WrapperName="GetPachingSpecsGroupLatheByGroupID", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetPachingSpecsGroupLatheByGroupIDRequest { }
+    [MessageContract(WrapperName="GetPachingSpecsGroupLatheByGroupIDResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetPachingSpecsGroupLatheByGroupIDResponse { }
+    [MessageContract(WrapperName="DeletePachingSpecsGroupLathe", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeletePachingSpecsGroupLatheRequest { }
+    [MessageContract(WrapperName="DeletePachingSpecsGroupLatheResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeletePachingSpecsGroupLatheResponse { }
+    [MessageContract(WrapperName="AddPachingSpecsGroupLathe", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class AddPachingSpecsGroupLatheRequest { }
+    [MessageContract(WrapperName="AddPachingSpecsGroupLatheResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class AddPachingSpecsGroupLatheResponse { }
+    [MessageContract(WrapperName="UpdatePachingSpecsGroupLathe", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class UpdatePachingSpecsGroupLatheRequest { }
+    [MessageContract(WrapperName="UpdatePachingSpecsGroupLatheResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class UpdatePachingSpecsGroupLatheResponse { }
+    [MessageContract(WrapperName="GetBaseMakeBOMDataByCondition", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetBaseMakeBOMDataByConditionRequest { }
+    [MessageContract(WrapperName="GetBaseMakeBOMDataByConditionResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetBaseMakeBOMDataByConditionResponse { }
+    [MessageContract(WrapperName="GetBaseMakeBOMDataByID", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetBaseMakeBOMDataByIDRequest { }
+    [MessageContract(WrapperName="GetBaseMakeBOMDataByIDResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetBaseMakeBOMDataByIDResponse { }
+    [MessageContract(WrapperName="GetBaseMakeBOMDataByNo", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetBaseMakeBOMDataByNoRequest { }
+    [MessageContract(WrapperName="GetBaseMakeBOMDataByNoResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetBaseMakeBOMDataByNoResponse { }
+    [MessageContract(WrapperName="ChangeBaseMakeBOMDataBase", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class ChangeBaseMakeBOMDataBaseRequest { }
+    [MessageContract(WrapperName="ChangeBaseMakeBOMDataBaseResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class ChangeBaseMakeBOMDataBaseResponse { }
+    [MessageContract(WrapperName="DeleteBaseMakeBOM", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeleteBaseMakeBOMRequest { }
+    [MessageContract(WrapperName="DeleteBaseMakeBOMResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeleteBaseMakeBOMResponse { }
+    [MessageContract(WrapperName="AddBaseMakeBOM", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class AddBaseMakeBOMRequest { }
+    [MessageContract(WrapperName="AddBaseMakeBOMResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class AddBaseMakeBOMResponse { }
+    [MessageContract(WrapperName="UpdateBaseMakeBOM", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class UpdateBaseMakeBOMRequest { }
+    [MessageContract(WrapperName="UpdateBaseMakeBOMResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class UpdateBaseMakeBOMResponse { }
+    [MessageContract(WrapperName="DeleteBaseMakeBOMByID", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeleteBaseMakeBOMByIDRequest { }
+    [MessageContract(WrapperName="DeleteBaseMakeBOMByIDResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeleteBaseMakeBOMByIDResponse { }
+    [MessageContract(WrapperName="GetCardReaderInfo", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetCardReaderInfoRequest { }
+    [MessageContract(WrapperName="GetCardReaderInfoResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetCardReaderInfoResponse { }
+    [MessageContract(WrapperName="GetFlatComputerPageDataSetByCondition", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetFlatComputerPageDataSetByConditionRequest { }
+    [MessageContract(WrapperName="GetFlatComputerPageDataSetByConditionResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetFlatComputerPageDataSetByConditionResponse { }
+    [MessageContract(WrapperName="GetFlatComputerPageDataSetByID", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetFlatComputerPageDataSetByIDRequest { }
+    [MessageContract(WrapperName="GetFlatComputerPageDataSetByIDResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetFlatComputerPageDataSetByIDResponse { }
+    [MessageContract(WrapperName="ChangeFlatComputerPageDataSetBase", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class ChangeFlatComputerPageDataSetBaseRequest { }
+    [MessageContract(WrapperName="ChangeFlatComputerPageDataSetBaseResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class ChangeFlatComputerPageDataSetBaseResponse { }
+    [MessageContract(WrapperName="DeleteFlatComputerPage", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeleteFlatComputerPageRequest { }
+    [MessageContract(WrapperName="DeleteFlatComputerPageResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeleteFlatComputerPageResponse { }
+    [MessageContract(WrapperName="AddFlatComputerPage", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class AddFlatComputerPageRequest { }
+    [MessageContract(WrapperName="AddFlatComputerPageResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class AddFlatComputerPageResponse { }
+    [MessageContract(WrapperName="UpdateFlatComputerPage", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class UpdateFlatComputerPageRequest { }
+    [MessageContract(WrapperName="UpdateFlatComputerPageResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class UpdateFlatComputerPageResponse { }
+    [MessageContract(WrapperName="DeleteFlatComputerPageByID", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeleteFlatComputerPageByIDRequest { }
+    [MessageContract(WrapperName="DeleteFlatComputerPageByIDResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeleteFlatComputerPageByIDResponse { }
+    [MessageContract(WrapperName="GetLatheBaseProcessTempletDataByCondition", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetLatheBaseProcessTempletDataByConditionRequest { }
+    [MessageContract(WrapperName="GetLatheBaseProcessTempletDataByConditionResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetLatheBaseProcessTempletDataByConditionResponse { }
+    [MessageContract(WrapperName="GetLatheBaseProcessTempletDataByID", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetLatheBaseProcessTempletDataByIDRequest { }
+    [MessageContract(WrapperName="GetLatheBaseProcessTempletDataByIDResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetLatheBaseProcessTempletDataByIDResponse { }
+    [MessageContract(WrapperName="ChangeLatheBaseProcessTempletDataBase", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class ChangeLatheBaseProcessTempletDataBaseRequest { }
+    [MessageContract(WrapperName="ChangeLatheBaseProcessTempletDataBaseResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class ChangeLatheBaseProcessTempletDataBaseResponse { }
+    [MessageContract(WrapperName="DeleteLatheBaseProcessTemplet", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeleteLatheBaseProcessTempletRequest { }
+    [MessageContract(WrapperName="DeleteLatheBaseProcessTempletResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeleteLatheBaseProcessTempletResponse { }
+    [MessageContract(WrapperName="AddLatheBaseProcessTemplet", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class AddLatheBaseProcessTempletRequest { }
+    [MessageContract(WrapperName="AddLatheBaseProcessTempletResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class AddLatheBaseProcessTempletResponse { }
+    [MessageContract(WrapperName="UpdateLatheBaseProcessTemplet", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class UpdateLatheBaseProcessTempletRequest { }
+    [MessageContract(WrapperName="UpdateLatheBaseProcessTempletResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class UpdateLatheBaseProcessTempletResponse { }
+    [MessageContract(WrapperName="DeleteLatheBaseProcessTempletByID", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeleteLatheBaseProcessTempletByIDRequest { }
+    [MessageContract(WrapperName="DeleteLatheBaseProcessTempletByIDResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeleteLatheBaseProcessTempletByIDResponse { }
+    [MessageContract(WrapperName="DeleteLatheBaseProcess", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeleteLatheBaseProcessRequest { }
+    [MessageContract(WrapperName="DeleteLatheBaseProcessResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeleteLatheBaseProcessResponse { }
+    [MessageContract(WrapperName="AddLatheBaseProcess", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class AddLatheBaseProcessRequest { }
+    [MessageContract(WrapperName="AddLatheBaseProcessResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class AddLatheBaseProcessResponse { }
+    [MessageContract(WrapperName="UpdateLatheBaseProcess", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class UpdateLatheBaseProcessRequest { }
+    [MessageContract(WrapperName="UpdateLatheBaseProcessResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class UpdateLatheBaseProcessResponse { }
+    [MessageContract(WrapperName="DeleteLatheBaseProcessByID", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeleteLatheBaseProcessByIDRequest { }
+    [MessageContract(WrapperName="DeleteLatheBaseProcessByIDResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeleteLatheBaseProcessByIDResponse { }
+    [MessageContract(WrapperName="GetBaseProcessInfectionByCondition", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetBaseProcessInfectionByConditionRequest { }
+    [MessageContract(WrapperName="GetBaseProcessInfectionByConditionResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetBaseProcessInfectionByConditionResponse { }
+    [MessageContract(WrapperName="GetBaseProcessInfectionByID", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetBaseProcessInfectionByIDRequest { }
+    [MessageContract(WrapperName="GetBaseProcessInfectionByIDResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetBaseProcessInfectionByIDResponse { }
+    [MessageContract(WrapperName="AddBaseProcessInfection", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class AddBaseProcessInfectionRequest { }
+    [MessageContract(WrapperName="AddBaseProcessInfectionResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class AddBaseProcessInfectionResponse { }
+    [MessageContract(WrapperName="DeleteBaseProcessInfection", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeleteBaseProcessInfectionRequest { }
+    [MessageContract(WrapperName="DeleteBaseProcessInfectionResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeleteBaseProcessInfectionResponse { }
+    [MessageContract(WrapperName="RedoErrorDelById", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class RedoErrorDelByIdRequest { }
+    [MessageContract(WrapperName="RedoErrorDelByIdResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class RedoErrorDelByIdResponse { }
+    [MessageContract(WrapperName="GetRedoErrorMaxNo", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetRedoErrorMaxNoRequest { }
+    [MessageContract(WrapperName="GetRedoErrorMaxNoResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetRedoErrorMaxNoResponse { }
+    [MessageContract(WrapperName="RedoErrorByProcessId", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class RedoErrorByProcessIdRequest { }
+    [MessageContract(WrapperName="RedoErrorByProcessIdResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class RedoErrorByProcessIdResponse { }
+    [MessageContract(WrapperName="RedoErrorByID", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class RedoErrorByIDRequest { }
+    [MessageContract(WrapperName="RedoErrorByIDResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class RedoErrorByIDResponse { }
+    [MessageContract(WrapperName="RedoErrorsByCondition", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class RedoErrorsByConditionRequest { }
+    [MessageContract(WrapperName="RedoErrorsByConditionResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class RedoErrorsByConditionResponse { }
+    [MessageContract(WrapperName="ChangeRedoError", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class ChangeRedoErrorRequest { }
+    [MessageContract(WrapperName="ChangeRedoErrorResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class ChangeRedoErrorResponse { }
+    [MessageContract(WrapperName="GetRedoErrorRecordDataSetByCondition", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetRedoErrorRecordDataSetByConditionRequest { }
+    [MessageContract(WrapperName="GetRedoErrorRecordDataSetByConditionResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetRedoErrorRecordDataSetByConditionResponse { }
+    [MessageContract(WrapperName="GetWorkRecordsByCondition", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetWorkRecordsByConditionRequest { }
+    [MessageContract(WrapperName="GetWorkRecordsByConditionResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetWorkRecordsByConditionResponse { }
+    [MessageContract(WrapperName="ChangeRedoErrorRecordDataSet", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class ChangeRedoErrorRecordDataSetRequest { }
+    [MessageContract(WrapperName="ChangeRedoErrorRecordDataSetResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class ChangeRedoErrorRecordDataSetResponse { }
+    [MessageContract(WrapperName="GetLatheWorkMode", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetLatheWorkModeRequest { }
+    [MessageContract(WrapperName="GetLatheWorkModeResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetLatheWorkModeResponse { }
+    [MessageContract(WrapperName="ChangeLatheWorkMode", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class ChangeLatheWorkModeRequest { }
+    [MessageContract(WrapperName="ChangeLatheWorkModeResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class ChangeLatheWorkModeResponse { }
+    [MessageContract(WrapperName="GetSplitBagTypes", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetSplitBagTypesRequest { }
+    [MessageContract(WrapperName="GetSplitBagTypesResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetSplitBagTypesResponse { }
+    [MessageContract(WrapperName="ChangeSplitBagTypes", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class ChangeSplitBagTypesRequest { }
+    [MessageContract(WrapperName="ChangeSplitBagTypesResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class ChangeSplitBagTypesResponse { }
+    [MessageContract(WrapperName="GetWorkSectionDataSetByCondition", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetWorkSectionDataSetByConditionRequest { }
+    [MessageContract(WrapperName="GetWorkSectionDataSetByConditionResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetWorkSectionDataSetByConditionResponse { }
+    [MessageContract(WrapperName="ChangeWorkSectionDataSet", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class ChangeWorkSectionDataSetRequest { }
+    [MessageContract(WrapperName="ChangeWorkSectionDataSetResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class ChangeWorkSectionDataSetResponse { }
+    [MessageContract(WrapperName="ChangeBaseProcessDataSetForBrilenor", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class ChangeBaseProcessDataSetForBrilenorRequest { }
+    [MessageContract(WrapperName="ChangeBaseProcessDataSetForBrilenorResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class ChangeBaseProcessDataSetForBrilenorResponse { }
+    [MessageContract(WrapperName="GetEmpShiftLookupTabel", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetEmpShiftLookupTabelRequest { }
+    [MessageContract(WrapperName="GetEmpShiftLookupTabelResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetEmpShiftLookupTabelResponse { }
+    [MessageContract(WrapperName="GetEmpShiftDayById", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetEmpShiftDayByIdRequest { }
+    [MessageContract(WrapperName="GetEmpShiftDayByIdResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetEmpShiftDayByIdResponse { }
+    [MessageContract(WrapperName="ChangeEmpShiftDayByIdDataSet", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class ChangeEmpShiftDayByIdDataSetRequest { }
+    [MessageContract(WrapperName="ChangeEmpShiftDayByIdDataSetResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class ChangeEmpShiftDayByIdDataSetResponse { }
+    [MessageContract(WrapperName="DeleteEmpShiftDayByConditionById", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeleteEmpShiftDayByConditionByIdRequest { }
+    [MessageContract(WrapperName="DeleteEmpShiftDayByConditionByIdResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeleteEmpShiftDayByConditionByIdResponse { }
+    [MessageContract(WrapperName="GetEmpShiftWeekByCondition", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetEmpShiftWeekByConditionRequest { }
+    [MessageContract(WrapperName="GetEmpShiftWeekByConditionResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetEmpShiftWeekByConditionResponse { }
+    [MessageContract(WrapperName="GetEmpShiftWeekById", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetEmpShiftWeekByIdRequest { }
+    [MessageContract(WrapperName="GetEmpShiftWeekByIdResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetEmpShiftWeekByIdResponse { }
+    [MessageContract(WrapperName="ChangeEmpShiftWeekByIdDataSet", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class ChangeEmpShiftWeekByIdDataSetRequest { }
+    [MessageContract(WrapperName="ChangeEmpShiftWeekByIdDataSetResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class ChangeEmpShiftWeekByIdDataSetResponse { }
+    [MessageContract(WrapperName="GetWorkgroupTimeSpan", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetWorkgroupTimeSpanRequest { }
+    [MessageContract(WrapperName="GetWorkgroupTimeSpanResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetWorkgroupTimeSpanResponse { }
+    [MessageContract(WrapperName="ChangeWorkgroupTimeSpan", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class ChangeWorkgroupTimeSpanRequest { }
+    [MessageContract(WrapperName="ChangeWorkgroupTimeSpanResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class ChangeWorkgroupTimeSpanResponse { }
+    [MessageContract(WrapperName="GetSewingMachineDataByCondition", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetSewingMachineDataByConditionRequest { }
+    [MessageContract(WrapperName="GetSewingMachineDataByConditionResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetSewingMachineDataByConditionResponse { }
+    [MessageContract(WrapperName="GetSewingMachineDataByID", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetSewingMachineDataByIDRequest { }
+    [MessageContract(WrapperName="GetSewingMachineDataByIDResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetSewingMachineDataByIDResponse { }
+    [MessageContract(WrapperName="GetSewingMachineDataByNo", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetSewingMachineDataByNoRequest { }
+    [MessageContract(WrapperName="GetSewingMachineDataByNoResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetSewingMachineDataByNoResponse { }
+    [MessageContract(WrapperName="ChangeSewingMachineDataBase", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class ChangeSewingMachineDataBaseRequest { }
+    [MessageContract(WrapperName="ChangeSewingMachineDataBaseResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class ChangeSewingMachineDataBaseResponse { }
+    [MessageContract(WrapperName="DeleteSewingMachine", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeleteSewingMachineRequest { }
+    [MessageContract(WrapperName="DeleteSewingMachineResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeleteSewingMachineResponse { }
+    [MessageContract(WrapperName="AddSewingMachine", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class AddSewingMachineRequest { }
+    [MessageContract(WrapperName="AddSewingMachineResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class AddSewingMachineResponse { }
+    [MessageContract(WrapperName="UpdateSewingMachine", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class UpdateSewingMachineRequest { }
+    [MessageContract(WrapperName="UpdateSewingMachineResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class UpdateSewingMachineResponse { }
+    [MessageContract(WrapperName="DeleteSewingMachineByID", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeleteSewingMachineByIDRequest { }
+    [MessageContract(WrapperName="DeleteSewingMachineByIDResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeleteSewingMachineByIDResponse { }
+    [MessageContract(WrapperName="GetCategoryLatheDataByCondition", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetCategoryLatheDataByConditionRequest { }
+    [MessageContract(WrapperName="GetCategoryLatheDataByConditionResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetCategoryLatheDataByConditionResponse { }
+    [MessageContract(WrapperName="GetCategoryLatheDataByID", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetCategoryLatheDataByIDRequest { }
+    [MessageContract(WrapperName="GetCategoryLatheDataByIDResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetCategoryLatheDataByIDResponse { }
+    [MessageContract(WrapperName="GetCategoryLatheDataByNo", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetCategoryLatheDataByNoRequest { }
+    [MessageContract(WrapperName="GetCategoryLatheDataByNoResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetCategoryLatheDataByNoResponse { }
+    [MessageContract(WrapperName="ChangeCategoryLatheDataBase", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class ChangeCategoryLatheDataBaseRequest { }
+    [MessageContract(WrapperName="ChangeCategoryLatheDataBaseResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class ChangeCategoryLatheDataBaseResponse { }
+    [MessageContract(WrapperName="DeleteCategoryLathe", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeleteCategoryLatheRequest { }
+    [MessageContract(WrapperName="DeleteCategoryLatheResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeleteCategoryLatheResponse { }
+    [MessageContract(WrapperName="AddCategoryLathe", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class AddCategoryLatheRequest { }
+    [MessageContract(WrapperName="AddCategoryLatheResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class AddCategoryLatheResponse { }
+    [MessageContract(WrapperName="UpdateCategoryLathe", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class UpdateCategoryLatheRequest { }
+    [MessageContract(WrapperName="UpdateCategoryLatheResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class UpdateCategoryLatheResponse { }
+    [MessageContract(WrapperName="DeleteCategoryLatheByID", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeleteCategoryLatheByIDRequest { }
+    [MessageContract(WrapperName="DeleteCategoryLatheByIDResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeleteCategoryLatheByIDResponse { }
+    [MessageContract(WrapperName="GetLatheDataByCondition", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetLatheDataByConditionRequest { }
+    [MessageContract(WrapperName="GetLatheDataByConditionResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetLatheDataByConditionResponse { }
+    [MessageContract(WrapperName="GetLatheDataByID", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetLatheDataByIDRequest { }
+    [MessageContract(WrapperName="GetLatheDataByIDResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetLatheDataByIDResponse { }
+    [MessageContract(WrapperName="GetLatheDataByMacAddress", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetLatheDataByMacAddressRequest { }
+    [MessageContract(WrapperName="GetLatheDataByMacAddressResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetLatheDataByMacAddressResponse { }
+    [MessageContract(WrapperName="GetLatheDataByNo", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetLatheDataByNoRequest { }
+    [MessageContract(WrapperName="GetLatheDataByNoResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetLatheDataByNoResponse { }
+    [MessageContract(WrapperName="ChangeLatheDataBase", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class ChangeLatheDataBaseRequest { }
+    [MessageContract(WrapperName="ChangeLatheDataBaseResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class ChangeLatheDataBaseResponse { }
+    [MessageContract(WrapperName="DeleteLathe", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeleteLatheRequest { }
+    [MessageContract(WrapperName="DeleteLatheResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeleteLatheResponse { }
+    [MessageContract(WrapperName="AddLathe", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class AddLatheRequest { }
+    [MessageContract(WrapperName="AddLatheResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class AddLatheResponse { }
+    [MessageContract(WrapperName="UpdateLathe", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class UpdateLatheRequest { }
+    [MessageContract(WrapperName="UpdateLatheResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class UpdateLatheResponse { }
+    [MessageContract(WrapperName="DeleteLatheByID", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeleteLatheByIDRequest { }
+    [MessageContract(WrapperName="DeleteLatheByIDResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeleteLatheByIDResponse { }
+    [MessageContract(WrapperName="GetAllDropDownItems", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetAllDropDownItemsRequest { }
+    [MessageContract(WrapperName="GetAllDropDownItemsResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetAllDropDownItemsResponse { }
+    [MessageContract(WrapperName="GetItemByTableName", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetItemByTableNameRequest { }
+    [MessageContract(WrapperName="GetItemByTableNameResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetItemByTableNameResponse { }
+    [MessageContract(WrapperName="GetItemsByID", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetItemsByIDRequest { }
+    [MessageContract(WrapperName="GetItemsByIDResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetItemsByIDResponse { }
+    [MessageContract(WrapperName="UpdateDropDownItem", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class UpdateDropDownItemRequest { }
+    [MessageContract(WrapperName="UpdateDropDownItemResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class UpdateDropDownItemResponse { }
+    [MessageContract(WrapperName="AddItems", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class AddItemsRequest { }
+    [MessageContract(WrapperName="AddItemsResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class AddItemsResponse { }
+    [MessageContract(WrapperName="DeleteItems", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeleteItemsRequest { }
+    [MessageContract(WrapperName="DeleteItemsResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeleteItemsResponse { }
+    [MessageContract(WrapperName="UpdateItems", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class UpdateItemsRequest { }
+    [MessageContract(WrapperName="UpdateItemsResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class UpdateItemsResponse { }
+    [MessageContract(WrapperName="ChangeItemsDataBase", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class ChangeItemsDataBaseRequest { }
+    [MessageContract(WrapperName="ChangeItemsDataBaseResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class ChangeItemsDataBaseResponse { }
+    [MessageContract(WrapperName="GetBaseProcesses", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetBaseProcessesRequest { }
+    [MessageContract(WrapperName="GetBaseProcessesResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetBaseProcessesResponse { }
+    [MessageContract(WrapperName="GetBaseProcesses_dl", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
+    public partial class GetBaseProcesses_dlRequest {
+        [MessageBodyMember(Namespace="http://tempuri.org/", Order=0)] public string processesNo;
+        [MessageBodyMember(Namespace="http://tempuri.org/", Order=1)] public string processesName;
+        [MessageBodyMember(Namespace="http://tempuri.org/", Order=2)] public int baseProcessesTypeID;
+        [MessageBodyMember(Namespace="http://tempuri.org/", Order=3)] public string memo;
+        [MessageBodyMember(Namespace="http://tempuri.org/", Order=4)] public System.Nullable<bool> isUsing;
+    }
+    [MessageContract(WrapperName="GetBaseProcesses_dlResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
+    public partial class GetBaseProcesses_dlResponse {
+        [MessageBodyMember(Namespace="http://tempuri.org/", Order=0)] public BaseProcessesDataSetByCondition GetBaseProcesses_dlResult;
+    }
+    [MessageContract(WrapperName="GetBaseProcessDataByCondition", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetBaseProcessDataByConditionRequest { }
+    [MessageContract(WrapperName="GetBaseProcessDataByConditionResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetBaseProcessDataByConditionResponse { }
+    [MessageContract(WrapperName="GetBaseProcessDataByID", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetBaseProcessDataByIDRequest { }
+    [MessageContract(WrapperName="GetBaseProcessDataByIDResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetBaseProcessDataByIDResponse { }
+    [MessageContract(WrapperName="GetProcessesCategoryLatheByCondition", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetProcessesCategoryLatheByConditionRequest { }
+    [MessageContract(WrapperName="GetProcessesCategoryLatheByConditionResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetProcessesCategoryLatheByConditionResponse { }
+    [MessageContract(WrapperName="GetBaseProcessDataByNo", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetBaseProcessDataByNoRequest { }
+    [MessageContract(WrapperName="GetBaseProcessDataByNoResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetBaseProcessDataByNoResponse { }
+    [MessageContract(WrapperName="ChangeBaseProcessDataBase", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
+    public partial class ChangeBaseProcessDataBaseRequest {
+        [MessageBodyMember(Namespace="http://tempuri.org/", Order=0)] public BaseProcessDataSetByID set;
+    }
+    [MessageContract(WrapperName="ChangeBaseProcessDataBaseResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
+    public partial class ChangeBaseProcessDataBaseResponse {
+        [MessageBodyMember(Namespace="http://tempuri.org/", Order=0)] public System.Data.DataSet ChangeBaseProcessDataBaseResult;
+    }
+    [MessageContract(WrapperName="DeleteBaseProcess", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeleteBaseProcessRequest { }
+    [MessageContract(WrapperName="DeleteBaseProcessResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeleteBaseProcessResponse { }
+    [MessageContract(WrapperName="BathchDeleteBaseProcess", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class BathchDeleteBaseProcessRequest { }
+    [MessageContract(WrapperName="BathchDeleteBaseProcessResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class BathchDeleteBaseProcessResponse { }
+    [MessageContract(WrapperName="AddBaseProcess", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class AddBaseProcessRequest { }
+    [MessageContract(WrapperName="AddBaseProcessResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class AddBaseProcessResponse { }
+    [MessageContract(WrapperName="BathchAddBaseProcess", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class BathchAddBaseProcessRequest { }
+    [MessageContract(WrapperName="BathchAddBaseProcessResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class BathchAddBaseProcessResponse { }
+    [MessageContract(WrapperName="UpdateBaseProcess", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class UpdateBaseProcessRequest { }
+    [MessageContract(WrapperName="UpdateBaseProcessResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class UpdateBaseProcessResponse { }
+    [MessageContract(WrapperName="DeleteBaseProcessByID", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeleteBaseProcessByIDRequest { }
+    [MessageContract(WrapperName="DeleteBaseProcessByIDResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeleteBaseProcessByIDResponse { }
+    [MessageContract(WrapperName="GetProcessErrorTypeByCondition", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetProcessErrorTypeByConditionRequest { }
+    [MessageContract(WrapperName="GetProcessErrorTypeByConditionResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetProcessErrorTypeByConditionResponse { }
+    [MessageContract(WrapperName="GetProcessErrorTypeByID", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetProcessErrorTypeByIDRequest { }
+    [MessageContract(WrapperName="GetProcessErrorTypeByIDResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetProcessErrorTypeByIDResponse { }
+    [MessageContract(WrapperName="DeleteProcessErrorType", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeleteProcessErrorTypeRequest { }
+    [MessageContract(WrapperName="DeleteProcessErrorTypeResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeleteProcessErrorTypeResponse { }
+    [MessageContract(WrapperName="AddProcessErrorType", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class AddProcessErrorTypeRequest { }
+    [MessageContract(WrapperName="AddProcessErrorTypeResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class AddProcessErrorTypeResponse { }
+    [MessageContract(WrapperName="UpdateProcessErrorType", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class UpdateProcessErrorTypeRequest { }
+    [MessageContract(WrapperName="UpdateProcessErrorTypeResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class UpdateProcessErrorTypeResponse { }
+    [MessageContract(WrapperName="DeleteProcessErrorTypeByID", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeleteProcessErrorTypeByIDRequest { }
+    [MessageContract(WrapperName="DeleteProcessErrorTypeByIDResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeleteProcessErrorTypeByIDResponse { }
+    [MessageContract(WrapperName="GetCheckTypeByCondition", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetCheckTypeByConditionRequest { }
+    [MessageContract(WrapperName="GetCheckTypeByConditionResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetCheckTypeByConditionResponse { }
+    [MessageContract(WrapperName="GetCheckTypeByID", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetCheckTypeByIDRequest { }
+    [MessageContract(WrapperName="GetCheckTypeByIDResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetCheckTypeByIDResponse { }
+    [MessageContract(WrapperName="DeleteCheckType", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeleteCheckTypeRequest { }
+    [MessageContract(WrapperName="DeleteCheckTypeResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeleteCheckTypeResponse { }
+    [MessageContract(WrapperName="AddCheckType", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class AddCheckTypeRequest { }
+    [MessageContract(WrapperName="AddCheckTypeResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class AddCheckTypeResponse { }
+    [MessageContract(WrapperName="UpdateCheckType", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class UpdateCheckTypeRequest { }
+    [MessageContract(WrapperName="UpdateCheckTypeResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class UpdateCheckTypeResponse { }
+    [MessageContract(WrapperName="DeleteCheckTypeByID", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeleteCheckTypeByIDRequest { }
+    [MessageContract(WrapperName="DeleteCheckTypeByIDResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeleteCheckTypeByIDResponse { }
+    [MessageContract(WrapperName="GetProductLineDataByCondition", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetProductLineDataByConditionRequest { }
+    [MessageContract(WrapperName="GetProductLineDataByConditionResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetProductLineDataByConditionResponse { }
+    [MessageContract(WrapperName="GetWorkGroupByCondition", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
+    public partial class GetWorkGroupByConditionRequest {
+        [MessageBodyMember(Namespace="http://tempuri.org/", Order=0)] public string workGroupNo;
+        [MessageBodyMember(Namespace="http://tempuri.org/", Order=1)] public string workGroupName;
+        [MessageBodyMember(Namespace="http://tempuri.org/", Order=2)] public int productLineID;
+        [MessageBodyMember(Namespace="http://tempuri.org/", Order=3)] public string employeeNo;
+    }
+    [MessageContract(WrapperName="GetWorkGroupByConditionResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
+    public partial class GetWorkGroupByConditionResponse {
+        [MessageBodyMember(Namespace="http://tempuri.org/", Order=0)] public WorkGroupDataSet GetWorkGroupByConditionResult;
+    }
+    [MessageContract(WrapperName="GetWorkGroupByEqNo", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetWorkGroupByEqNoRequest { }
+    [MessageContract(WrapperName="GetWorkGroupByEqNoResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetWorkGroupByEqNoResponse { }
+    [MessageContract(WrapperName="GetWorkGroupByEmployeeID", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetWorkGroupByEmployeeIDRequest { }
+    [MessageContract(WrapperName="GetWorkGroupByEmployeeIDResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetWorkGroupByEmployeeIDResponse { }
+    [MessageContract(WrapperName="GetWorkGroupByID", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetWorkGroupByIDRequest { }
+    [MessageContract(WrapperName="GetWorkGroupByIDResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetWorkGroupByIDResponse { }
+    [MessageContract(WrapperName="ChangeWorkGroupDataBase", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class ChangeWorkGroupDataBaseRequest { }
+    [MessageContract(WrapperName="ChangeWorkGroupDataBaseResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class ChangeWorkGroupDataBaseResponse { }
+    [MessageContract(WrapperName="DeleteWorkGroup", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeleteWorkGroupRequest { }
+    [MessageContract(WrapperName="DeleteWorkGroupResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeleteWorkGroupResponse { }
+    [MessageContract(WrapperName="DeleteWorkGroupByID", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeleteWorkGroupByIDRequest { }
+    [MessageContract(WrapperName="DeleteWorkGroupByIDResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class DeleteWorkGroupByIDResponse { }
+    [MessageContract(WrapperName="AddWorkGroup", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class AddWorkGroupRequest { }
+    [MessageContract(WrapperName="AddWorkGroupResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class AddWorkGroupResponse { }
+    [MessageContract(WrapperName="GetLayPositionDataByIDResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetLayPositionDataByIDResponse { }
+    [MessageContract(WrapperName="GetLayPositionByEqName", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetLayPositionByEqNameRequest { }
+    [MessageContract(WrapperName="GetLayPositionByEqNameResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class GetLayPositionByEqNameResponse { }
+    [MessageContract(WrapperName="ChangeLayPositionDataBase", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class ChangeLayPositionDataBaseRequest { }
+    [MessageContract(WrapperName="ChangeLayPositionDataBaseResponse", WrapperNamespace="http://tempuri.org/", IsWrapped=true)] public partial class ChangeLayPositionDataBaseResponse { }
+}

@@ -1,0 +1,20 @@
+namespace CalreBex.UserManager.Properties
+{
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    internal sealed partial class Settings : global::System.Configuration.ApplicationSettingsBase
+    {
+        private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
+
+        public static Settings Default
+        {
+            get { return defaultInstance; }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Host=localhost;Database=usermanager;Username=usermanager;Password=usermanager")]
+        public string UserManagerConnectionString
+        {
+            get { return ((string)(this["UserManagerConnectionString"])); }
+        }
+    }
+}

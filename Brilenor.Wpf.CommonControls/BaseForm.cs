@@ -1,0 +1,9 @@
+namespace Brilenor.Wpf.CommonControls
+{
+    /// <summary>
+    /// 窗体基类
+    /// </summary>
+    public class BaseForm : System.Windows.Window
+    {
+    }
+}

@@ -1,0 +1,2 @@
+// Windows Forms under Mono shares one display: the tests run one after another.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]

@@ -11,7 +11,7 @@ namespace CalreBex.UserManager.Properties
         }
 
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("Host=localhost;Database=usermanager;Username=usermanager;Password=usermanager")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Host=localhost;Database=usermanager;Username=usermanager;Password=usermanager;Enlist=false")]
         public string UserManagerConnectionString
         {
             get { return ((string)(this["UserManagerConnectionString"])); }

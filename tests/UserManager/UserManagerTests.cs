@@ -13,7 +13,7 @@ namespace Tests.UserManager
     // Needs the database of UserManager.sql (see README): usermanager on localhost.
     public class UserManagerTests
     {
-        private const string Database = "Host=localhost;Database=usermanager;Username=usermanager;Password=usermanager";
+        private const string Database = "Host=localhost;Database=usermanager;Username=usermanager;Password=usermanager;Enlist=false";
         private readonly DataLayer data = DataLayer.CreateInstance();
 
         private static object Call(object target, string method)

@@ -63,7 +63,7 @@ namespace Brilenor.Tools.Update.UpdataWpf
                         strProgramCode = System.IO.File.ReadAllText(strpath);
                     }
                     else
-                        Close();
+                    { Close(); return; }
                 }
 
                 this.Visibility = System.Windows.Visibility.Hidden;

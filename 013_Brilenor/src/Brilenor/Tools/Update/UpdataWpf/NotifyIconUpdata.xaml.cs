@@ -358,8 +358,10 @@ namespace Brilenor.Tools.Update.UpdataWpf
 
             if (DownloadTable.Rows.Count > 0)
             {
+                int before = DownloadTable.Rows.Count;
                 DownloadFile(DownloadTable, checkpath);
-                CheckDownloadFile(checkpath, companyCode);
+                if (DownloadTable.Rows.Count < before)
+                    CheckDownloadFile(checkpath, companyCode);
             }
             else
             {
@@ -433,7 +435,7 @@ namespace Brilenor.Tools.Update.UpdataWpf
 
                         byte[] tempbyte = m_DataLayer.getFileByte(name, verify, index);
                         if (tempbyte == null)
-                            continue;
+                        { temp = null; break; }
                         foreach (byte a in tempbyte)
                         {
                             arrayList.Add(a);
@@ -444,7 +446,7 @@ namespace Brilenor.Tools.Update.UpdataWpf
                         }
                         index++;
                     }
-                    if (temp.NewFileDataTable.Count > 0)
+                    if (temp != null && temp.NewFileDataTable.Count > 0)
                     {
                         temp.NewFileDataTable[0].FileContent = (byte[])arrayList.ToArray(typeof(byte));
                     }
@@ -1197,7 +1199,7 @@ namespace Brilenor.Tools.Update.UpdataWpf
             notifyIcon.Visible = true;
             notifyIcon.Text = "自动更新";
             notifyIcon.Visible = true;
-            notifyIcon.Icon = new Icon(@"Ico\logo.ico");
+            notifyIcon.Icon = new Icon(rootpath + @"\Ico\logo.ico");
 
             notifyIcon.ShowBalloonTip(500);
 
@@ -1374,7 +1376,7 @@ namespace Brilenor.Tools.Update.UpdataWpf
             if (tempDs != null)
                 ds.Merge(tempDs);
 
-            string rootpath = @"Ico\";
+            string rootpath = this.rootpath + @"\Ico\";
 
             if (Directory.Exists(rootpath) == false)
             {

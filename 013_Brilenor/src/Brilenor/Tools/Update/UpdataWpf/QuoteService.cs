@@ -2,7 +2,8 @@ using System;
 using System.ServiceModel;
 using System.Data;
 using CalreBex.CommonControls;
-using CalreBex.CommonControls.Global;
+using Brilenor.Wpf.CommonControls;
+using Brilenor.Wpf.CommonControls.Global;
 using UpdataWpf.UpdataService;
 
 namespace Brilenor.Tools.Update.UpdataWpf

@@ -153,20 +153,20 @@ namespace Brilenor.Tools.Update.UpdataWpf
         {
             // Landline and mobile both accept digits with up to 15 in the box; btnSave_Click
             // separately requires exactly 11 for the mobile.
-            bool bInput = limit.NumberInput(e.Text, e.ControlText, 15);
+            bool bInput = limit.NumberInput(e.Text, txtFixedPhone.Text + e.Text, 15);
             if (!bInput) e.Handled = true;
             
         }
 
         private void txtMobilePhone_PreviewTextInput(object sender, TextCompositionEventArgs e)
         {
-            bool bInput = limit.NumberInput(e.Text, e.ControlText,15);
+            bool bInput = limit.NumberInput(e.Text, txtMobilePhone.Text + e.Text,15);
             if (!bInput) e.Handled = true;
         }
 
         private void txtPostalcode_PreviewTextInput(object sender, TextCompositionEventArgs e)
         {
-            bool bInput = limit.NumberInput(e.Text, e.ControlText, 8);
+            bool bInput = limit.NumberInput(e.Text, txtPostalcode.Text + e.Text, 8);
             if (!bInput) e.Handled = true;
         }
 

@@ -237,14 +237,13 @@ namespace Brilenor.Tools.Update.UpdataWpf
             {
                 byId.dtTerminal[0].terminalName = txt_TerminalName.Text;
                 byId.dtTerminal[0].Remark = txt_TerminalRemark.Text;
-                // Takes the drive letter of the common application data folder, e.g.
-                // "C:\ProgramData" gives "C". Throws if the path has no colon.
+                // Takes the drive of the common application data folder, e.g.
+                // "C:\ProgramData" gives "C:". Throws if the path has no colon.
                 string tempRegCode = System.Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData);
 
-                tempRegCode = tempRegCode.Substring(0, tempRegCode.IndexOf(":"));
+                tempRegCode = tempRegCode.Substring(0, tempRegCode.IndexOf(":") + 1);
 
-                // GetDiskSN compares against DeviceID values such as "C:", so a bare letter like
-                // "C" may match nothing and leave an empty serial.
+                // GetDiskSN compares against DeviceID values such as "C:".
                 byId.dtTerminal[0].RegDisk = GetDiskSN(tempRegCode);
                 byId.dtTerminal[0].CompanyCode = textCompanyCode.Text;
                 m_DataLayer.SavedsTerminalDataSet(byId);
@@ -364,8 +363,8 @@ namespace Brilenor.Tools.Update.UpdataWpf
 
         private void btn_Reg_Click(object sender, RoutedEventArgs e)
         {
-            // The program code is passed where WriteTerminal expects a company code.
-            winCompanyRegister registerWin = new winCompanyRegister(strProgramCode, WriteTerminal(strProgramCode, txt_TerminalName.Text));
+            // WriteTerminal looks the terminal up by company code and terminal name.
+            winCompanyRegister registerWin = new winCompanyRegister(strProgramCode, WriteTerminal(textCompanyCode.Text, txt_TerminalName.Text));
             registerWin.ShowDialog();
         }
         #endregion

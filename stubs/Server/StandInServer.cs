@@ -21,8 +21,8 @@ namespace ServerStandIn
         public IEnumerable<Uri> Addresses { get { return hosts.SelectMany(h => h.Description.Endpoints).Select(e => e.Address.Uri); } }
 
         /// <summary>
-        /// Hosts each client endpoint of the given config files whose contract is found in the assemblies beside this one.
-        /// The endpoints named "ImportAssociatorSrv.IAssociatorSrv" are the templates that ReflashSerive re-points: skipped.
+        /// Hosts each client endpoint of the given config files whose contract is found in the assemblies beside this one,
+        /// once for each address.
         /// </summary>
         public static StandInServer Start(params string[] clientConfigFiles)
         {
@@ -34,9 +34,9 @@ namespace ServerStandIn
             {
                 foreach (XElement endpoint in XDocument.Load(file).Descendants("client").Elements("endpoint"))
                 {
-                    string name = (string)endpoint.Attribute("name"), address = (string)endpoint.Attribute("address");
+                    string address = (string)endpoint.Attribute("address");
                     Type contract;
-                    if (name == "ImportAssociatorSrv.IAssociatorSrv" || address == null || !seen.Add(address)
+                    if (address == null || !seen.Add(address)
                         || !contracts.TryGetValue((string)endpoint.Attribute("contract") ?? "", out contract)) continue;
                     var host = new ServiceHost(Responder.ImplementationOf(contract));
                     host.AddServiceEndpoint(contract, Binding(), address);

@@ -31,7 +31,11 @@ namespace Tests.StandIns
             book.SaveAs(path, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Excel.XlSaveAsAccessMode.xlNoChange,
                 Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value);
 
-            extension.excelOperate excel = new extension.excelOperate(path);
+            // the constructor reads the name of every process: one that ends meanwhile makes it throw, so try again
+            extension.excelOperate excel = null;
+            for (int i = 0; excel == null; i++)
+                try { excel = new extension.excelOperate(path); }
+                catch (InvalidOperationException) when (i < 5) { }
             Assert.True(excel.setCurWorkSheet(1));
             DataTable dt = excel.ReadCurSheet(true, 1, 1, 1, 2, 1);
             excel.excelClose();

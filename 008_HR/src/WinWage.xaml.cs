@@ -5,7 +5,7 @@ using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Input;
 using Brilenor.Wpf.CommonControls;
-using CalreBex.PlanManage.HumanResourceService;
+using extension.HumanResourceService;
 using CalreBex.PlanManage;
 using brivaTra;
 using System.Linq;
@@ -20,7 +20,7 @@ namespace HR
     /// <summary>
     /// WinWage.xaml 的交互逻辑
     /// </summary>
-    public partial class WinWage : BaseForm
+    public partial class WinWage : brivaTra.BaseForm
     {
         YFEmployeeDataSetByCondition EmployeeGetByConditionDs = new YFEmployeeDataSetByCondition();
         private DataLayer _DataLayer = DataLayer.CreateInstance();
@@ -162,10 +162,10 @@ namespace HR
             {
                 if (chars[i] >= 0x4e00 && chars[i] <= 0x9fbb)
                 {
-                    return false;
+                    return true;
                 }
             }
-            return true;
+            return false;
         }
 
         private void Bind(DataSet ds)
@@ -192,10 +192,10 @@ namespace HR
 
             for (int i = 0; i < dt.Columns.Count; i++)
             {
-                // haveChinese returns true only when no character of the name lies in
+                // haveChinese returns true when a character of the name lies in
                 // 0x4E00–0x9FBB. So columns named without such characters are collapsed and
                 // columns named in Chinese stay visible.
-                if (this.haveChinese(dt.Columns[i].ColumnName))
+                if (!this.haveChinese(dt.Columns[i].ColumnName))
                 {
                     try
                     {
@@ -348,7 +348,7 @@ namespace HR
             _DataLayer.WageTitleDropEmployee(this.dr_empWage.ID, (int)drEmployeeWage["employeeID"]);
             // The employee is also removed from EmployeeGetByConditionDs. Otherwise the next
             // add-employee dialog would still list them as members.
-            DataRow[] drs = EmployeeGetByConditionDs.employees.Select(EmployeeGetByConditionDs.employees.employeeIDColumn.Caption + "=" + ((int)drEmployeeWage["employeeID"]));
+            DataRow[] drs = EmployeeGetByConditionDs.employees.Select(EmployeeGetByConditionDs.employees.Columns["employeeID"].Caption + "=" + ((int)drEmployeeWage["employeeID"]));
             if (drs.Length > 0)
             {
                 YFEmployeeDataSetByCondition.employeesRow dr = (YFEmployeeDataSetByCondition.employeesRow)drs[0];

@@ -118,7 +118,7 @@ namespace HR
             var changes = ByID_Collection.GetChanges() as MyDataSet.dsWage_Config;
             if (changes != null)
             {
-                save.Merge(changes);
+                _DataLayer.SaveWage_ConfigWage(changes);
                 ByID_Collection.AcceptChanges();
             }
         }
@@ -169,8 +169,7 @@ namespace HR
                 {
                     System.Data.DataRow[] __Rows = ByID_Collection.dtWage_ConfigWage.Select(
                                                     ByID_Collection.dtWage_ConfigWage.IDColumn.ColumnName + " = '" +
-                                                    row.parentId.ToString() + "' AND " + ByID_Collection.dtWage_ConfigWage.parentIdColumn.ColumnName +
-                                                    "='" + ByID_Collection.dtWage_ConfigWage[0].ID + "'");
+                                                    row.parentId.ToString() + "'");
                     if (__Rows != null && __Rows.Length > 0)
                     {
                         if (__Rows[0].Equals(childRow))
@@ -252,7 +251,7 @@ namespace HR
 
         private void tv_left_SelectedItemChanged(object sender, RoutedPropertyChangedEventArgs<object> e)
         {
-            if (e.NewValue is DataRowView && ((DataRowView)e.NewValue).Row is extension.BaseInformationService.BaseProcessesDataSetByCondition.baseProcessesRow)
+            if (e.NewValue is DataRowView && ((DataRowView)e.NewValue).Row is MyDataSet.dsWage_Config.dtWage_ConfigWageRow)
             {
                 NowSelectRow = (MyDataSet.dsWage_Config.dtWage_ConfigWageRow)((DataRowView)e.NewValue).Row;
             }

@@ -27,7 +27,7 @@ namespace ServerStandIn
             password = get("Password");
             userId = get("UserId");
             companyId = get("CompanyId");
-            string data = Path.Combine(Path.GetDirectoryName(typeof(Responder).Assembly.Location), "StandInData.xml");
+            string data = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "StandInData.xml");
             if (!File.Exists(data)) return;
             var all = new DataSet();
             all.ReadXml(data, XmlReadMode.ReadSchema);

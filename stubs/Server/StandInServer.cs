@@ -39,7 +39,7 @@ namespace ServerStandIn
                     if (address == null || !seen.Add(address)
                         || !contracts.TryGetValue((string)endpoint.Attribute("contract") ?? "", out contract)) continue;
                     var host = new ServiceHost(Responder.ImplementationOf(contract));
-                    host.AddServiceEndpoint(contract, Binding(), address);
+                    host.AddServiceEndpoint(contract, Binding((string)endpoint.Attribute("binding")), address);
                     host.Open();
                     server.hosts.Add(host);
                 }
@@ -47,8 +47,15 @@ namespace ServerStandIn
             return server;
         }
 
-        public static BasicHttpBinding Binding()
+        /// <summary>The client's binding kind with large quotas: customBinding is SOAP 1.2 over HTTP (the action travels in
+        /// the envelope, as operation names that aren't ASCII need), any other is basicHttpBinding.</summary>
+        public static System.ServiceModel.Channels.Binding Binding(string kind)
         {
+            if (kind == "customBinding")
+                return new System.ServiceModel.Channels.CustomBinding(
+                    new System.ServiceModel.Channels.TextMessageEncodingBindingElement(System.ServiceModel.Channels.MessageVersion.Soap12WSAddressing10, System.Text.Encoding.UTF8)
+                    { ReaderQuotas = System.Xml.XmlDictionaryReaderQuotas.Max },
+                    new System.ServiceModel.Channels.HttpTransportBindingElement { MaxReceivedMessageSize = int.MaxValue, MaxBufferSize = int.MaxValue });
             return new BasicHttpBinding
             {
                 MaxReceivedMessageSize = int.MaxValue,
@@ -60,11 +67,13 @@ namespace ServerStandIn
         private static Dictionary<string, Type> ContractTypes()
         {
             var result = new Dictionary<string, Type>();
-            string dir = Path.GetDirectoryName(typeof(StandInServer).Assembly.Location);
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            var loaded = AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic).ToDictionary(a => a.GetName().Name, a => a, StringComparer.OrdinalIgnoreCase);
             foreach (string file in Directory.GetFiles(dir, "*.dll").Concat(Directory.GetFiles(dir, "*.exe")))
             {
                 Type[] types;
-                try { types = Assembly.LoadFrom(file).GetTypes(); }
+                Assembly assembly;
+                try { types = (loaded.TryGetValue(Path.GetFileNameWithoutExtension(file), out assembly) ? assembly : Assembly.LoadFrom(file)).GetTypes(); }
                 catch (ReflectionTypeLoadException e) { types = e.Types; }
                 catch (Exception) { continue; }
                 foreach (Type t in types.Where(t => t != null && t.IsInterface && t.IsPublic))
@@ -78,7 +87,7 @@ namespace ServerStandIn
 
         private static KeyValueConfigurationCollection Settings()
         {
-            return ConfigurationManager.OpenExeConfiguration(typeof(StandInServer).Assembly.Location).AppSettings.Settings;
+            return ConfigurationManager.OpenMappedExeConfiguration(new ExeConfigurationFileMap { ExeConfigFilename = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ServerStandIn.exe.config") }, ConfigurationUserLevel.None).AppSettings.Settings;
         }
 
         public void Dispose()

@@ -39,5 +39,6 @@ namespace HR.ConfigReport
         数据变更触发 = 2,
         按钮调用 = 3,
         挖掘 = 4,
+        选择行触发 = 5,
     }
 }

@@ -548,8 +548,7 @@ namespace HR.ConfigReport
         /// <param name="dr"></param>
         public bool SetPValue(DataRow dr)
         {
-            // Never set to true, so the return value is always false; callers see the outcome only
-            // through pValue.
+            // True when the row is still attached to its table and so could be read.
             bool isDRRowExist = false;
             if (dr == null)
             {
@@ -561,6 +560,7 @@ namespace HR.ConfigReport
                 // A detached row has no column values to read, so the parameter becomes null.
                 if (dr.RowState != DataRowState.Detached)//如果datarow没有从datatable中删除
                 {
+                    isDRRowExist = true;
                     DataTable dt = dr.Table;
                     foreach (DataColumn dc in dt.Columns)
                     {

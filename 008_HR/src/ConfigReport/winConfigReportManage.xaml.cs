@@ -276,7 +276,7 @@ namespace HR.ConfigReport
             // the named data.
             List<string> digDeepTableNames = new List<string>();
             List<ScriptItem> digDeepSIs = new List<ScriptItem>();
-            foreach (dsSyncManageByID.syncErpMangeScriptItemRow r in ByID.syncErpMangeScriptItem)
+            foreach (dsSyncManageByID.syncErpMangeScriptItemRow r in byID.syncErpMangeScriptItem)
             {
                 if (!r.IsdigDeepTableNameNull() && r.digDeepTableName.Trim() != "")
                 {
@@ -286,7 +286,7 @@ namespace HR.ConfigReport
             }
 
             List<ScriptItem> addedSIs = new List<ScriptItem>();
-            foreach (dsSyncManageByID.syncErpMangeScriptItemRow r in ByID.syncErpMangeScriptItem)
+            foreach (dsSyncManageByID.syncErpMangeScriptItemRow r in byID.syncErpMangeScriptItem)
             {
                 ScriptItem si = null;
                 ScriptType scriptType = ScriptType.过程;

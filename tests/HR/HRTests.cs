@@ -107,7 +107,7 @@ namespace Tests.HR
             // Under Mono a client cannot be made from config: Mono's WCF looks the contract up by scanning every loaded
             // assembly's types, which fails on the WPF ones. The layer is given its client the way ReflashSerive gives it.
             typeof(DataLayer).GetField("m_ws", BindingFlags.NonPublic | BindingFlags.Instance)
-                .SetValue(DataLayer.CreateInstance(), new HRClient(StandInServer.Binding(), new EndpointAddress(Url)));
+                .SetValue(DataLayer.CreateInstance(), new HRClient(StandInServer.Binding("basicHttpBinding"), new EndpointAddress(Url)));
         }
 
         public void Dispose()

@@ -3,11 +3,8 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.ServiceModel;
 using HR;
-using HR.Svc_HR;
 using HR.ConfigReport;
-using ServerStandIn;
 using Xunit;
 
 namespace Tests.HR
@@ -93,31 +90,7 @@ namespace Tests.HR
         }
     }
 
-    public sealed class StandInFixture : IDisposable
-    {
-        private const string Url = "http://localhost:38708/HR.svc";
-        private readonly StandInServer server;
-        private readonly string config = Path.GetTempFileName();
-
-        public StandInFixture()
-        {
-            File.WriteAllText(config, "<configuration><system.serviceModel><client><endpoint address=\"" + Url
-                + "\" binding=\"basicHttpBinding\" contract=\"Svc_HR.IHR\" /></client></system.serviceModel></configuration>");
-            server = StandInServer.Start(config);
-            // Under Mono a client cannot be made from config: Mono's WCF looks the contract up by scanning every loaded
-            // assembly's types, which fails on the WPF ones. The layer is given its client the way ReflashSerive gives it.
-            typeof(DataLayer).GetField("m_ws", BindingFlags.NonPublic | BindingFlags.Instance)
-                .SetValue(DataLayer.CreateInstance(), new HRClient(StandInServer.Binding("basicHttpBinding"), new EndpointAddress(Url)));
-        }
-
-        public void Dispose()
-        {
-            server.Dispose();
-            File.Delete(config);
-        }
-    }
-
-    public class WageTests : IClassFixture<StandInFixture>
+    public class WageTests : IClassFixture<Tests.Support.StandIn>
     {
         private readonly DataLayer layer = DataLayer.CreateInstance();
 

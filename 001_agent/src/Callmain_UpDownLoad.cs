@@ -59,9 +59,9 @@ namespace agent
             string ip=Global.IPConnect.ConnetIP.Trim();
             if (ip != "")
             {
-                //用ProductPlanDataAccessClient取得连接字符串
-                agent.ProductPlanDataAccessSrv.ProductPlanDataAccessClient client
-                    = new agent.ProductPlanDataAccessSrv.ProductPlanDataAccessClient();
+                //用UpDownLoadServiceClient取得连接字符串
+                agent.UpDownLoadDataAccessSrv.UpDownLoadServiceClient client
+                    = new agent.UpDownLoadDataAccessSrv.UpDownLoadServiceClient();
                 string host = client.Endpoint.ListenUri.Host;
                 string uri = client.Endpoint.ListenUri.ToString();
                 // Only the scheme and host are swapped, so the port, path and query of the

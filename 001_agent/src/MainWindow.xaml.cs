@@ -1,6 +1,7 @@
 using agent.UpDownLoadDataAccessSrv;
 using extension.ProductPlanDataAccessSrv;
 using brivaTra;
+using Brilenor.Tools.Update.UpdataWpf;
 using System;
 using System.Windows;
 
@@ -41,17 +42,15 @@ namespace agent
             {
                 CompanyByIdDataSet ds = new CompanyByIdDataSet();
                 // Only the first registered row is copied.
-                dsCompany.dtCompanyRow row = win.CompanyRegister.dtCompany[0];
+                UpdataWpf.UpdataService.CompanyRegisterDataSet.companyRow row = win.CompanyRegister.company[0];
                 CompanyByIdDataSet.CompanyRow _newRow = ds.Company.NewCompanyRow();
                 // Each field is copied only when it is not null, because reading a null column on
                 // a typed row throws.
                 if (!row.IscompanyAddressNull())  {  _newRow.companyAddress =  row.companyAddress;  }
                 if (!row.IscompanyCodeNull())     {  _newRow.companyCode =     row.companyCode;     }
                 if (!row.IscompanyNameNull())     {  _newRow.companyName =     row.companyName;     }
-                if (!row.IscreatedByNull())       {  _newRow.createdBy =       row.createdBy;       }
                 if (!row.IsmemoNull())            {  _newRow.memo =            row.memo;            }
                 if (!row.IsmobilePhoneNull())     {  _newRow.mobilePhone =     row.mobilePhone;     }
-                if (!row.IsphoneChargeNull())     {  _newRow.phoneCharge =     (decimal)row.phoneCharge; }
                 if (!row.IspostNoNull())          {  _newRow.postNo =          row.postNo;          }
                 if (!row.IsshortNameNull())       {  _newRow.shortName =       row.shortName;       }
                 if (!row.IstelPhoneNull())        {  _newRow.telPhone =        row.telPhone;        }

@@ -1,6 +1,7 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
+using extension;
 
 namespace agent
 {
@@ -32,7 +33,13 @@ namespace agent
                 MessageBox.Show("原的密码不正确");
                 return;
             }
-            main.agentEditPassword(Id, txt_newPwd.Password);
+            if (!main.agentEditPassword(Id, txt_newPwd.Password))
+            {
+                MessageBox.Show("密码修改失败");
+                return;
+            }
+            MessageBox.Show("密码修改成功");
+            this.Close();
         }
 
         private void Button_Click_1(object sender, RoutedEventArgs e)

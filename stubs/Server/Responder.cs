@@ -106,7 +106,7 @@ namespace ServerStandIn
         private static object Answer(string op, Type result, object[] args)
         {
             var values = args.SelectMany(Unwrap).ToList();
-            if (writes.Any(op.StartsWith))
+            if (IsWrite(op))
                 foreach (DataSet ds in values.OfType<DataSet>()) Keep(Key(ds.GetType(), op), ds);
             if (op.IndexOf("Login", StringComparison.OrdinalIgnoreCase) >= 0)
                 return SignIn(result, values.OfType<string>().ToList());
@@ -172,10 +172,16 @@ namespace ServerStandIn
                 return ds;
             }
             if (t == typeof(string)) return "";
-            if (t == typeof(bool)) return writes.Any(op.StartsWith) || op.StartsWith("Delete");
+            if (t == typeof(bool)) return IsWrite(op) || op.Contains("Delete");
             if (t.IsArray) return Array.CreateInstance(t.GetElementType(), 0);
             if (t.IsValueType) return Activator.CreateInstance(t);
             return t.GetConstructor(Type.EmptyTypes) != null ? Activator.CreateInstance(t) : null;
+        }
+
+        /// <summary>Save/Insert/Update/Add/Edit operations, also within a name (agentEditPassword).</summary>
+        private static bool IsWrite(string op)
+        {
+            return writes.Any(op.Contains);
         }
 
         /// <summary>A typed DataSet is kept by its type; an untyped one by the entity its operation names (SaveWage, SelectWageById: Wage).</summary>

@@ -39,7 +39,9 @@ namespace ServerStandIn
                     if (address == null || !seen.Add(address)
                         || !contracts.TryGetValue((string)endpoint.Attribute("contract") ?? "", out contract)) continue;
                     var host = new ServiceHost(Responder.ImplementationOf(contract));
-                    host.AddServiceEndpoint(contract, Binding((string)endpoint.Attribute("binding")), address);
+                    var operations = host.AddServiceEndpoint(contract, Binding((string)endpoint.Attribute("binding")), address).Contract.Operations;
+                    // Mono dispatches an action to whichever of X and XAsync comes last: the task twins stay off the host
+                    foreach (var twin in operations.Where(o => operations.Any(s => s.Name + "Async" == o.Name)).ToList()) operations.Remove(twin);
                     host.Open();
                     server.hosts.Add(host);
                 }
@@ -68,7 +70,8 @@ namespace ServerStandIn
         {
             var result = new Dictionary<string, Type>();
             string dir = AppDomain.CurrentDomain.BaseDirectory;
-            var loaded = AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic).ToDictionary(a => a.GetName().Name, a => a, StringComparer.OrdinalIgnoreCase);
+            var loaded = AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic)
+                .GroupBy(a => a.GetName().Name, StringComparer.OrdinalIgnoreCase).ToDictionary(g => g.Key, g => g.First(), StringComparer.OrdinalIgnoreCase);
             foreach (string file in Directory.GetFiles(dir, "*.dll").Concat(Directory.GetFiles(dir, "*.exe")))
             {
                 Type[] types;

@@ -58,6 +58,8 @@ namespace Tests.ProductPlan
 
         public void Dispose()
         {
+            // the layer is shared: let the next test's layer build its client from config again
+            typeof(CallbrivaTraService).GetField("m_ws", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(CallbrivaTraService.CreateInstance(), null);
             host.Close();
         }
 

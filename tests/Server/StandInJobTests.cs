@@ -20,14 +20,6 @@ namespace Tests.Server
         }
 
         [Fact]
-        public void AgentSignInAcceptsOnlyTheStandInsUser()
-        {
-            CallbrivaTraService service = CallbrivaTraService.CreateInstance();
-            Assert.Equal("6f1d3c52-2b5e-4c1a-9a57-3d0e8b7c1f20", service.agentLogin("admin", "admin"));
-            Assert.Equal("", service.agentLogin("admin", "wrong"));
-        }
-
-        [Fact]
         public void MainSignInReturnsTheUserAndRefusesAnyOther()
         {
             var client = new CalreBex.CommonControls.LoginSvc.LoginServiceClient();

@@ -33,14 +33,14 @@ namespace Tests.Support
 
         // Mono finds a configured contract by scanning the types of every loaded assembly, which fails on the WPF
         // assemblies (no WPF here): hand it each contract under its configuration name first.
-        private static void NameContractsForMono()
+        public static void NameContractsForMono()
         {
             Assembly wcf = typeof(ServiceHost).Assembly;
             Type named = wcf.GetType("System.ServiceModel.Configuration.NamedConfigType");
             if (named == null) return;
             var cache = (IList)wcf.GetType("System.ServiceModel.Configuration.ConfigUtil")
                 .GetField("cached_named_config_types", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            foreach (Type contract in new[] { typeof(extension.CallbrivaTraService), typeof(CalreBex.CommonControls.LoginSvc.ILoginService), typeof(global::HR.DataLayer) }
+            foreach (Type contract in new[] { typeof(extension.CallbrivaTraService), typeof(CalreBex.CommonControls.LoginSvc.ILoginService), typeof(global::HR.DataLayer), typeof(agent.Callmain_UpDownLoad) }
                 .SelectMany(t => Types(t.Assembly)).Where(t => t.IsInterface))
             {
                 var attr = (ServiceContractAttribute)Attribute.GetCustomAttribute(contract, typeof(ServiceContractAttribute));

@@ -15,7 +15,7 @@ namespace Brilenor.Tools.Update.UpdataWpf
         /// Shares the process-wide service wrapper.
         /// </summary>
         private QuoteService m_DataLayer = QuoteService.CreateInstance();
-        private CompanyRegisterDataSet CompanyRegister = new CompanyRegisterDataSet();
+        public CompanyRegisterDataSet CompanyRegister = new CompanyRegisterDataSet();
 
         public string CompanyCode = "";
         string strProgramCode = "";
@@ -33,6 +33,9 @@ namespace Brilenor.Tools.Update.UpdataWpf
             this.strProgramCode=strProgramCode;
             this.TerminalId_FK=TerminalId_FK;
         }
+
+        // agent (001): the company is registered under no program and no terminal.
+        public winCompanyRegister(Guid agentId) : this("") { }
 
         private void btnSave_Click(object sender, RoutedEventArgs e)
         {

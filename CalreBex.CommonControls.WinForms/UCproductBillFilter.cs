@@ -74,7 +74,7 @@ namespace CalreBex.CommonControls
             DataSet ds = null;
             try
             {
-                ChannelFactory<IProductBillSource> factory = new ChannelFactory<IProductBillSource>("ReportSvc.IReportsService");
+                ChannelFactory<IProductBillSource> factory = new ChannelFactory<IProductBillSource>("*");
                 factory.Endpoint.Behaviors.Add(new CredentialValidationBehavior());
                 ds = factory.CreateChannel().getAllProductBillForComboItem();
                 factory.Close();

@@ -33,7 +33,7 @@ namespace CalreBex.CommonControls
         {
             try
             {
-                ChannelFactory<ITemplateSource> factory = new ChannelFactory<ITemplateSource>("ProductPlanDataAccessSrv.IProductPlanDataAccess");
+                ChannelFactory<ITemplateSource> factory = new ChannelFactory<ITemplateSource>("*");
                 string ip = IPConnect.ConnetIP.Trim();
                 if (ip != "")
                 {

@@ -14,6 +14,9 @@ namespace CalreBex.ControlLibrary.WPF
         public string OldValue { get; private set; }
 
         public string NewValue { get; private set; }
+
+        /// <summary>A handler that sets Cancel puts the old text back.</summary>
+        public bool Cancel { get; set; }
     }
 
     public delegate void ValueChangedEventHandler(object sender, ValueChangedEventArgs e);
@@ -34,7 +37,13 @@ namespace CalreBex.ControlLibrary.WPF
             value = Text;
             if (oldValue != value && ValueChanged != null)
             {
-                ValueChanged(this, new ValueChangedEventArgs(oldValue, value));
+                var args = new ValueChangedEventArgs(oldValue, value);
+                ValueChanged(this, args);
+                if (args.Cancel)
+                {
+                    value = oldValue;
+                    Text = oldValue;
+                }
             }
         }
     }

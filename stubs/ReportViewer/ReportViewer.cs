@@ -357,6 +357,11 @@ namespace Microsoft.Reporting.WinForms
         }
     }
 
+    public sealed class ReportViewerStatus
+    {
+        public bool CanPrint { get; internal set; }
+    }
+
     public class ReportViewer : UserControl
     {
         private readonly Panel body = new Panel { Dock = DockStyle.Fill, AutoScroll = true, BackColor = SystemColors.Window };
@@ -371,16 +376,21 @@ namespace Microsoft.Reporting.WinForms
 
         public ProcessingMode ProcessingMode { get; set; }
 
+        /// <summary>CanPrint once a refresh has shown the report.</summary>
+        public ReportViewerStatus CurrentStatus { get; } = new ReportViewerStatus();
+
         public event HyperlinkEventHandler Hyperlink;
 
         /// <summary>Processes the report and shows it; an error is shown in place of the report, as the real viewer does.</summary>
         public void RefreshReport()
         {
             body.Controls.Clear();
+            CurrentStatus.CanPrint = false;
             List<Control> shown = new List<Control>();
             try
             {
                 ReportView view = LocalReport.Process();
+                CurrentStatus.CanPrint = true;
                 foreach (string line in view.Lines) shown.Add(new Label { Text = line, AutoSize = true, Dock = DockStyle.Top });
                 foreach (DataTable t in view.Tables) shown.Add(Grid(t, view.Links[t]));
             }

@@ -212,8 +212,9 @@ namespace extension.ProductPlanDataAccessSrv {
             return base.Channel.RestoreDataBase(request);
         }
         
-        public string RestoreDataBase() {
+        public string RestoreDataBase(string backupFile) {
             RestoreDataBaseRequest inValue = new RestoreDataBaseRequest();
+            inValue.backupFile = backupFile;
             RestoreDataBaseResponse retVal = ((IProductPlanDataAccess)(this)).RestoreDataBase(inValue);
             return retVal.RestoreDataBaseResult;
         }

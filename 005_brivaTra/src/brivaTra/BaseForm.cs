@@ -5,6 +5,13 @@ namespace brivaTra
     /// </summary>
     public class BaseForm : System.Windows.Window
     {
+        /// <summary>Whether the window shows its title bar.</summary>
+        public bool ShowTitleBar
+        {
+            get { return WindowStyle != System.Windows.WindowStyle.None; }
+            set { WindowStyle = value ? System.Windows.WindowStyle.SingleBorderWindow : System.Windows.WindowStyle.None; }
+        }
+
         public BaseForm()
         {
             // Every window derived from this base gets F1 help without wiring its own key handler.

@@ -14,7 +14,6 @@ namespace brivaTra
     using Brilenor.Wpf.CommonControls;
     using extension;
     using extension.ProductPlanDataAccessSrv;
-    using extension.员工基本资料DataAccessSrv;
 
     /// <summary>
     /// Interaction logic for CompensationBag.xaml

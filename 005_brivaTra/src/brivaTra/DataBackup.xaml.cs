@@ -7,7 +7,7 @@ namespace brivaTra {
     /// <summary>
     /// DataBackup.xaml 的交互逻辑
     /// </summary>
-    public partial class DataBackup : BaseForm {
+    public partial class DataBackup : Brilenor.Wpf.CommonControls.BaseForm {
         private extension.CallbrivaTraService _ProductLinedatalayer = extension.CallbrivaTraService.CreateInstance ();
 
         private BackupFile NowSelect;
@@ -45,9 +45,7 @@ namespace brivaTra {
         }
 
         private void btn_RestoreSelect_Click (object sender, RoutedEventArgs e) {
-            // The grid selection held in NowSelect is not passed here; the service call takes no
-            // arguments.
-            string iRes = _ProductLinedatalayer.RestoreDataBase ();
+            string iRes = _ProductLinedatalayer.RestoreDataBase (NowSelect.备份的文件);
             if (iRes != "") {
                 MessageBox.Show (iRes);
             }

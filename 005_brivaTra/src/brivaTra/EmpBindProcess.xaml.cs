@@ -8,6 +8,8 @@ using extension.ProductPlanDataAccessSrv;
 using System.Data;
 using CalreBex.CommonControls.LoginSvc;
 using CalreBex.CommonControls;
+using EmployeeDataSetByCondition = extension.HumanResourceService.EmployeeDataSetByCondition;
+using BaseProcessesDataSetByCondition = extension.BaseInformationService.BaseProcessesDataSetByCondition;
 
 namespace brivaTra
 {
@@ -35,7 +37,7 @@ namespace brivaTra
 
             //取工序
             BaseInformation_DataLayer _datalayer_工序 = BaseInformation_DataLayer.CreateInstance();
-            BaseProcessesDataSetByCondition byCondition工序 = _datalayer_工序.GetEmployeeByCondition("", "", -1, "");
+            BaseProcessesDataSetByCondition byCondition工序 = _datalayer_工序.GetBaseProcesses_dl("", "", -1, "", null);
             dv_未分配 = new DataView(byCondition工序.baseProcesses);
             // The filter matches nothing, so no unassigned process is listed until an employee is
             // picked and setReadOnly rebuilds it.

@@ -6,6 +6,7 @@ using extension.ProductPlanDataAccessSrv;
 using extension;
 using extension.PDADataAccess;
 using extension.LocalDataSet;
+using BagDataSetByID = extension.PDADataAccess.BagDataSetByID;
 using System.Collections;
 
 namespace brivaTra

@@ -6,7 +6,6 @@ using System.Data;
 using extension;
 using extension.LocalDataSet;
 using Brilenor.Wpf.CommonControls;
-using Brilenor.Wpf.CommonControls.Whorlwind;
 using ExcelImport;
 using extension.BagsSvc;
 using extension.PDADataAccess;

@@ -55,6 +55,7 @@ namespace brivaTra
         public InPutWorkRecode(string strProductBillNO, bool isNormalVerions)
         {
             InitializeComponent();
+            csn.EventLotNoChange += ctrStyleNameAndLotNo_EventLotNoChange;
             _strProductBillNO = strProductBillNO;
             _isNormalVerions = isNormalVerions;
         }

@@ -3,7 +3,6 @@ using System.Windows.Controls;
 using Brilenor.Wpf;
 using CalreBex.CommonControls;
 using extension.窗体;
-using _单据查看;
 
 namespace brivaTra
 {
@@ -16,6 +15,8 @@ namespace brivaTra
         /// This is the launcher shown after login. Each button in the WrapPanel maps one-to-one to
         /// a handler here that opens a single tool as a modal dialog.
         /// </summary>
+        private extension.ProductPlanDataAccessSrv.dsCompany company = new extension.ProductPlanDataAccessSrv.dsCompany();
+
         public MainForm()
         {
             InitializeComponent();
@@ -38,6 +39,15 @@ namespace brivaTra
             // already shown behind the login form. Every tool opened below assumes a login has
             // happened by the time a button can be clicked.
             CalreBex.CommonControls.Global.ShowLoginForm();
+            // The licensed edition (VersionsOpenWindow.Version) is the signed-in company's.
+            var user = (CalreBex.CommonControls.LoginSvc.EmsUser)Global.GetOject("CurrentUser");
+            if (user == null) return;
+            company = extension.CallbrivaTraService.CreateInstance().MyWs.SelectdsCompany(user.CompanyId.ToString()) ?? company;
+            int version;
+            if (company.dtCompany.Count > 0 && int.TryParse(company.dtCompany[0]["Version"] + "", out version))
+            {
+                extension.VersionsOpenWindow.Version = version;
+            }
         }
 
         private void button2_Click(object sender, RoutedEventArgs e)
@@ -61,7 +71,28 @@ namespace brivaTra
         private void button5_Click(object sender, RoutedEventArgs e)
         {
             var win = new 生产订单查询();
+            // The order list passes its print, report and BOM requests on to the window that opened it.
+            win.MyPrint += PrintBagLabels;
+            win.MyPrintReport += (cutoutBillId, productBillId, isNormal) => new ShowselProductionPlan(isNormal ? extension.Callmain_Normal.CreateInstance().BindProductionInfo(productBillId) : extension.Callmain_popularize.CreateInstance().BindProductionInfo(productBillId)).ShowDialog();
+            win.OpenBomManage += productBillId => extension.VersionsOpenWindow.OpenProductBillEditWindow(productBillId)?.ShowDialog();
             win.ShowDialog();
+        }
+
+        /// <summary>
+        /// One label per bag of the cut-out record, in pages of the template's PagePrintCount.
+        /// </summary>
+        private void PrintBagLabels(System.Data.DataSet ByIdCutOutBillDataSet, int TemplateLabel)
+        {
+            var labelPrint = new StoragePackLabelPrint(TemplateLabel);
+            var bags = ByIdCutOutBillDataSet.Tables["bag"].Rows;
+            for (int i = 0; i < bags.Count; i++)
+            {
+                var ds = extension.BagDataAcess_DataLayer.CreateInstance().GetBagInfoForPrintLabelTemplate((int)bags[i]["bagID"], "");
+                if (!labelPrint.Print(ds, i == bags.Count - 1 ? bags.Count % labelPrint.PagePrintCount : 0))
+                {
+                    break;
+                }
+            }
         }
 
         private void button6_Click(object sender, RoutedEventArgs e)
@@ -256,6 +287,167 @@ namespace brivaTra
         private void Button_Click_8(object sender, RoutedEventArgs e)
         {
             var win = new operationLog();
+            win.ShowDialog();
+        }
+
+        private void Button_Click_9(object sender, RoutedEventArgs e)
+        {
+            // A dialog of a cut-out bill: the order is picked first, its colours and sizes fill the lists.
+            生产订单查询_王鑫 product = new 生产订单查询_王鑫(true);
+            if (product.ShowDialog() == true)
+            {
+                var d = extension.CallbrivaTraService.CreateInstance().BindProductionInfo(product.ImportID);
+                var win = new CompensationBag(product.ImportID, 0, 0, 0, d.color, d.productBillSize, 1);
+                win.ShowDialog();
+            }
+        }
+
+        private void Button_Click_10(object sender, RoutedEventArgs e)
+        {
+            // A dialog of a cut-out bill: the order is picked first, its colours and sizes fill the lists.
+            生产订单查询_王鑫 product = new 生产订单查询_王鑫(true);
+            if (product.ShowDialog() == true)
+            {
+                var d = extension.CallbrivaTraService.CreateInstance().BindProductionInfo(product.ImportID);
+                var win = new mergeBag(product.ImportID, 0, 0, 0, d.color, d.productBillSize);
+                win.ShowDialog();
+            }
+        }
+
+        private void Button_Click_11(object sender, RoutedEventArgs e)
+        {
+            var win = new EmpBindProcess();
+            win.ShowDialog();
+        }
+
+        private void Button_Click_12(object sender, RoutedEventArgs e)
+        {
+            var win = new Sys_Config();
+            win.ShowDialog();
+        }
+
+        private void Button_Click_13(object sender, RoutedEventArgs e)
+        {
+            var win = new winTwoLoginUser();
+            win.ShowDialog();
+        }
+
+        private void Button_Click_14(object sender, RoutedEventArgs e)
+        {
+            var win = new winVersionInfo(company.dtCompany.Count > 0 ? company.dtCompany[0].companyCode : "");
+            win.ShowDialog();
+        }
+
+        private void Button_Click_15(object sender, RoutedEventArgs e)
+        {
+            var win = new winBagInfoCreate();
+            win.ShowDialog();
+        }
+
+        private void Button_Click_16(object sender, RoutedEventArgs e)
+        {
+            var win = new winProductBillState();
+            win.ShowDialog();
+        }
+
+        private void Button_Click_17(object sender, RoutedEventArgs e)
+        {
+            var win = new winOperationLog();
+            win.ShowDialog();
+        }
+
+        private void Button_Click_18(object sender, RoutedEventArgs e)
+        {
+            var win = new 小组排班表();
+            win.ShowDialog();
+        }
+
+        private void Button_Click_19(object sender, RoutedEventArgs e)
+        {
+            var win = new 生产计划实践(new extension.ProductPlanDataAccessSrv.ds生产计划实践(), null);
+            win.ShowDialog();
+        }
+
+        private void Button_Click_20(object sender, RoutedEventArgs e)
+        {
+            var win = new Module.WindowCollection.销售订单查询();
+            win.ShowDialog();
+        }
+
+        private void Button_Click_21(object sender, RoutedEventArgs e)
+        {
+            var win = new Module.WindowCollection.查询到货();
+            win.ShowDialog();
+        }
+
+        private void Button_Click_22(object sender, RoutedEventArgs e)
+        {
+            var win = new Module.WindowCollection.路由设置(null, null);
+            win.ShowDialog();
+        }
+
+        private void Button_Click_23(object sender, RoutedEventArgs e)
+        {
+            var win = new ShowselProductScheduleForWorkSection();
+            win.ShowDialog();
+        }
+
+        private void Button_Click_24(object sender, RoutedEventArgs e)
+        {
+            var win = new ShowselSaleScheduleForActiveProductBill();
+            win.ShowDialog();
+        }
+
+        private void Button_Click_25(object sender, RoutedEventArgs e)
+        {
+            var win = new ShowSelScheduleForBadBagInfo_RDLC();
+            win.ShowDialog();
+        }
+
+        private void Button_Click_26(object sender, RoutedEventArgs e)
+        {
+            var win = new ShowSelScheduleForBadBagInfoByEmp_RDLC();
+            win.ShowDialog();
+        }
+
+        private void Button_Click_27(object sender, RoutedEventArgs e)
+        {
+            var win = new ShowdsSelScheduleForBagInfo_RDLC();
+            win.ShowDialog();
+        }
+
+        private void Button_Click_28(object sender, RoutedEventArgs e)
+        {
+            var win = new ShowSelScheduleForBadReturnBag_RDLC();
+            win.ShowDialog();
+        }
+
+        private void Button_Click_29(object sender, RoutedEventArgs e)
+        {
+            // Edits the cells of a template window, so that window is shown behind it.
+            var curUser = (CalreBex.CommonControls.LoginSvc.EmsUser)Global.GetOject("CurrentUser");
+            var f = new StoragePackLabelTemplate(curUser.CompanyId);
+            f.Show();
+            var win = new StoragePackLabelTemplateBatchEdit(f);
+            win.Owner = f;
+            win.ShowDialog();
+        }
+
+        private void Button_Click_30(object sender, RoutedEventArgs e)
+        {
+            var win = new StoragePackLabelTemplateImageManage();
+            win.ShowDialog();
+        }
+
+        private void Button_Click_31(object sender, RoutedEventArgs e)
+        {
+            var win = new 往来单位_王鑫();
+            win.ShowDialog();
+        }
+
+        private void Button_Click_32(object sender, RoutedEventArgs e)
+        {
+            var win = new MobileRegManage();
             win.ShowDialog();
         }
     }

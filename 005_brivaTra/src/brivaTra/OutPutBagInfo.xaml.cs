@@ -489,7 +489,7 @@ namespace brivaTra
                 // Labels are sent in batches of the template's PagePrintCount. Only the last item
                 // of a batch gets the batch size as its number; the earlier items get 0. For
                 // example, with PageCount 3 the calls pass 0, 0, 3.
-                if (ListDs.Count == PageCount)
+                if (ListDs.Count == PageCount || int_Count == this.al_MainLst.dtOutPutItem.Count - 1)
                 {
                     int int_No = 0;
                     for (int id = 0; id < ListDs.Count; id++)

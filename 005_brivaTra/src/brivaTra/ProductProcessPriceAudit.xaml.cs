@@ -768,7 +768,7 @@ namespace brivaTra
         /// </summary>
         private void ShowTotalPrice()
         {
-            float i = 0;
+            decimal i = 0;
             foreach (DataRowView dr in dv_WorkProcessPrice)
             {
                 dsProductBillProcessPrice.dtWorkProcessPriceRow dtr = (dsProductBillProcessPrice.dtWorkProcessPriceRow)dr.Row;

@@ -10,7 +10,7 @@ namespace brivaTra
     /// <summary>
     /// SelectEmployee.xaml 的交互逻辑
     /// </summary>
-    public partial class SelectEmployee : BaseForm
+    public partial class SelectEmployee : CalreBex.ControlLibrary.BaseForm
     {
         private EmployeeDataSetByCondition.employeesRow currow;
         private extension.HumanResource_DataLayer _dataLayer = extension.HumanResource_DataLayer.CreateInstance();

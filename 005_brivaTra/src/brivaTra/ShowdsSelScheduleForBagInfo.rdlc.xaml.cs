@@ -109,10 +109,10 @@ namespace brivaTra
             {
                 // The "(不限)" row with ID -1 is added last, so selecting the last index means no
                 // work-group filter.
-                BaseInformationService.WorkGroupDataSet.workGroupRow r = t1.workGroup.NewworkGroupRow();
-                r.workGroupID = -1;
-                r.workGroupName = "(不限)";
-                t1.workGroup.AddworkGroupRow(r);
+                BaseInformationService.WorkGroupDataSet.workGroupRow r1 = t1.workGroup.NewworkGroupRow();
+                r1.workGroupID = -1;
+                r1.workGroupName = "(不限)";
+                t1.workGroup.AddworkGroupRow(r1);
 
                 cmb_WorkGroup.ItemsSource = t1.workGroup;
 

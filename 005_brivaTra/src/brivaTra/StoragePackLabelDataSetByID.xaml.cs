@@ -6,14 +6,13 @@ using System.Windows.Controls;
 using CalreBex.CommonControls;
 using extension;
 using extension.ProductPlanDataAccessSrv;
-using DotNetforExcel;
 
 namespace brivaTra
 {
     /// <summary>
     /// StoragePackLabelDataSetByID.xaml 的交互逻辑
     /// </summary>
-    public partial class StoragePackLabelDataSetByID : BaseForm
+    public partial class StoragePackLabelDataSetByID : CalreBex.CommonControls.BaseForm
     {
         private StoragePackPrintTemplateDataSetByID.dataSetRow CurrentDataSetRow = null;
         private StoragePackPrintTemplateDataSetByID.setTableRow CurrentTableRow = null;

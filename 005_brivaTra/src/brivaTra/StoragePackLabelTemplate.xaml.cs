@@ -18,7 +18,7 @@ namespace brivaTra
     /// <summary>
     /// 仓储包装标签打印系统
     /// </summary>
-    public partial class StoragePackLabelTemplate : BaseForm
+    public partial class StoragePackLabelTemplate : CalreBex.CommonControls.BaseForm
     {
         /// <summary>
         /// 标签类
@@ -1125,7 +1125,7 @@ namespace brivaTra
             StoragePackPrintLookupTable.Clear();
             StoragePackSpecImgValueByCondition.Clear();
             StoragePackPrintTemplateByCondition.Clear();
-            LookupTableByCondition.Clear();
+            this.LookupTableByCondition.Clear();
 
             StoragePackPrintLookupTableDataSet d = my_DataLayer.GetStoragePackPrintLookupTable(1, -1);
             if (d != null)

@@ -4,6 +4,7 @@ using System.Windows;
 using System.Windows.Controls;
 using extension;
 using extension.ProductPlanDataAccessSrv;
+using HumanResourceService = extension.HumanResourceService;
 
 namespace brivaTra
 {

@@ -4,7 +4,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using System.Data;
-using Brilenor.BaseDataService;
 using extension;
 using ProductPlanDataAccessSrv = extension.ProductPlanDataAccessSrv;
 using HumanResourceService = extension.HumanResourceService;

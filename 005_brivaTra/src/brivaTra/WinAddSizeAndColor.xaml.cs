@@ -2,8 +2,7 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.Data;
-using Brilenor.BaseDataService;
-using CalreBex.ContorlLibrary;
+using CalreBex.ControlLibrary;
 using extension;
 
 namespace brivaTra

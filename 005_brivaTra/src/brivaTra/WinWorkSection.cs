@@ -7,7 +7,7 @@ using System.Windows.Documents;
 using System.Data;
 using System.ServiceModel;
 
-using Evon_ToolsClass;
+using DorvoLor;
 using Brilenor.Associator.ControlLibrary;
 using CalreBex.CommonControls;
 using CalreBex.ControlLibrary;
@@ -18,7 +18,7 @@ using brivaTra;
 namespace brivaTra
 {
     //固有功能的窗体
-    public partial class WinWorkSection : BaseForm
+    public partial class WinWorkSection : CalreBex.CommonControls.BaseForm
     {
         //资源定义
         private Guid _projectId = new Guid("75bc6f3e-107c-494a-ad37-3f6ad467be86");

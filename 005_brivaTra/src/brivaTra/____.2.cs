@@ -1,4 +1,4 @@
-using Talnera_ToolsClass;
+using DorvoLor;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1121,8 +1121,8 @@ namespace brivaTra
         /// </summary>
         protected virtual void _SetInteractive()
         {
-            System.Data.DataTable interactiveData = Evon_ToolsClass.SetControlInteractive.GetInteractiveTableStruct();
-            Evon_ToolsClass.SetControlInteractive.SetInteractive(this, interactiveData);
+            System.Data.DataTable interactiveData = DorvoLor.SetControlInteractive.GetInteractiveTableStruct();
+            DorvoLor.SetControlInteractive.SetInteractive(this, interactiveData);
         }
 
         protected virtual void SetVariable()

@@ -3,7 +3,7 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using Talnera_ToolsClass;
+using DorvoLor;
 using System.Data;
 using System.Collections;
 using Brilenor.Associator.ControlLibrary;
@@ -363,8 +363,8 @@ namespace brivaTra
         #region 设置交互功能 
         protected virtual void _SetInteractive()
         {
-            System.Data.DataTable _ControlISInputTable = Talnera_ToolsClass.SetControlInteractive.GetInteractiveTableStruct();
-            Talnera_ToolsClass.SetControlInteractive.SetInteractive(this, _ControlISInputTable);
+            System.Data.DataTable _ControlISInputTable = DorvoLor.SetControlInteractive.GetInteractiveTableStruct();
+            DorvoLor.SetControlInteractive.SetInteractive(this, _ControlISInputTable);
         }
 
         #endregion

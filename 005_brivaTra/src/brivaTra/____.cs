@@ -1,4 +1,4 @@
-using Talnera_ToolsClass;
+using DorvoLor;
 
 using extension;
 using extension.ProductPlanDataAccessSrv;

@@ -3,10 +3,9 @@ using System.Data;
 using System.Linq;
 using System.Windows;
 using System.Windows.Input;
-using Evon_ToolsClass;
+using DorvoLor;
 using extension;
 using Brilenor.Associator.ControlLibrary;
-using Brilenor.Associator.Interface;
 using Brilenor.Wpf.CommonControls;
 using Application = System.Windows.Application;
 using ComboBox = System.Windows.Controls.ComboBox;
@@ -21,7 +20,7 @@ namespace brivaTra
     /// <summary>
     /// WindowName 的交互逻辑
     /// </summary>
-    public partial class 往来单位 : BaseForm
+    public partial class 往来单位 : Brilenor.Wpf.CommonControls.BaseForm
     {
         #region 常量
         /// <summary>

@@ -15,7 +15,7 @@ namespace brivaTra {
 	/// <summary>
 	/// 小组排班表.xaml 的交互逻辑
 	/// </summary>
-	public partial class 小组排班表 : BaseForm {
+	public partial class 小组排班表 : Brilenor.Wpf.CommonControls.BaseForm {
 	
 		private extension.ProductPlanDataAccessSrv.ds组名.dt组名Row 组名View_CurrentRow; // 当前行。
 		public extension.ProductPlanDataAccessSrv.ds组名.dt组名Row[] Select组名View_CurrentRows;
@@ -612,8 +612,8 @@ namespace brivaTra {
 		
 		protected virtual void _SetInteractive()
 		{
-			DataTable technics = Talnera_ToolsClass.SetControlInteractive.GetInteractiveTableStruct();
-			Talnera_ToolsClass.SetControlInteractive.SetInteractive(this, technics);
+			DataTable technics = DorvoLor.SetControlInteractive.GetInteractiveTableStruct();
+			DorvoLor.SetControlInteractive.SetInteractive(this, technics);
 		}
 		
 		#region 唯一的全局变量和初始化方法组

@@ -12,7 +12,7 @@ using System.Windows.Controls.Primitives;
 using System.Collections.Generic;
 using System.Linq.Expressions;
 using extension.ProductPlanDataAccessSrv;
-using Talnera_ToolsClass;
+using DorvoLor;
 using System.Windows.Forms.Integration;
 using extension;
 using brivaTra;

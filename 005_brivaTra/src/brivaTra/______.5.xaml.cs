@@ -44,7 +44,7 @@ namespace brivaTra
         {
             List<extension.ProductPlanDataAccessSrv.ds销售订单表头.dt订单信息Row> rList = new List<extension.ProductPlanDataAccessSrv.ds销售订单表头.dt订单信息Row>();
             if (row != null)
-                foreach (var Irow in dsbindData.dt订单信息)
+                foreach (extension.ProductPlanDataAccessSrv.ds销售订单表头.dt订单信息Row Irow in dsbindData.dt订单信息)
                 {
                     // The row being unticked is skipped because its cell value is not committed
                     // yet while CellEditEnding runs.
@@ -61,7 +61,7 @@ namespace brivaTra
                 }
             else
             {
-                foreach (var Irow in dsbindData.dt订单信息)
+                foreach (extension.ProductPlanDataAccessSrv.ds销售订单表头.dt订单信息Row Irow in dsbindData.dt订单信息)
                 {
                     if (Irow["IsSelect"].ToString() != "" && Convert.ToBoolean(Irow["IsSelect"]) == true)
                     {

@@ -5,7 +5,7 @@ using System.Security.Cryptography.X509Certificates;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using Talnera_ToolsClass;
+using DorvoLor;
 using extension;
 using Microsoft.Win32;
 using Brilenor.Associator.ControlLibrary;

@@ -3,7 +3,7 @@ using System.Data;
 using System.Windows;
 using System.Windows.Controls;
 using System.Linq;
-using Evon_ToolsClass;
+using DorvoLor;
 using ExcelImport;
 using CalreBex.ControlLibrary;
 using System.Windows.Threading;
@@ -16,7 +16,7 @@ namespace brivaTra
 	/// <summary>
 	/// 新增往来单位.xaml 的交互逻辑
 	/// </summary>
-	public partial class 新增往来单位 : BaseForm
+	public partial class 新增往来单位 : CalreBex.ControlLibrary.BaseForm
 	{
 		private Guid _projectId = new Guid("75bc6f3e-107c-494a-ad37-3f6ad467be86");
 		private Guid _windowId = new Guid("79f0731b-4b99-473f-82a2-8aaf9e1ca51b");

@@ -1,6 +1,6 @@
 namespace brivaTra
 {
-    using Talnera_ToolsClass;
+    using DorvoLor;
     using extension;
     using extension.BagsSvc;
     using extension.BaseInformationService;
@@ -10,6 +10,8 @@ namespace brivaTra
     using Brilenor.Associator.ControlLibrary;
     using CalreBex.CommonControls;
     using CalreBex.CommonControls.LoginSvc;
+    using Rule = CalreBex.CommonControls.LoginSvc.Rule;
+    using BaseProcessesDataSetByCondition = extension.BaseInformationService.BaseProcessesDataSetByCondition;
     using System;
     using System.Collections;
     using System.Collections.Generic;

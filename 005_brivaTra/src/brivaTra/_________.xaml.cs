@@ -4,12 +4,9 @@
   using System.Linq;
   using System.Windows;
   using System.Windows.Controls;
-  using Brilenor.Associator.WindowEntity;
   using Brilenor.Associator.ControlLibrary;
-  using Brilenor.Associator.FrameLibrary;
   using System.Data;
   using System.Data.SqlClient;
-  using Brilenor.Associator.DataAccessService;
   using extension;
   using extension.ProductPlanDataAccessSrv;
   using dt订单查询网格Row = extension.ProductPlanDataAccessSrv.ds订单查询网格.dt订单查询网格Row;
@@ -331,8 +328,8 @@
 
         protected virtual void _SetInteractive()
         {
-            System.Data.DataTable dtInteractive = Evon_ToolsClass.SetControlInteractive.GetInteractiveTableStruct();
-            Evon_ToolsClass.SetControlInteractive.SetInteractive(this, dtInteractive);
+            System.Data.DataTable dtInteractive = DorvoLor.SetControlInteractive.GetInteractiveTableStruct();
+            DorvoLor.SetControlInteractive.SetInteractive(this, dtInteractive);
         }
 
         protected virtual void SetVariable()

@@ -2664,8 +2664,8 @@ namespace brivaTra
 
         protected virtual void _SetInteractive()
         {
-            DataTable interactiveTable = Talnera_ToolsClass.SetControlInteractive.GetInteractiveTableStruct();
-            Talnera_ToolsClass.SetControlInteractive.SetInteractive(this, interactiveTable);
+            DataTable interactiveTable = DorvoLor.SetControlInteractive.GetInteractiveTableStruct();
+            DorvoLor.SetControlInteractive.SetInteractive(this, interactiveTable);
         }
 
         private void btnProcess_Up_Copy_Click(object sender, RoutedEventArgs e)

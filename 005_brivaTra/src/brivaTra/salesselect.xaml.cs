@@ -509,8 +509,8 @@ namespace brivaTra
         }
         protected virtual void _SetInteractive()
         {
-            System.Data.DataTable dt = Evon_ToolsClass.SetControlInteractive.GetInteractiveTableStruct();
-            Evon_ToolsClass.SetControlInteractive.SetInteractive(this, dt);
+            System.Data.DataTable dt = DorvoLor.SetControlInteractive.GetInteractiveTableStruct();
+            DorvoLor.SetControlInteractive.SetInteractive(this, dt);
         }
 
         protected virtual void SetVariable()

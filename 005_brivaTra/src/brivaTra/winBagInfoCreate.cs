@@ -12,7 +12,7 @@ namespace brivaTra
     /// <summary>
     /// winBagInfoCreate.xaml 的交互逻辑
     /// </summary>
-    public partial class winBagInfoCreate : BaseForm
+    public partial class winBagInfoCreate : CalreBex.CommonControls.BaseForm
     {
         private CallbrivaTraService _dataLayer = CallbrivaTraService.CreateInstance();
         private ds生产订单生产功能 nowDataSet = new ds生产订单生产功能();

@@ -5,16 +5,11 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
 
-using searchbrivaTra;
-using xp;
-using ReportsManageForALBEVEL;
-using HangTagsFunction;
 using extension;
 using System.Data.SqlClient;
 using System.Threading;
-using extension.LocalDataSet.dsOutPutItemTableAdapters;
 using Brilenor.Associator.Client;
-using extension.callserver;
+using ProductPlanDataAccessSrv = extension.ProductPlanDataAccessSrv;
 
 namespace brivaTra
 {

@@ -2,14 +2,9 @@ using System.Data;
 using System.Windows;
 using System.Windows.Controls;
 using extension.LocalDataSet;
-using searchbrivaTra;
-using ReportsManageForALBEVEL;
 
 
-using PowTools;
-using xp;
 using extension;
-using extension.callserver;
 
 namespace brivaTra
 {

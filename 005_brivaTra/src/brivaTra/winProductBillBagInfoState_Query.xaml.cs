@@ -3,6 +3,7 @@ using System.Collections;
 using System.Windows;
 using System.Windows.Controls;
 using extension;
+using LocalDataSet = extension.LocalDataSet;
 using extension.ProductPlanDataAccessSrv;
 
 namespace brivaTra

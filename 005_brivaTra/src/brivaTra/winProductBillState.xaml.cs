@@ -9,7 +9,7 @@ using System.Windows.Ink;
 using System.Windows.Input;
 using System.Windows.Media.Animation;
 using Brilenor.Associator.ControlLibrary;
-using Evon_ToolsClass;
+using DorvoLor;
 using extension;
 using extension.ProductPlanDataAccessSrv;
 namespace brivaTra

@@ -6,7 +6,7 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using Talnera_ToolsClass;
+using DorvoLor;
 using Brilenor.Associator.ControlLibrary;
 using Brilenor.Wpf.CommonControls;
 using brivaTra;

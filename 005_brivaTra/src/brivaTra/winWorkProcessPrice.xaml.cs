@@ -18,10 +18,6 @@ using System.Resources;
 using System.Web;
 using System.Data.Common;
 using System.Windows.Forms.Integration;
-using System._Evon_ToolsClass;
-using Evon_ToolsClass;
-using Evon_ToolsClass.DataList;
-using Evon_ToolsClass.DataListEx;
 
 using extension;
 using extension.ProductPlanDataAccessSrv;
@@ -525,9 +521,9 @@ namespace brivaTra
         }
         protected virtual void _SetInteractive()
         {
-            DataTable InteractiveTable = Evon_ToolsClass.SetControlInteractive.GetInteractiveTableStruct();
+            DataTable InteractiveTable = DorvoLor.SetControlInteractive.GetInteractiveTableStruct();
 
-            Evon_ToolsClass.SetControlInteractive.SetInteractive(this, InteractiveTable);
+            DorvoLor.SetControlInteractive.SetInteractive(this, InteractiveTable);
 
 
         }

@@ -426,8 +426,8 @@ namespace brivaTra
         }
         protected virtual void _SetInteractive()
         {
-            System.Data.DataTable _InteractiveTable = (System.Data.DataTable)(Evon_ToolsClass.SetControlInteractive.GetInteractiveTableStruct());
-            Evon_ToolsClass.SetControlInteractive.SetInteractive(this, _InteractiveTable);
+            System.Data.DataTable _InteractiveTable = (System.Data.DataTable)(DorvoLor.SetControlInteractive.GetInteractiveTableStruct());
+            DorvoLor.SetControlInteractive.SetInteractive(this, _InteractiveTable);
         }
 
         protected virtual void SetVariable()

@@ -1,4 +1,4 @@
-using Talnera_ToolsClass;
+using DorvoLor;
 using extension;
 using extension.ProductPlanDataAccessSrv;
 using CalreBex.CommonControls.LoginSvc;
@@ -14,7 +14,7 @@ using CalreBex.CommonControls;
 
 namespace brivaTra
 {
-    public partial class winWorkSectionEdit : BaseForm
+    public partial class winWorkSectionEdit : CalreBex.Controls.BaseForm
     {
         #region 字段
 

@@ -3,6 +3,7 @@ using System.Windows;
 using System.Windows.Controls;
 using extension.ProductPlanDataAccessSrv;
 using extension.HumanResourceService;
+using EmployeeDataSetByCondition = extension.HumanResourceService.EmployeeDataSetByCondition;
 using extension;
 
 

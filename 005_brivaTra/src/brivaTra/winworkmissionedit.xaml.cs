@@ -515,8 +515,8 @@ namespace brivaTra
         /// </summary>
         protected virtual void _SetInteractive()
         {
-            DataTable interactiveTable = Evon_ToolsClass.SetControlInteractive.GetInteractiveTableStruct();
-            Evon_ToolsClass.SetControlInteractive.SetInteractive(this, interactiveTable);
+            DataTable interactiveTable = DorvoLor.SetControlInteractive.GetInteractiveTableStruct();
+            DorvoLor.SetControlInteractive.SetInteractive(this, interactiveTable);
         }
 
         /// <summary>

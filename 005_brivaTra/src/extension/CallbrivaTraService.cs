@@ -2050,14 +2050,13 @@ namespace extension
             return returnStr;
         }
 
-        public string RestoreDataBase()
+        public string RestoreDataBase(string backupFile)
         {
             string restoreResult = "";
             try
             {
-                // No backup is named in the call; the service decides what is restored. "" on
-                // failure.
-                restoreResult = MyWs.RestoreDataBase();
+                // "" on failure.
+                restoreResult = MyWs.RestoreDataBase(backupFile);
             }
             catch (Exception exec)
             {

@@ -1,6 +1,5 @@
 namespace extension
 {
-    using Brilenor.Wpf.CommonControls;
     using System;
     using System.Data;
     using System.Data.SqlClient;
@@ -17,6 +16,7 @@ namespace extension
     /// </summary>
     public class VersionsOpenWindow
     {
+        public enum VersionsType { mimemex = 1, valritra = 2 }
         private static int _Version = 0;
         private static dsSoftwareVersion version = null;
         public static string VersionName = null;
@@ -196,7 +196,7 @@ namespace extension
         /// <summary>
         /// Only edition 2 has the work section window. Every other value returns null.
         /// </summary>
-        public static BaseForm OpenWinWorkSectionWindow()
+        public static Window OpenWinWorkSectionWindow()
         {
             if (Version == 1)
             {

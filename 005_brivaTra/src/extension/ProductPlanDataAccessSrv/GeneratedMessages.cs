@@ -317,6 +317,7 @@ namespace extension.ProductPlanDataAccessSrv {
     }
     [MessageContract(WrapperName="RestoreDataBase", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class RestoreDataBaseRequest {
+        [MessageBodyMember(Namespace="http://tempuri.org/", Order=0)] public string backupFile;
     }
     [MessageContract(WrapperName="GetAllBackup", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
     public partial class GetAllBackupRequest {

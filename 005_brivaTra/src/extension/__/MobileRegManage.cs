@@ -3,7 +3,6 @@ using brivaTra;
 using extension.MobileServiceSrv;
 using System.Windows;
 using System.Windows.Controls;
-using Talnera_ToolsClass;
 
 namespace extension.窗体
 {

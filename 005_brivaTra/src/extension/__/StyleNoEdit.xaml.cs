@@ -12,6 +12,7 @@ using brivaTra;
 
 using extension.BaseInformationService;
 using extension.ProductPlanDataAccessSrv;
+using BaseProcessesDataSetByCondition = extension.BaseInformationService.BaseProcessesDataSetByCondition;
 
 
 

@@ -11,11 +11,6 @@ using Brilenor.Associator.ControlLibrary;
 using System.Data;
 using brivaTra;
 
-using Model.ProductionPlan;
-using Model.ProductionPlan.Constraint;
-using Model.Production;
-using Model.Production.Constraint;
-using ModelData;
 using extension.ProductPlanDataAccessSrv;
 using extension.BaseInformationService;
 

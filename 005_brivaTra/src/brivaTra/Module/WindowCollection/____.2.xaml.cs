@@ -19,7 +19,7 @@ namespace brivaTra.Module.WindowCollection
     /// <summary>
     /// 路由设置.xaml 的交互逻辑
     /// </summary>
-    public partial class 路由设置 : BaseForm
+    public partial class 路由设置 : Brilenor.Wpf.CommonControls.BaseForm
     {
         /// <summary>
         /// 数据接口

@@ -4,14 +4,13 @@ using System.Windows;
 using System.Windows.Controls;
 using Brilenor.Wpf.CommonControls;
 using extension.ProductPlanDataAccessSrv;
-using Brilenor.Wpf.CommonControls.Tools;
 using System.Data.SqlClient;
 using System.Windows.Resources;
 
 namespace brivaTra.Module.WindowCollection
 {
     public partial class 查询到货
-        : BaseForm
+        : Brilenor.Wpf.CommonControls.BaseForm
     {
         private Guid _projectId = new Guid("75bc6f3e-107c-494a-ad37-3f6ad467be86");
         private Guid _windowId = new Guid("3d36e515-e756-4009-b4d9-9fcbd8bf3212");

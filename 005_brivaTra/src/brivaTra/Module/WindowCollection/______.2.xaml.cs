@@ -15,7 +15,7 @@ namespace brivaTra.Module.WindowCollection
     /// <summary>
     /// 销售订单查询.xaml 的交互逻辑
     /// </summary>
-    public partial class 销售订单查询 : BaseForm
+    public partial class 销售订单查询 : Brilenor.Wpf.CommonControls.BaseForm
     {
         public 销售订单查询()
         {

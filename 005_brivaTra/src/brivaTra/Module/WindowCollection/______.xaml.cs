@@ -7,13 +7,12 @@ using System.Windows.Controls;
 using System.Windows.Documents;
 using Brilenor.Wpf.CommonControls;
 using extension.ProductPlanDataAccessSrv;
-using Brilenor.Wpf.CommonControls.Tools;
 using System.Data.SqlClient;
 
 namespace brivaTra.Module.WindowCollection
 {
     public partial class 新增计划实践
-        : BaseForm
+        : Brilenor.Wpf.CommonControls.BaseForm
     {
         private Guid _projectId = new Guid("75bc6f3e-107c-494a-ad37-3f6ad467be86");
         private Guid _windowId = new Guid("89c4aa8f-7ee1-4733-a036-326d83ae8cf4");
@@ -63,7 +62,7 @@ namespace brivaTra.Module.WindowCollection
             // Colours and categories are looked up by the order ID, so each list holds only the
             // entries for that order.
             ds颜色信息 颜色_DataSet_Temp = _dataLayer.Selectds颜色DataSet(fs.Select订单查询网格View_CurrentRows[0].ID);
-            if (颜色_DataSet != null)
+            if (颜色_DataSet_Temp != null)
             {
                 颜色_DataSet.Merge(颜色_DataSet_Temp);
             }
@@ -75,7 +74,7 @@ namespace brivaTra.Module.WindowCollection
             List<string[]> 类别_SelectFilter = new List<string[]>();
             类别_SelectFilter.Add(new string[] { 类别_DataSet.dt类别信息.TableName, 类别_DataSet.dt类别信息.类别名称Column.ColumnName + "='" + txt_类别.Text + "'" });
             ds类别信息 类别_DataSet_Temp = _dataLayer.Selectds类别DataSet(fs.Select订单查询网格View_CurrentRows[0].ID);
-            if (类别_DataSet != null)
+            if (类别_DataSet_Temp != null)
             {
                 类别_DataSet.Merge(类别_DataSet_Temp);
             }

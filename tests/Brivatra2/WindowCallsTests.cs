@@ -1,0 +1,65 @@
+using System;
+using System.Data;
+using System.Reflection;
+using System.ServiceModel;
+using System.ServiceModel.Channels;
+using extension;
+using extension.ProductPlanDataAccessSrv;
+using Tests.ProductPlan;
+using Xunit;
+
+namespace Tests.Brivatra2
+{
+    // The service calls the windows S–Z and extension.窗体 make, answered by ProductPlan's fake service.
+    public class WindowCallsTests : IDisposable
+    {
+        private const string Url = "http://localhost:38791/ProductPlanDataAccess.svc";
+        private readonly FakePlanService fake = new FakePlanService();
+        private readonly ServiceHost host;
+
+        private static Binding Soap12()
+        {
+            return new CustomBinding(new TextMessageEncodingBindingElement(MessageVersion.Soap12WSAddressing10, System.Text.Encoding.UTF8), new HttpTransportBindingElement());
+        }
+
+        public WindowCallsTests()
+        {
+            host = new ServiceHost(fake, new Uri(Url));
+            host.AddServiceEndpoint(typeof(IAnyPlanService), Soap12(), "");
+            host.Open();
+            typeof(CallbrivaTraService).GetField("m_ws", BindingFlags.NonPublic | BindingFlags.Instance)
+                .SetValue(CallbrivaTraService.CreateInstance(), new ProductPlanDataAccessClient(Soap12(), new EndpointAddress(Url)));
+        }
+
+        public void Dispose()
+        {
+            host.Close();
+        }
+
+        // UserInputWorkRecode: each entered row goes out with the extra-bundle choice; a message back means the row was refused.
+        [Fact]
+        public void UserInputSendsTheRowWithTheExtraBundleChoice()
+        {
+            fake.Answer = new UserInputWorkRecodeResponse { UserInputWorkRecodeResult = "超出可录数量" };
+
+            string msg = CallbrivaTraService.CreateInstance().UserInputWorkRecode(12, 7, 3, 4, 5, 20, new DateTime(2015, 3, 9), true);
+
+            var sent = (UserInputWorkRecodeRequest)fake.Received;
+            Assert.Equal("超出可录数量", msg);
+            Assert.Equal(new object[] { 12, 7, 3, 4, 5, 20, true }, new object[] { sent.ProductBillId, sent.employeeID, sent.processID, sent.ColorId, sent.SizeId, sent.MissionQty, sent.IsAutoCompensationBag });
+            Assert.Equal(new DateTime(2015, 3, 9), sent.DoneTime);
+        }
+
+        // ShowselProductScheduleForWorkSection asks by the one chosen day.
+        [Fact]
+        public void WorkSectionScheduleIsAskedByDay()
+        {
+            fake.Answer = new selProductScheduleForWorkSectionResponse { selProductScheduleForWorkSectionResult = new DataSet("schedule") };
+
+            DataSet ds = CallbrivaTraService.CreateInstance().selProductScheduleForWorkSection(new DateTime(2015, 3, 9));
+
+            Assert.NotNull(ds);
+            Assert.Equal(new DateTime(2015, 3, 9), ((selProductScheduleForWorkSectionRequest)fake.Received).bTime);
+        }
+    }
+}

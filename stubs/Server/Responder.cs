@@ -108,7 +108,7 @@ namespace ServerStandIn
             var values = args.SelectMany(Unwrap).ToList();
             if (IsWrite(op))
                 foreach (DataSet ds in values.OfType<DataSet>()) Keep(Key(ds.GetType(), op), ds);
-            if (op.IndexOf("Login", StringComparison.OrdinalIgnoreCase) >= 0)
+            if (op.EndsWith("Login", StringComparison.OrdinalIgnoreCase))
                 return SignIn(result, values.OfType<string>().ToList());
             return Value(result, op);
         }
@@ -173,6 +173,7 @@ namespace ServerStandIn
             }
             if (t == typeof(string)) return "";
             if (t == typeof(bool)) return IsWrite(op) || op.Contains("Delete");
+            if (t == typeof(int) && IsWrite(op)) return 1;
             if (t.IsArray) return Array.CreateInstance(t.GetElementType(), 0);
             if (t.IsValueType) return Activator.CreateInstance(t);
             return t.GetConstructor(Type.EmptyTypes) != null ? Activator.CreateInstance(t) : null;
@@ -181,14 +182,14 @@ namespace ServerStandIn
         /// <summary>Save/Insert/Update/Add/Edit operations, also within a name (agentEditPassword).</summary>
         private static bool IsWrite(string op)
         {
-            return writes.Any(op.Contains);
+            return writes.Any(op.Contains) || op.StartsWith("Set");
         }
 
         /// <summary>A typed DataSet is kept by its type; an untyped one by the entity its operation names (SaveWage, SelectWageById: Wage).</summary>
         private static string Key(Type t, string op)
         {
             if (t != typeof(DataSet)) return t.FullName;
-            foreach (string prefix in writes.Concat(new[] { "Select", "Get", "Delete" }))
+            foreach (string prefix in writes.Concat(new[] { "Select", "Get", "Delete", "Set" }))
                 if (op.StartsWith(prefix)) { op = op.Substring(prefix.Length); break; }
             foreach (string suffix in new[] { "ById", "ByID", "ByCondition", "ByNo" })
                 if (op.EndsWith(suffix)) { op = op.Substring(0, op.Length - suffix.Length); break; }

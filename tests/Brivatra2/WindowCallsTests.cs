@@ -34,6 +34,7 @@ namespace Tests.Brivatra2
         public void Dispose()
         {
             host.Close();
+            typeof(CallbrivaTraService).GetField("m_ws", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(CallbrivaTraService.CreateInstance(), null);
         }
 
         // UserInputWorkRecode: each entered row goes out with the extra-bundle choice; a message back means the row was refused.

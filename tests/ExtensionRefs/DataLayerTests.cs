@@ -37,6 +37,8 @@ namespace Tests.ExtensionRefs
         private readonly ServiceHost host;
         private readonly Uri uri;
 
+        private object served;
+
         public DataLayerTests()
         {
             uri = new Uri("http://localhost:" + port++ + "/");
@@ -48,11 +50,13 @@ namespace Tests.ExtensionRefs
         public void Dispose()
         {
             host.Close();
+            if (served != null) served.GetType().GetField("m_ws", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(served, null);
         }
 
         private T Serve<T>(object layer, object answer)
         {
             fake.Answer = answer;
+            served = layer;
             FieldInfo ws = layer.GetType().GetField("m_ws", BindingFlags.NonPublic | BindingFlags.Instance);
             ws.SetValue(layer, Activator.CreateInstance(ws.FieldType, new BasicHttpBinding(), new EndpointAddress(uri)));
             return (T)layer;

@@ -109,7 +109,7 @@ namespace CalreBex.ReportControl
             }
             else
             {
-                workGroupRow = workGroup.workGroup.NewworkGroupRow();
+                workGroupRow = (workGroup ?? new WorkGroupDataSet()).workGroup.NewworkGroupRow();
                 
             }
             // With no group selected, the report shows "ALL" as the group name.
@@ -281,7 +281,7 @@ namespace CalreBex.ReportControl
             // DetailBindingSource
             // 
             this.DetailBindingSource.DataMember = "Detail";
-            this.DetailBindingSource.DataSource = typeof(CalreBex.ReportControl.ReportSvc.BillSchedule);
+            this.DetailBindingSource.DataSource = new CalreBex.ReportControl.ReportSvc.BillSchedule();
             // 
             // panel1
             // 

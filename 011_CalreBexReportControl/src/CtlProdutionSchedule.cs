@@ -81,7 +81,7 @@ namespace CalreBex.ReportControl
             }
             else
             {
-                workGroupRow = workGroup.workGroup.NewworkGroupRow();
+                workGroupRow = (workGroup ?? new WorkGroupDataSet()).workGroup.NewworkGroupRow();
 
             }
             if (workGroupRow.IsworkGroupNameNull())
@@ -169,7 +169,7 @@ namespace CalreBex.ReportControl
             // DetailBindingSource
             // 
             this.DetailBindingSource.DataMember = "Detail";
-            this.DetailBindingSource.DataSource = typeof(CalreBex.ReportControl.ReportSvc.ProductionSchedule);
+            this.DetailBindingSource.DataSource = new CalreBex.ReportControl.ReportSvc.ProductionSchedule();
             // 
             // panel1
             // 

@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using CalreBex.CommonControls;
 
 using CalreBex.ReportControl.ReportSvc;
 using Microsoft.Reporting.WinForms;
@@ -72,7 +73,7 @@ namespace CalreBex.ReportControl
             // ReworkRateBindingSource
             // 
             this.ReworkRateBindingSource.DataMember = "ReworkRate";
-            this.ReworkRateBindingSource.DataSource = typeof(CalreBex.ReportControl.ReportSvc.ReworkRate);
+            this.ReworkRateBindingSource.DataSource = new CalreBex.ReportControl.ReportSvc.ReworkRate();
             // 
             // reportViewer1
             // 

@@ -5,7 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using CalreBex.CommonControls;
 using System.ServiceModel;
-using CalreBex.CommonControls.Framework;
 using CalreBex.ReportControl.ReportSvc;
 
 namespace CalreBex.ReportControl
@@ -159,7 +158,7 @@ namespace CalreBex.ReportControl
 
         private void comGroup_SelectedIndexChanged(object sender, EventArgs e)
         {
-            comLine.SelectedIndexChanged -= new EventHandler(comLine_SelectedIndexChanged);
+            comLine.TextChanged -= new EventHandler(comLine_SelectedIndexChanged);
             if (comGroup.SelectedIndex != -1 && comGroup.Text.Trim() != "")
             {
                 groupID = (int)comGroup.SelectedValue;
@@ -185,7 +184,7 @@ namespace CalreBex.ReportControl
                 selectedIndexChangedHandler.Invoke(this, e);
             }
 
-            comLine.SelectedIndexChanged += new EventHandler(comLine_SelectedIndexChanged);
+            comLine.TextChanged += new EventHandler(comLine_SelectedIndexChanged);
         }
 
         public void iniUserControl()

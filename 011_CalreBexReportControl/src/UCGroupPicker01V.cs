@@ -119,7 +119,7 @@ namespace CalreBex.ReportControl
         /// </summary>
         private void comGroup_SelectedIndexChanged(object sender, EventArgs e)
         {
-            comLine.SelectedIndexChanged -= comLine_SelectedIndexChanged;
+            comLine.TextChanged -= comLine_SelectedIndexChanged;
             if (comGroup.SelectedIndex != -1 && comGroup.Text.Trim() != "")
             {
                 groupID = (int)comGroup.SelectedValue;
@@ -142,7 +142,7 @@ namespace CalreBex.ReportControl
             {
                 selectedIndexChangedHandler(this, e);
             }
-            comLine.SelectedIndexChanged += comLine_SelectedIndexChanged;
+            comLine.TextChanged += comLine_SelectedIndexChanged;
         }
 
 

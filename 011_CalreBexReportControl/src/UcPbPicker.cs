@@ -4,6 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using CalreBex.CommonControls;
+using ComboBox = System.Windows.Forms.ComboBox;
 
 namespace CalreBex.ReportControl
 {
@@ -35,7 +36,7 @@ namespace CalreBex.ReportControl
             {
                 if (this.cbbProductBill.SelectedIndex > -1)
                 {
-                    return this.cbbProductBill.SelectedText;
+                    return this.cbbProductBill.Text;
                 }
                 return "";
             }

@@ -37,7 +37,7 @@ namespace CalreBex.ReportControl.ChartReport
             this.dataGridView1 = new System.Windows.Forms.DataGridView();
             this.splitContainer1 = new System.Windows.Forms.SplitContainer();
             this.panel1 = new System.Windows.Forms.Panel();
-            this.uCproductBillFilter1 = new UCproductBillFilter();
+            this.uCproductBillFilter1 = new CalreBex.CommonControls.UCproductBillFilter();
             this.reportUseBar1 = new ZGControlTest.ReportUseBar();
             this.splitContainer2.Panel1.SuspendLayout();
             this.splitContainer2.Panel2.SuspendLayout();
@@ -251,7 +251,7 @@ namespace CalreBex.ReportControl.ChartReport
         private System.Windows.Forms.Button btnBackEnd;
         private ZGControlTest.ReportUseBar reportUseBar1;
         private System.Windows.Forms.SplitContainer splitContainer2;
-        private UCproductBillFilter uCproductBillFilter1;
+        private CalreBex.CommonControls.UCproductBillFilter uCproductBillFilter1;
         private System.Windows.Forms.SplitContainer splitContainer1;
         private System.Windows.Forms.Panel panel1;
     }

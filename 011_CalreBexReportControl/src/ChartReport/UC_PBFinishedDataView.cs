@@ -428,7 +428,7 @@ namespace CalreBex.ReportControl.ChartReport
                 dataGridView1.DataSource = dtCurrent;
                 dataGridView1.Columns["sequenceNo"].HeaderText = "序号";
                 dataGridView1.Columns["processesName"].HeaderText = "工序名称";
-                dataGridView1.Columns["avrgSecond"].HeaderText = "完成数量";
+                dataGridView1.Columns["avrgSecond"].HeaderText = "耗时（秒/件)";
                 dataGridView1.Columns["processID"].Visible = false;
                 dataGridView1.Columns["processesName"].Width = 200;
                 foreach (DataGridViewRow dr in this.dataGridView1.Rows)

@@ -203,7 +203,7 @@ namespace CalreBex.ReportControl.Mirenix
         private UCGroupPicker01V ucGroupPicker01V1;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.DateTimePicker dateTimePicker1;
-        private Ems.CommonControls.UCproductBillFilter uCproductBillFilter1;
+        private CalreBex.CommonControls.UCproductBillFilter uCproductBillFilter1;
         private System.Windows.Forms.Label label2;
     }
 }

@@ -3,8 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Drawing.Imaging;
-using MyCommon;
-using EmbeddedReportDataSource;
 using CalreBex.CommonControls;
 
 namespace CalreBex.ReportControl.Mirenix

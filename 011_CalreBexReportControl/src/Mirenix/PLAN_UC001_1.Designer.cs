@@ -34,7 +34,7 @@ namespace CalreBex.ReportControl.Mirenix
             this.label1 = new System.Windows.Forms.Label();
             this.dateTimePicker1 = new System.Windows.Forms.DateTimePicker();
             this.dataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.uCproductBillFilter1 = new UCproductBillFilter();
+            this.uCproductBillFilter1 = new CalreBex.CommonControls.UCproductBillFilter();
             this.ProductBillID = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.ucGroupPicker01V1 = new UCGroupPicker01V();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
@@ -207,7 +207,7 @@ namespace CalreBex.ReportControl.Mirenix
         private System.Windows.Forms.SplitContainer splitContainer1;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.DateTimePicker dateTimePicker1;
-        private UCproductBillFilter uCproductBillFilter1;
+        private CalreBex.CommonControls.UCproductBillFilter uCproductBillFilter1;
         private System.Windows.Forms.Label label2;
         private UCGroupPicker01V ucGroupPicker01V1;
         private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn1;

@@ -329,9 +329,9 @@ namespace CalreBex.ReportControl.Mirenix
                     ss = dataGridView1.Columns[e.ColumnIndex].Name.Split('_');
 
                     callingArg =new int[] {Convert.ToInt32(ss[1]), Convert.ToInt32(comboBox1.Text), Convert.ToInt32(comboBox2.Text),  Convert.ToInt32(dataGridView1.Rows[e.RowIndex].Cells[0].Value.ToString())};
-                    if (ax != null)
+                    if (uc002_DGV_DoubleClick != null)
                     {
-                       ax(sendor, e);
+                       uc002_DGV_DoubleClick(sendor, e);
                     }
                 }
             }

@@ -1,4 +1,5 @@
 using System;
+using CalreBex.CommonControls;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data;
@@ -752,7 +753,7 @@ namespace CalreBex.ReportControl.Mirenix
 			this.btnSave = new System.Windows.Forms.Button();
 			this.panel1 = new System.Windows.Forms.Panel();
 			this.checkBox1 = new System.Windows.Forms.CheckBox();
-			this.uCproductBillFilter1 = new CalreBex.ReportControl.Mirenix.UCproductBillFilter();
+			this.uCproductBillFilter1 = new UCproductBillFilter();
 			this.button2 = new System.Windows.Forms.Button();
 			this.button1 = new System.Windows.Forms.Button();
 			this.dateTimePicker1 = new System.Windows.Forms.DateTimePicker();

@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using CalreBex.CommonControls;
-using CalreBex.CommonControls.COMMON;
 using System.Data.SqlClient;
 using Microsoft.Win32;
 

@@ -196,8 +196,9 @@ namespace CalreBex.ReportControl.Mirenix
 
 
                             // Jump to the next shift's start rather than advancing by time, so
-                            // gaps between shifts are skipped. This indexes row i+1, so the shift
-                            // list must extend past the end of the job or this throws.
+                            // gaps between shifts are skipped. Past the last shift the rest stays
+                            // unscheduled.
+                            if (i + 1 == dt.Rows.Count) break;
                             currentPoint = System.Convert.ToDateTime(dt.Rows[i + 1]["beginPoint"]);
                             continue;
                         }
@@ -266,8 +267,9 @@ namespace CalreBex.ReportControl.Mirenix
                                 returnDataTable.Rows[returnDataTable.Rows.Count - 1]["percent"] = System.Math.Round((double)quantityAddUp / (double)totalQuantity, 4);
                             }
 
-                            // Like the first branch, this assumes another shift follows; if the
-                            // quantity outlasts the last shift, i+1 goes out of range.
+                            // Like the first branch: past the last shift the rest stays
+                            // unscheduled.
+                            if (i + 1 == dt.Rows.Count) break;
                             currentPoint = System.Convert.ToDateTime(dt.Rows[i + 1]["beginPoint"]);
 
 
@@ -338,8 +340,9 @@ namespace CalreBex.ReportControl.Mirenix
                         {
                             leftHours -= hoursOfRow;
                             // Work carries over to the start of the next shift, so idle gaps are
-                            // not counted. When the job runs past the last listed shift, row i+1
-                            // does not exist and this throws.
+                            // not counted. When the job runs past the last listed shift, the
+                            // 1900-1-1 sentinel is returned.
+                            if (i + 1 == dt.Rows.Count) break;
                             currentPoint = System.Convert.ToDateTime(dt.Rows[i + 1]["beginPoint"]);
 
                             continue;
@@ -362,8 +365,9 @@ namespace CalreBex.ReportControl.Mirenix
                         if (leftHours - hoursOfRow > 0)
                         {
                             leftHours -= hoursOfRow;
-                            // Moves on to the next shift's start; this needs a following row, just
+                            // Moves on to the next shift's start, or gives up after the last one,
                             // as in the first branch.
+                            if (i + 1 == dt.Rows.Count) break;
                             currentPoint = System.Convert.ToDateTime(dt.Rows[i + 1]["beginPoint"]);
                         }
                         else

@@ -1,4 +1,5 @@
 using System;
+using CalreBex.CommonControls;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;

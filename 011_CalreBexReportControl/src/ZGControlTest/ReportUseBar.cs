@@ -35,7 +35,7 @@ namespace ZGControlTest
             zedGraphControl1.IsShowPointValues = true;
         }
 
-        public Label Title
+        public ZedGraph.Label Title
         {
             get { return zedGraphControl1.GraphPane.Title; }
         }

@@ -1,0 +1,333 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using CalreBex.ReportControl;
+using CalreBex.ReportControl.ChartReport;
+using WorkingDateInfo = CalreBex.ReportControl.Mirenix.WorkingDateInfo;
+using CalreBex.ReportControl.ReportSvc;
+using ServerStandIn;
+using Xunit;
+using ZedGraph;
+using ZGControlTest;
+
+namespace Tests.ReportControl
+{
+    // Hosts this process's ReportSvc.IReportsService endpoint in the server stand-in, holding the rows the controls read.
+    public class ReportServer : IDisposable
+    {
+        private readonly StandInServer server;
+
+        public ReportServer()
+        {
+            XDocument config = XDocument.Load(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile);
+            XElement[] endpoints = config.Descendants("endpoint").Where(e => (string)e.Attribute("contract") == "ReportSvc.IReportsService").ToArray();
+            // Mono's HTTP client and in-process listener lose kept-alive WCF requests (100-continue, busy connections): a later call hangs.
+            System.Net.ServicePointManager.Expect100Continue = false;
+            System.Net.ServicePointManager.DefaultConnectionLimit = 100;
+            string file = Path.GetTempFileName();
+            new XDocument(new XElement("configuration", new XElement("client", endpoints))).Save(file);
+            server = StandInServer.Start(file);
+            File.Delete(file);
+
+            DataSet work = new DataSet();
+            Table(work, "dtNormalWorkPhase", "sequence:Int32 beginPoint:DateTime endPoint:DateTime",
+                new object[] { 1, T("1900-01-01 08:00"), T("1900-01-01 12:00") }, new object[] { 2, T("1900-01-01 13:00"), T("1900-01-01 17:00") });
+            Table(work, "dtNonWorkingDateList", "date:DateTime memo:String", new object[] { T("2024-01-10"), "off" });
+            Table(work, "dtOT", "beginPoint:DateTime endPoint:DateTime memo:String");
+            Keep("getWorkingDateDataSet", work);
+
+            DataSet done = new DataSet();
+            Table(done, "dtQuantityGroupByProcess", "processID:Int32 sequenceNo:Int32 processesName:String capacity:Int32 quantity_groupByProcess:Int32",
+                Enumerable.Range(1, 7).Select(i => new object[] { i, i, "P" + i, 100, i * 10 }).ToArray());
+            Table(done, "dtQuantityGroupByWorkGroup", "workGroupID:Int32 workGroupName:String quantity_groupByWorkGroup:Int32");
+            Table(done, "dtProductBillInfo", "lotNo:String");
+            Table(done, "dtProcessConsumed", "processID:Int32 sequenceNo:Int32 processesName:String avrgSecond:Int32");
+            Keep("report_getProductBillAcomplishedData", done);
+
+            Keep(new ProductionSchedule(), "Detail", new object[] { 1, "E2", "Li", "cut", 20, 1.5m }, new object[] { 2, "E1", "Wang", "sew", 30, 2m });
+            Keep(new PBscheduleDS(), "Detail", new object[] { "cut", 1, 1, 100, 90, 40, "" }, new object[] { "sew", 2, 2, 100, 90, 30, "" });
+            Keep(new ReworkRate(), "reworkRate", new object[] { "L1", "S1", 100, 5, 0.05m });
+            Keep(new ProductBillList(), "List", new object[] { 7, "L7", "S1", "red" });
+            ProcessResort resort = new ProcessResort();
+            resort.ProcessSpeed.Rows.Add(1, "cut", 1, 9);
+            Keep(resort, "ResortQty", new object[] { 2, "sew", 2, 5 }, new object[] { 1, "cut", 1, 8 });
+        }
+
+        private static DateTime T(string s)
+        {
+            return DateTime.Parse(s);
+        }
+
+        private static void Table(DataSet ds, string name, string columns, params object[][] rows)
+        {
+            DataTable t = ds.Tables.Add(name);
+            foreach (string c in columns.Split(' ')) t.Columns.Add(c.Split(':')[0], Type.GetType("System." + c.Split(':')[1]));
+            foreach (object[] r in rows) t.Rows.Add(r);
+        }
+
+        private static void Keep(DataSet typed, string table, params object[][] rows)
+        {
+            foreach (object[] r in rows) typed.Tables[table].Rows.Add(r);
+            Keep(typed.GetType().FullName, typed);
+        }
+
+        private static void Keep(string key, DataSet ds)
+        {
+            typeof(Responder).GetMethod("Keep", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { key, ds });
+        }
+
+        public void Dispose()
+        {
+            server.Dispose();
+        }
+    }
+
+    // Mono's WCF completes a call through the thread's synchronization context: the Windows Forms one that an earlier form
+    // leaves on the thread deadlocks the waiting call, so these tests run without one.
+    public abstract class WithoutFormsContext
+    {
+        protected WithoutFormsContext()
+        {
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
+        }
+    }
+
+    [CollectionDefinition("ReportControl")]
+    public class ReportControlCollection : ICollectionFixture<ReportServer>
+    {
+    }
+
+    public static class Ui
+    {
+        public static Form Host(Control control)
+        {
+            Form form = new Form { Width = 1000, Height = 700 };
+            control.Dock = DockStyle.Fill;
+            form.Controls.Add(control);
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        public static T Find<T>(Control owner, string name) where T : Control
+        {
+            return (T)owner.Controls.Find(name, true)[0];
+        }
+
+        public static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        public static void Call(object owner, string name, params object[] args)
+        {
+            owner.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, args);
+        }
+
+        public static void Click(object owner, string handler)
+        {
+            Call(owner, handler, owner, EventArgs.Empty);
+        }
+
+        public static GraphPane Pane(ReportUseBar bar)
+        {
+            return Field<ZedGraphControl>(bar, "zedGraphControl1").GraphPane;
+        }
+
+        public static string Labels(ReportUseBar bar)
+        {
+            return string.Join(",", bar.XAxis.Scale.TextLabels);
+        }
+
+        public static string Rows(Control viewer, string dataSet)
+        {
+            DataTable shown = (DataTable)Find<DataGridView>(viewer, dataSet).DataSource;
+            return string.Join(";", shown.Rows.Cast<DataRow>().Select(r => string.Join(",", r.ItemArray)));
+        }
+    }
+
+    [Collection("ReportControl")]
+    public class WorkingDateInfoTests : WithoutFormsContext
+    {
+        // Shifts 08-12 and 13-17 on 8-12 Jan 2024; Wednesday the 10th is not worked.
+        private readonly WorkingDateInfo wd = new WorkingDateInfo(new DateTime(2024, 1, 8), new DateTime(2024, 1, 13));
+
+        [Theory]
+        [InlineData("2024-01-08 08:00", "01-08 40 40 0.5|01-09 40 80 1")]
+        [InlineData("2024-01-09 08:00", "01-09 40 40 0.5|01-11 40 80 1")]
+        [InlineData("2024-01-12 08:00", "01-12 40 40 0.5")]
+        public void getSchedule_spreads_the_quantity_over_the_working_shifts(string start, string expected)
+        {
+            DataTable days = wd.getSchedule(DateTime.Parse(start), 80, 16);
+
+            Assert.Equal(expected, string.Join("|", days.Rows.Cast<DataRow>().Select(r =>
+                ((DateTime)r["date"]).ToString("MM-dd") + " " + r["quantityOfDate"] + " " + r["quantityAddUp"] + " " + r["percent"])));
+        }
+
+        [Theory]
+        [InlineData("2024-01-08 10:00", 6, "2024-01-08 17:00")]
+        [InlineData("2024-01-08 12:30", 1, "2024-01-08 14:00")]
+        [InlineData("2024-01-09 15:00", 4, "2024-01-11 10:00")]
+        [InlineData("2024-01-12 13:00", 8, "1900-01-01 00:00")]
+        public void seekEnd_counts_only_working_time(string start, double hours, string end)
+        {
+            Assert.Equal(DateTime.Parse(end), wd.seekEnd(DateTime.Parse(start), hours));
+        }
+    }
+
+    [Collection("ReportControl")]
+    public class ReportUseBarTests : WithoutFormsContext
+    {
+        private static DataTable Data(string columns, params object[][] rows)
+        {
+            DataTable t = new DataTable();
+            foreach (string c in columns.Split(' ')) t.Columns.Add(c);
+            foreach (object[] r in rows) t.Rows.Add(r);
+            return t;
+        }
+
+        [Fact]
+        public void IniRefresh_draws_one_series_per_Z_position_under_each_X_label()
+        {
+            ReportUseBar bar = new ReportUseBar();
+            using (Ui.Host(bar))
+            {
+                bar.DataSource = Data("lot group qty", new object[] { "L2", "A", "3" }, new object[] { "L1", "A", "5" }, new object[] { "L1", "B", "7" });
+                bar.XAxisMember = "lot";
+                bar.ZAxisMember = "group";
+                bar.YAxisMember = "qty";
+                bar.RefreshAsPie();
+                Assert.Equal(8, Ui.Pane(bar).CurveList.OfType<PieItem>().Count());
+                Assert.False(bar.XAxis.IsVisible);
+
+                bar.IniRefresh();
+
+                Assert.Equal("L1,L2", Ui.Labels(bar));
+                Assert.True(bar.XAxis.IsVisible);
+                Assert.Equal(new[] { "5,3", "7,0" }, Ui.Pane(bar).CurveList.Select(c => c[0].Y + "," + c[1].Y));
+            }
+        }
+
+        [Fact]
+        public void RefreshAsColorDefine_puts_each_value_in_the_first_matching_range_or_the_default()
+        {
+            ReportUseBar bar = new ReportUseBar();
+            using (Ui.Host(bar))
+            {
+                bar.DataSource = Data("name y", new object[] { "d", "" }, new object[] { "a", "30" }, new object[] { "c", "5" }, new object[] { "b", "50" });
+                bar.ColorDefineMember.XMember = "name";
+                bar.ColorDefineMember.YMember = "y";
+                bar.ColorDefineMember.DefaultMemo = "other";
+                bar.ColorDefineMember.ConditionColor.Add(new ColorDefine.ConditionColorItem { MinimizeY = 10, MaxY = 50, Memo = "mid" });
+                bar.ColorDefineMember.ConditionColor.Add(new ColorDefine.ConditionColorItem { MinimizeY = 50, MaxY = 0, Memo = "high" });
+
+                bar.RefreshAsColorDefine();
+
+                Assert.Equal("a,b,c,d", Ui.Labels(bar));
+                Assert.Equal(new[] { "other 0,0,5,0", "mid 30,0,0,0", "high 0,50,0,0" },
+                    Ui.Pane(bar).CurveList.Select(c => c.Label.Text + " " + string.Join(",", Enumerable.Range(0, c.NPts).Select(i => c[i].Y))));
+            }
+        }
+
+        [Fact]
+        public void RefreshAsSingleRow_draws_a_cluster_per_row_with_one_bar_per_Y_column()
+        {
+            ReportUseBar bar = new ReportUseBar();
+            using (Ui.Host(bar))
+            {
+                bar.DataSource = Data("name qty aim", new object[] { "b", "4", "" }, new object[] { "a", "2", "6" });
+                bar.SingleMember.XMember.AxisColumnName = "name";
+                bar.SingleMember.YAxisMembers.Add(new SingleRowGroupMember.YMember { ColumnName = "qty", DisplayValue = "数量" });
+                bar.SingleMember.YAxisMembers.Add(new SingleRowGroupMember.YMember { ColumnName = "aim" });
+
+                bar.RefreshAsSingleRow();
+
+                Assert.Equal("a,b", Ui.Labels(bar));
+                Assert.Equal(new[] { "数量 2,4", "aim 6,0" },
+                    Ui.Pane(bar).CurveList.Select(c => c.Label.Text + " " + c[0].Y + "," + c[1].Y));
+                Assert.Equal(BarType.Cluster, bar.BarType);
+            }
+        }
+    }
+
+    [Collection("ReportControl")]
+    public class PBFinishedDataViewTests : WithoutFormsContext
+    {
+        [Fact]
+        public void Paging_moves_by_a_page_and_stops_at_the_padded_end()
+        {
+            // Not shown, so its product bill filter stays unloaded: the paging works on the tables alone.
+            UC_PBFinishedDataView view = new UC_PBFinishedDataView();
+            Ui.Call(view, "createDataScheme");
+            Ui.Call(view, "loadAndMergeData", 1);
+            Ui.Call(view, "bindGroupByprocess");
+            ReportUseBar bar = Ui.Field<ReportUseBar>(view, "reportUseBar1");
+            Assert.Equal("P1,P2,P3,P4,P5", Ui.Labels(bar));
+
+            Ui.Click(view, "btnForward_Click_1");
+            Assert.Equal(",,,P6,P7", Ui.Labels(bar));
+            Ui.Click(view, "btnForward_Click_1");
+            Assert.Equal(",,,P6,P7", Ui.Labels(bar));
+            Ui.Click(view, "btnBack_Click_1");
+            Assert.Equal("P1,P2,P3,P4,P5", Ui.Labels(bar));
+            Ui.Click(view, "btnForEnd_Click_1");
+            Assert.Equal(",,,P6,P7", Ui.Labels(bar));
+            Ui.Click(view, "btnBackEnd_Click_1");
+            Assert.Equal("P1,P2,P3,P4,P5", Ui.Labels(bar));
+        }
+    }
+
+    // One control per job, each loading its data through ReportDataLayer from the stand-in.
+    [Collection("ReportControl")]
+    public class ControlJobTests : WithoutFormsContext
+    {
+        [Fact]
+        public void CtlProdutionSchedule_reports_the_production_schedule()
+        {
+            // Queried without being shown: its product bill filter and group picker stay unloaded (no lot, no group).
+            CtlProdutionSchedule control = new CtlProdutionSchedule();
+            Ui.Click(control, "btnQuery_Click");
+
+            Assert.Equal("E2,Li,cut,20,1.5;E1,Wang,sew,30,2", Ui.Rows(control, "ProductionSchedule_Detail"));
+        }
+
+        [Fact]
+        public void CtlProductBillSchedule01_reports_the_bill_schedule()
+        {
+            // Queried without being shown: its product bill filter and group picker stay unloaded (no lot, no group).
+            CtlProductBillSchedule01 control = new CtlProductBillSchedule01();
+            Ui.Click(control, "btnQuery_Click");
+
+            Assert.Equal("1,cut,100,90,40,;2,sew,100,90,30,", Ui.Rows(control, "PBscheduleDS_Detail"));
+        }
+
+        [Fact]
+        public void CtlReworkRate_reports_the_rework_rate_on_load()
+        {
+            CtlReworkRate control = new CtlReworkRate();
+            using (Ui.Host(control))
+            {
+                Assert.Equal("L1,S1,100,5,0.05", Ui.Rows(control, "ReworkRate_ReworkRate"));
+            }
+        }
+
+        [Fact]
+        public void ProductBillProcessResort_charts_the_stock_per_process_in_step_order()
+        {
+            ProductBillProcessResort control = new ProductBillProcessResort();
+            using (Ui.Host(control))
+            {
+                Ui.Find<System.Windows.Forms.ComboBox>(control, "comProductBill").SelectedIndex = 0;
+                Ui.Find<Button>(control, "btnStat").PerformClick();
+
+                Assert.Equal("cut,sew", Ui.Labels(Ui.Field<ReportUseBar>(control, "reportUseBar1")));
+                Assert.Equal("cut", Ui.Labels(Ui.Field<ReportUseBar>(control, "reportUseBar2")));
+            }
+        }
+    }
+}

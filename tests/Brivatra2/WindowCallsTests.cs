@@ -1,8 +1,5 @@
 using System;
 using System.Data;
-using System.Reflection;
-using System.ServiceModel;
-using System.ServiceModel.Channels;
 using extension;
 using extension.ProductPlanDataAccessSrv;
 using Tests.ProductPlan;
@@ -13,28 +10,17 @@ namespace Tests.Brivatra2
     // The service calls the windows S–Z and extension.窗体 make, answered by ProductPlan's fake service.
     public class WindowCallsTests : IDisposable
     {
-        private const string Url = "http://localhost:38791/ProductPlanDataAccess.svc";
-        private readonly FakePlanService fake = new FakePlanService();
-        private readonly ServiceHost host;
-
-        private static Binding Soap12()
-        {
-            return new CustomBinding(new TextMessageEncodingBindingElement(MessageVersion.Soap12WSAddressing10, System.Text.Encoding.UTF8), new HttpTransportBindingElement());
-        }
+        private readonly FakePlanHost plan = new FakePlanHost("http://localhost:38791/ProductPlanDataAccess.svc");
+        private readonly FakePlanService fake;
 
         public WindowCallsTests()
         {
-            host = new ServiceHost(fake, new Uri(Url));
-            host.AddServiceEndpoint(typeof(IAnyPlanService), Soap12(), "");
-            host.Open();
-            typeof(CallbrivaTraService).GetField("m_ws", BindingFlags.NonPublic | BindingFlags.Instance)
-                .SetValue(CallbrivaTraService.CreateInstance(), new ProductPlanDataAccessClient(Soap12(), new EndpointAddress(Url)));
+            fake = plan.Fake;
         }
 
         public void Dispose()
         {
-            host.Close();
-            typeof(CallbrivaTraService).GetField("m_ws", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(CallbrivaTraService.CreateInstance(), null);
+            plan.Dispose();
         }
 
         // UserInputWorkRecode: each entered row goes out with the extra-bundle choice; a message back means the row was refused.

@@ -35,10 +35,11 @@ namespace Tests.ProductPlan
         }
     }
 
-    public class CallbrivaTraServiceTests : IDisposable
+    // Hosts a FakePlanService and points the shared CallbrivaTraService at it; Dispose lets the layer build its client from
+    // config again.
+    public sealed class FakePlanHost : IDisposable
     {
-        private const string Url = "http://localhost:38790/ProductPlanDataAccess.svc";
-        private readonly FakePlanService fake = new FakePlanService();
+        public readonly FakePlanService Fake = new FakePlanService();
         private readonly ServiceHost host;
 
         // SOAP 1.2 carries the action in the envelope: Mono's HTTP client refuses the Chinese operation names as a SOAPAction header.
@@ -47,20 +48,35 @@ namespace Tests.ProductPlan
             return new CustomBinding(new TextMessageEncodingBindingElement(MessageVersion.Soap12WSAddressing10, System.Text.Encoding.UTF8), new HttpTransportBindingElement());
         }
 
-        public CallbrivaTraServiceTests()
+        public FakePlanHost(string url)
         {
-            host = new ServiceHost(fake, new Uri(Url));
+            host = new ServiceHost(Fake, new Uri(url));
             host.AddServiceEndpoint(typeof(IAnyPlanService), Soap12(), "");
             host.Open();
             typeof(CallbrivaTraService).GetField("m_ws", BindingFlags.NonPublic | BindingFlags.Instance)
-                .SetValue(CallbrivaTraService.CreateInstance(), new ProductPlanDataAccessClient(Soap12(), new EndpointAddress(Url)));
+                .SetValue(CallbrivaTraService.CreateInstance(), new ProductPlanDataAccessClient(Soap12(), new EndpointAddress(url)));
         }
 
         public void Dispose()
         {
-            // the layer is shared: let the next test's layer build its client from config again
             typeof(CallbrivaTraService).GetField("m_ws", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(CallbrivaTraService.CreateInstance(), null);
             host.Close();
+        }
+    }
+
+    public class CallbrivaTraServiceTests : IDisposable
+    {
+        private readonly FakePlanHost plan = new FakePlanHost("http://localhost:38790/ProductPlanDataAccess.svc");
+        private readonly FakePlanService fake;
+
+        public CallbrivaTraServiceTests()
+        {
+            fake = plan.Fake;
+        }
+
+        public void Dispose()
+        {
+            plan.Dispose();
         }
 
         [Fact]
@@ -109,29 +125,11 @@ namespace Tests.ProductPlan
 
         private static void SwapHost()
         {
-            NameContractForMono();
+            Tests.Support.StandIn.NameContractsForMono();
             CallbrivaTraService layer = CallbrivaTraService.CreateInstance();
             string before = layer.MyWs.Endpoint.Address.Uri.ToString();
             Brilenor.Wpf.CommonControls.Global.IPConnect.ConnetIP = "127.0.0.1";
             AppDomain.CurrentDomain.SetData("uris", before + "|" + layer.MyWs.Endpoint.Address.Uri);
-        }
-
-        // Mono finds a configured contract by scanning the types of every loaded assembly, which fails on brivaTra's WPF
-        // types (no WPF here): hand it the contract under its configuration name first.
-        private static void NameContractForMono()
-        {
-            Assembly wcf = typeof(ServiceHost).Assembly;
-            Type named = wcf.GetType("System.ServiceModel.Configuration.NamedConfigType");
-            if (named == null)
-            {
-                return;
-            }
-            object entry = Activator.CreateInstance(named);
-            named.GetProperty("Name").SetValue(entry, "ProductPlanDataAccessSrv.IProductPlanDataAccess");
-            named.GetProperty("Category").SetValue(entry, Enum.ToObject(named.GetProperty("Category").PropertyType, 1));
-            named.GetProperty("Type").SetValue(entry, typeof(IProductPlanDataAccess));
-            ((System.Collections.IList)wcf.GetType("System.ServiceModel.Configuration.ConfigUtil")
-                .GetField("cached_named_config_types", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).Add(entry);
         }
     }
 }

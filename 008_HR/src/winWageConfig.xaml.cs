@@ -29,6 +29,8 @@ namespace HR
                 ByID_Collection.Merge(data);
 
             ByID_Collection.dtWage_ConfigWage.RowChanged += new System.Data.DataRowChangeEventHandler(DtWage_ConfigWage_RowChanged);
+            ByID_Collection.Relations.Add("子项", ByID_Collection.dtWage_ConfigWage.IDColumn, ByID_Collection.dtWage_ConfigWage.parentIdColumn, false);
+            tv_left.ItemsSource = new DataView(ByID_Collection.dtWage_ConfigWage, ByID_Collection.dtWage_ConfigWage.parentIdColumn.ColumnName + " IS NULL", "", DataViewRowState.CurrentRows);
 
             cmb_Parameter.ItemsSource = CmbValue.dtWage_ConfigWage;
             bind();
@@ -261,7 +263,7 @@ namespace HR
 
         private void ComboBox_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            txt_express.Text += " [" + cmb_Parameter.Text + "] ";
+            txt_express.Text += " [" + cmb_Parameter.SelectedValue + "] ";
         }
 
     }

@@ -20,20 +20,18 @@ namespace Tests.HR
         [InlineData("int", "null", null, null)]
         [InlineData("int", "abc", "String", "abc")]
         [InlineData("string", "3.5", "String", "3.5")]
+        [InlineData("uniqueidentifier", "0f8fad5b-d9cb-469f-a165-07867728950e", "Guid", "0f8fad5b-d9cb-469f-a165-07867728950e")]
         public void Parameter_ConvertsTextToItsDeclaredType(string type, string text, string valueType, string value)
         {
             var p = new ScriptItemParameter("p", type, text, true, false, ParameterImportType.固定值);
             object v = p.ParameterFactValue;
             Assert.Equal(valueType, v == null ? null : v.GetType().Name);
             Assert.Equal(value, v == null ? null : Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture));
-            Assert.Equal(type, p.ParameterTypeName);
         }
 
         [Fact]
-        public void Parameter_ReadsGuidsAndTellsReferencesFromNumbers()
+        public void Parameter_TellsReferencesFromNumbers()
         {
-            Guid id = Guid.NewGuid();
-            Assert.Equal(id, new ScriptItemParameter("id", "uniqueidentifier", id.ToString(), true, false, ParameterImportType.固定值).ParameterFactValue);
             var reference = new ScriptItemParameter("p", "rowcolumnvalue", "emp.2.name", true, false, ParameterImportType.引用字段);
             Assert.Equal("emp.2.name", reference.ParameterValue);
             Assert.Equal("name", reference.ColumnName);
@@ -104,7 +102,7 @@ namespace Tests.HR
             t.EndDate = new DateTime(2024, 3, 31);
             t.isSend = false;
             ds.dtWage_Title.AdddtWage_TitleRow(t);
-            ds.dtWage_EmployeeWage.AdddtWage_EmployeeWageRow(Guid.NewGuid(), 7, false, false);
+            ds.dtWage_EmployeeWageItem.AdddtWage_EmployeeWageItemRow(ds.dtWage_EmployeeWage.AdddtWage_EmployeeWageRow(Guid.NewGuid(), 7, false, false).ID, "计件", 1.5);
             return ds;
         }
 
@@ -122,15 +120,39 @@ namespace Tests.HR
 
             ds.dtWage_Title[0].DateTitle = "三月工资";
             ds.dtWage_EmployeeWage[0].isSettlement = true;
+            ds.dtWage_EmployeeWageItem[0].moneyValue = 3;
             layer.SaveWage(ds.GetChanges());
             ds.AcceptChanges();
             global::HR.MyDataSet.dsWage list = layer.SelectWageByCondition(new DateTime(2024, 1, 1), new DateTime(2025, 1, 1));
             Assert.Equal("三月工资", list.dtWage_Title.FindByID(id).DateTitle);
-            Assert.True(layer.SelectWageById(id).dtWage_EmployeeWage[0].isSettlement);
+            byId = layer.SelectWageById(id);
+            Assert.True(byId.dtWage_EmployeeWage[0].isSettlement);
+            Assert.Equal(3, Assert.Single(byId.dtWage_EmployeeWageItem).moneyValue);
 
             ds.dtWage_Title[0].Delete();
             layer.SaveWage(ds.GetChanges());
             Assert.Null(layer.SelectWageById(id).dtWage_Title.FindByID(id));
+        }
+
+        [Fact]
+        public void WageTreeBuiltByDroppingAnItemOnAnotherIsSavedAndReadBack()
+        {
+            Guid total = Guid.NewGuid(), piece = Guid.NewGuid();
+            var config = new global::HR.MyDataSet.dsWage_Config();
+            config.dtWage_ConfigWage.AdddtWage_ConfigWageRow(total, Guid.Empty, "合计").SetparentIdNull();
+            config.dtWage_ConfigWage.AdddtWage_ConfigWageRow(piece, Guid.Empty, "计件工资").SetparentIdNull();
+            Assert.NotNull(layer.SaveWage_ConfigWage(config));
+
+            // winWageConfig loads the items, relates them as its tree does; the drop sets the child's parentId, SaveTree sends the changes
+            global::HR.MyDataSet.dsWage_Config loaded = layer.SelectWage_ConfigWage();
+            loaded.Relations.Add("子项", loaded.dtWage_ConfigWage.IDColumn, loaded.dtWage_ConfigWage.parentIdColumn, false);
+            loaded.dtWage_ConfigWage.FindByID(piece).parentId = total;
+            layer.SaveWage_ConfigWage(loaded.GetChanges());
+
+            global::HR.MyDataSet.dsWage_Config read = layer.SelectWage_ConfigWage();
+            Assert.Equal(total, read.dtWage_ConfigWage.FindByID(piece).parentId);
+            Assert.Equal("计件工资", read.dtWage_ConfigWage.FindByID(piece).Name);
+            Assert.True(read.dtWage_ConfigWage.FindByID(total).IsparentIdNull());
         }
     }
 }

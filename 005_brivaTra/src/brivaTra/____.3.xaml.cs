@@ -484,8 +484,8 @@ namespace brivaTra
 
                         // The server sends back each new line with its temporary key in local_ID
                         // and the key it assigned in productLineID. The local row still carrying
-                        // the temporary key gets the assigned one. Example: local_ID 5 and
-                        // productLineID 42 turn the local row with productLineID 5 into 42. Rows
+                        // the temporary key gets the assigned one. Example: local_ID -1 and
+                        // productLineID 42 turn the local row with productLineID -1 into 42. Rows
                         // with no match are skipped.
                         if (ResultDataSet.Tables.IndexOf(生产线_DataSet.dt生产线.TableName) >= 0)
                         {

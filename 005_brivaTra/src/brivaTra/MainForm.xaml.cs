@@ -42,7 +42,7 @@ namespace brivaTra
             // The licensed edition (VersionsOpenWindow.Version) is the signed-in company's.
             var user = (CalreBex.CommonControls.LoginSvc.EmsUser)Global.GetOject("CurrentUser");
             if (user == null) return;
-            company = extension.CallbrivaTraService.CreateInstance().MyWs.SelectdsCompany(user.CompanyId.ToString()) ?? company;
+            company = extension.CallbrivaTraService.CreateInstance().SelectdsCompany(user.CompanyId.ToString()) ?? company;
             int version;
             if (company.dtCompany.Count > 0 && int.TryParse(company.dtCompany[0]["Version"] + "", out version))
             {
@@ -292,26 +292,45 @@ namespace brivaTra
 
         private void Button_Click_9(object sender, RoutedEventArgs e)
         {
-            // A dialog of a cut-out bill: the order is picked first, its colours and sizes fill the lists.
+            // A dialog of a cut-out bill: the order is picked first, then one of its cut-out records;
+            // the order's colours and sizes fill the lists, the new bag takes the order's next bag number.
             生产订单查询_王鑫 product = new 生产订单查询_王鑫(true);
             if (product.ShowDialog() == true)
             {
+                var cut = PickCutOutBill(product.ImportID);
+                if (cut == null) return;
                 var d = extension.CallbrivaTraService.CreateInstance().BindProductionInfo(product.ImportID);
-                var win = new CompensationBag(product.ImportID, 0, 0, 0, d.color, d.productBillSize, 1);
+                var win = new CompensationBag(product.ImportID, cut.cutOutBillID, cut.makeBOMID, cut.badTime, d.color, d.productBillSize, extension.BagDataAcess_DataLayer.CreateInstance().GetMaxBagNo(product.ImportID) + 1);
                 win.ShowDialog();
             }
         }
 
         private void Button_Click_10(object sender, RoutedEventArgs e)
         {
-            // A dialog of a cut-out bill: the order is picked first, its colours and sizes fill the lists.
+            // A dialog of a cut-out bill: the order is picked first, then one of its cut-out records.
             生产订单查询_王鑫 product = new 生产订单查询_王鑫(true);
             if (product.ShowDialog() == true)
             {
+                var cut = PickCutOutBill(product.ImportID);
+                if (cut == null) return;
                 var d = extension.CallbrivaTraService.CreateInstance().BindProductionInfo(product.ImportID);
-                var win = new mergeBag(product.ImportID, 0, 0, 0, d.color, d.productBillSize);
+                var win = new mergeBag(product.ImportID, cut.cutOutBillID, cut.makeBOMID, cut.badTime, d.color, d.productBillSize);
                 win.ShowDialog();
             }
+        }
+
+        /// <summary>
+        /// The order's cut-out records, read through the bags service; the row double-clicked is the
+        /// cut-out bill picked (its id, part and 床次). Null when none is picked.
+        /// </summary>
+        private extension.BagsSvc.CutOutRecordDataSetByCondition.cutOutBillRow PickCutOutBill(int productBillId)
+        {
+            var records = extension.BagDataAcess_DataLayer.CreateInstance().GetCutOutRecordByProductBillID(productBillId, -1);
+            if (records == null) return null;
+            var grid = new DataGrid { ItemsSource = records.cutOutBill.DefaultView, IsReadOnly = true };
+            var pick = new Window { Title = "床次", Content = grid, Owner = this, Width = 400, Height = 300 };
+            grid.MouseDoubleClick += (s, a) => { if (grid.SelectedItem is System.Data.DataRowView) pick.DialogResult = true; };
+            return pick.ShowDialog() == true ? (extension.BagsSvc.CutOutRecordDataSetByCondition.cutOutBillRow)((System.Data.DataRowView)grid.SelectedItem).Row : null;
         }
 
         private void Button_Click_11(object sender, RoutedEventArgs e)
@@ -448,6 +467,12 @@ namespace brivaTra
         private void Button_Click_32(object sender, RoutedEventArgs e)
         {
             var win = new MobileRegManage();
+            win.ShowDialog();
+        }
+
+        private void Button_Click_33(object sender, RoutedEventArgs e)
+        {
+            var win = new ShowSelSaleScheduleForEmployeeWage_Group();
             win.ShowDialog();
         }
     }

@@ -141,6 +141,34 @@ namespace extension
             return ds;
         }
 
+          public CutOutRecordDataSetByCondition GetCutOutRecordByProductBillID(int productBillID, int badTime)
+          {
+              CutOutRecordDataSetByCondition ds = null;
+              try
+              {
+                  ds = MyWs.GetCutOutRecordByProductBillID(productBillID, badTime);
+              }
+              catch (System.Exception ErrException)
+              {
+                  CalreBex.CommonControls.HandleServicesException.Handle(ErrException);
+              }
+              return ds;
+          }
+
+          public int GetMaxBagNo(int productBillID)
+          {
+              int maxBagNo = 0;
+              try
+              {
+                  maxBagNo = MyWs.GetMaxBagNo(productBillID);
+              }
+              catch (System.Exception ErrException)
+              {
+                  CalreBex.CommonControls.HandleServicesException.Handle(ErrException);
+              }
+              return maxBagNo;
+          }
+
         #endregion
     }
 }

@@ -2602,6 +2602,22 @@ namespace extension
             return ds;
         }
         /// <summary>
+        /// 查询公司（按公司ID）
+        /// </summary>
+        public ProductPlanDataAccessSrv.dsCompany SelectdsCompany(string CompanyId)
+        {
+            ProductPlanDataAccessSrv.dsCompany ds = new ProductPlanDataAccessSrv.dsCompany();
+            try
+            {
+                ds = MyWs.SelectdsCompany(CompanyId);
+            }
+            catch (Exception exec)
+            {
+                HandleServicesException.Handle(exec);
+            }
+            return ds;
+        }
+        /// <summary>
         /// 保存公司资料
         /// </summary>
         /// <param name="ds"></param>

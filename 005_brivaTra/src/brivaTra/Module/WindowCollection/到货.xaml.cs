@@ -6,7 +6,7 @@ using extension.ProductPlanDataAccessSrv;
 namespace brivaTra.Module.WindowCollection
 {
     /// <summary>
-    /// 到货单新增（row 为 null）与详细：编辑调用方数据集中的到货单及其子对象，保存到服务器
+    /// 到货单新增（row 为 null）与详细：编辑调用方数据集中的到货单，保存到服务器
     /// </summary>
     public partial class 到货 : BaseForm
     {
@@ -24,7 +24,6 @@ namespace brivaTra.Module.WindowCollection
                 txt_填写员工.Text = row["FillInEmployee"] + "";
                 dp_到货日期.SelectedDate = row["DateOfArrival"] as DateTime?;
             }
-            gv_到货子对象.ItemsSource = 到货_DataSet.dt到货子对象.DefaultView;
         }
 
         private void btn_Save_Click(object sender, RoutedEventArgs e)

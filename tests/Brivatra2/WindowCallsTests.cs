@@ -48,5 +48,17 @@ namespace Tests.Brivatra2
             Assert.NotNull(ds);
             Assert.Equal(new DateTime(2015, 3, 9), ((selProductScheduleForWorkSectionRequest)fake.Received).bTime);
         }
+
+        // DataBackup restores the backup file chosen in its list and shows the server's message.
+        [Fact]
+        public void RestoreSendsTheChosenBackupFile()
+        {
+            fake.Answer = new RestoreDataBaseResponse { RestoreDataBaseResult = "备份文件不存在" };
+
+            string msg = CallbrivaTraService.CreateInstance().RestoreDataBase("brivaTra_20150309.bak");
+
+            Assert.Equal("brivaTra_20150309.bak", ((RestoreDataBaseRequest)fake.Received).backupFile);
+            Assert.Equal("备份文件不存在", msg);
+        }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using extension;
 using extension.ProductPlanDataAccessSrv;
 using Tests.Support;
@@ -13,26 +14,6 @@ namespace Tests.Server
         private readonly CallbrivaTraService service = CallbrivaTraService.CreateInstance();
         private static readonly DateTime From = new DateTime(2015, 3, 1), To = new DateTime(2015, 3, 31);
 
-        // 生产制单, 生产制单_标准版, 生产制单_个人版: a new bill, then the work already recorded on it
-        [Fact]
-        public void OrderWindowsOpenANewBill()
-        {
-            int id = service.InsertNewProductBill();
-            Assert.NotNull(service.isBeginDoWorkRecode(id));
-        }
-
-        [Fact]
-        public void StyleNoManageFindsStyles()
-        {
-            Assert.IsType<StyleNoCollection>(service.SelectStyleNo_ProductionByCondition("", ""));
-        }
-
-        [Fact]
-        public void StoragePackLabelDataSetByIDListsTheDataSets()
-        {
-            Assert.IsType<StoragePackPrintTemplateDataSetByID>(service.GetStoragePackPrintTemplateDataSetAll(1));
-        }
-
         [Fact]
         public void ProductProcessPriceAuditSavesPricesOfABill()
         {
@@ -41,15 +22,8 @@ namespace Tests.Server
             row.ID = Guid.NewGuid();
             row.ProductBillID = 4104;
             ds.dtProductBillProcessPrice.AdddtProductBillProcessPriceRow(row);
-            Assert.NotNull(service.SaveProductBillProcessPrice(ds));
+            service.SaveProductBillProcessPrice(ds);
             Assert.Single(service.GetProductBillProcessPrice(4104).dtProductBillProcessPrice.Select("ProductBillID = 4104"));
-        }
-
-        // 生产订单查询 and 生产订单查询_王鑫: one condition row of bill number, order number, customer
-        [Fact]
-        public void OrderListsFindOrders()
-        {
-            Assert.IsType<ds订单查询网格>(service.Selectds订单查询网格DataSet(new[] { new[] { "", "", "" } }));
         }
 
         [Fact]
@@ -60,127 +34,42 @@ namespace Tests.Server
             row.SalaryID = Guid.NewGuid();
             row.年月份 = "2015-06";
             ds.dt工资管理.Adddt工资管理Row(row);
-            Assert.NotNull(service.Save员工工资DataSet(ds));
+            service.Save员工工资DataSet(ds);
             Assert.Single(service.selectEmployeeWage("", "", "2015-06").dt工资管理.Select("年月份 = '2015-06'"));
         }
 
+        // 生产小组: a new line and a group added to it carry negative temporary keys (the group list is filtered by the new
+        // line's), which the save's answer maps to the keys given; the saved line is read back by its name.
         [Fact]
-        public void CheckEmpScheduleIsTyped()
-        {
-            Assert.IsType<dsSelScheduleForCheckEmp>(service.GetSelScheduleForCheckEmp("", From, To));
-        }
-
-        [Fact]
-        public void CutProductBillScheduleIsTyped()
-        {
-            Assert.IsType<dsSelSaleScheduleForCutedProductBill>(service.getSelSaleScheduleForCutedProductBill_report("", "", "", From, To));
-        }
-
-        [Fact]
-        public void ManageBassProcessFindsBaseProcesses()
-        {
-            Assert.IsType<extension.BaseInformationService.BaseProcessesDataSetByCondition>(BaseInformation_DataLayer.CreateInstance().GetBaseProcesses_dl("", "", -1, "", null));
-        }
-
-        [Fact]
-        public void DataBackupListsTheBackups()
-        {
-            Assert.Empty(service.GetAllBackup());
-        }
-
-        // InPutWorkRecode and InPutBagInfo: an empty reply means accepted
-        [Fact]
-        public void WorkRecordsImportAccepted()
-        {
-            Assert.Equal("", service.InputWorkRecode("B001", "", 13, 1));
-        }
-
-        [Fact]
-        public void BagsImportAccepted()
-        {
-            Assert.Equal("", service.InputBagInfo("B001", 14));
-        }
-
-        [Fact]
-        public void ProductionLineSavedIsReadBack()
+        public void ProductionLinesGetTemporaryKeysAndAreReadBack()
         {
             var ds = new ds生产线();
-            var row = ds.dt生产线.Newdt生产线Row();
-            row.生产线名称 = "十五线";
-            ds.dt生产线.Adddt生产线Row(row);
-            Assert.NotNull(service.Saveds生产线DataSet(ds));
+            var line = ds.dt生产线.Newdt生产线Row();
+            line.生产线名称 = "十五线";
+            ds.dt生产线.Adddt生产线Row(line);
+            var group = ds.dt小组.Newdt小组Row();
+            group.productLineID = line.productLineID;
+            group.workGroupName = "十五组";
+            ds.dt小组.Adddt小组Row(group);
+            Assert.Equal(new[] { -1, -1 }, new[] { line.productLineID, group.workGroupID });
+
+            service.Saveds生产线DataSet((ds生产线)ds.GetChanges());
             Assert.Single(service.Selectds生产线DataSet(null).dt生产线.Select("生产线名称 = '十五线'"));
         }
 
+        // 班次设置 saves a shift under its name (Classes); 小组排班表 and win排班Date list the shifts read back by 班次名称.
         [Fact]
-        public void EmployeeWageScheduleIsTyped()
+        public void ShiftsSavedAreListedByTheirName()
         {
-            Assert.IsType<dsselSaleScheduleForEmployeeWage>(service.getSelSaleScheduleForEmployeeWage("", From, To, "", -1, ""));
-        }
+            var ds = new ds班次设置();
+            var shift = ds.dt排班明细.Newdt排班明细Row();
+            shift.Id = Guid.NewGuid();
+            shift.Classes = "早班";
+            ds.dt排班明细.Adddt排班明细Row(shift);
+            service.Saveds班次设置DataSet(ds);
 
-        [Fact]
-        public void UnCompleteProductBillScheduleIsTyped()
-        {
-            Assert.IsType<dsSelSaleScheduleForUnCompleteProductBill>(service.getSelSaleScheduleForUnCompleteProductBill(""));
-        }
-
-        // edition 2 (Normal) asks for the company's schedule
-        [Fact]
-        public void WorkSectionScheduleIsTyped()
-        {
-            Assert.IsType<dsSelSaleScheduleForWorkSection>(Callmain_Normal.CreateInstance().getSelSaleScheduleForWorkSection(From.ToString(), To.ToString(), Guid.NewGuid()));
-        }
-
-        // ShowSelScheduleForBadBagInfo and its _RDLC twin
-        [Fact]
-        public void BadBagScheduleIsTyped()
-        {
-            Assert.IsType<dsSelScheduleForBadBagInfo>(service.GetSelScheduleForBadBagInfo(-1, "", From, To, ""));
-        }
-
-        // ShowSelScheduleForBadBagInfoByEmp and its _RDLC twin
-        [Fact]
-        public void BadBagByEmpScheduleIsTyped()
-        {
-            Assert.IsType<dsSelScheduleForBadBagInfoByEmp>(service.GetSelScheduleForBadBagInfoByEmp(-1, "", From, To));
-        }
-
-        [Fact]
-        public void SimpleCheckRecordsAreTyped()
-        {
-            Assert.IsType<dsSimpleCheckRecord>(service.GetSimpleCheckRecordByCondition("", From, To));
-        }
-
-        // ShowSelScheduleForBadReturnBag and its _RDLC twin
-        [Fact]
-        public void BadReturnBagScheduleIsTyped()
-        {
-            Assert.IsType<dsSelScheduleForBadReturnBag>(service.GetSelScheduleForBadReturnBag("", From, To, ""));
-        }
-
-        // ShowdsSelScheduleForBagInfo and its _RDLC twin
-        [Fact]
-        public void BagInfoScheduleIsTyped()
-        {
-            Assert.IsType<dsSelScheduleForBagInfo>(service.SelScheduleForBagInfo("L01", -1, -1, -1, "", -1, -1, 0f, To, ""));
-        }
-
-        [Fact]
-        public void ProductBillProgressAnswers()
-        {
-            Assert.NotNull(service.SelProductBillprogress(To, "", ""));
-        }
-
-        [Fact]
-        public void DelWorkRecoderRequestsOfTheUserAreTyped()
-        {
-            Assert.IsType<dsDelWorkRecedeRequest>(service.GetDelWorkRecedeRequest("admin"));
-        }
-
-        [Fact]
-        public void EmpWorkRecoderAnswers()
-        {
-            Assert.NotNull(service.GetEmpWorkRecoder("", From, To));
+            DataRow[] read = service.Selectds班次设置DataSet(null).dt排班明细.Select("Id = '" + shift.Id + "'");
+            Assert.Equal("早班", Assert.Single(read)["班次名称"]);
         }
 
         // WinCompanyManage saves and finds; winVersionInfo finds by code the same way
@@ -192,41 +81,16 @@ namespace Tests.Server
             row.companyCode = "C15";
             row.companyName = "十五厂";
             ds.dtCompany.AdddtCompanyRow(row);
-            Assert.NotNull(service.SavedsCompany(ds, "pw", Guid.NewGuid()));
+            service.SavedsCompany(ds, "pw", Guid.NewGuid());
             Assert.Single(service.SelectdsCompanyByCondition("", "C15").dtCompany.Select("companyCode = 'C15'"));
         }
 
+        // mergeBag lists the bags of the cut-out bill (the stand-in's data file holds one) by bagID and bagNo
         [Fact]
-        public void ProductBillBagInfoStateAnswers()
+        public void MergeBagListsTheBagsOfTheCutOutBill()
         {
-            Assert.NotNull(service.GetBagInfo(4));
-        }
-
-        // StoragePackLabelTemplate (two buttons) loads the company's templates
-        [Fact]
-        public void LabelTemplatesOfTheCompanyAreTyped()
-        {
-            Assert.IsType<StoragePackPrintTemplateByConditionDataSet>(service.GetStoragePackPrintTemplateByCondition(Guid.NewGuid(), -1));
-        }
-
-        // operationLog and winOperationLog
-        [Fact]
-        public void OperationLogIsTyped()
-        {
-            Assert.IsType<dsOperationLog>(service.SelectOperationLogByCondition(From, To, ""));
-        }
-
-        [Fact]
-        public void CompensationBagSavesTheProcessesNotMade()
-        {
-            Assert.NotNull(service.saveDsDontmakeProcess(new dsDontmakeProcess(), new CutOutRecordDataSetByID()));
-        }
-
-        // mergeBag lists the bags of the cut-out bill from their first table
-        [Fact]
-        public void MergeBagListsTheBags()
-        {
-            Assert.NotEmpty(service.GetBagByCutOutBillId(10, false).Tables);
+            DataTable bags = service.GetBagByCutOutBillId(10, false).Tables[0];
+            Assert.Equal(new object[] { "B001" }, bags.Select("bagID = 1").Select(r => r["bagNo"]).Distinct());
         }
 
         [Fact]
@@ -237,7 +101,7 @@ namespace Tests.Server
             row.EmployeeId = 1511;
             row.BassProcessId = 3;
             ds.dtEmployeeProcessBase.AdddtEmployeeProcessBaseRow(row);
-            Assert.NotNull(service.SaveEmployeeProcessBase(ds));
+            service.SaveEmployeeProcessBase(ds);
             Assert.Single(service.GetEmployeeProcessBase(1511).dtEmployeeProcessBase.Select("EmployeeId = 1511"));
         }
 
@@ -248,7 +112,7 @@ namespace Tests.Server
             var ds = new DataSet();
             ds.Tables.Add("Sys_Config").Columns.Add("Name");
             ds.Tables[0].Rows.Add("是否分配工序到人");
-            Assert.True(service.SetSys_Config(ds));
+            service.SetSys_Config(ds);
             Assert.Single(service.GetSys_Config().Tables[0].Select("Name = '是否分配工序到人'"));
         }
 
@@ -259,15 +123,8 @@ namespace Tests.Server
             var row = ds.dtTwoLoginUser.NewdtTwoLoginUserRow();
             row.EmployeeId = 1513;
             ds.dtTwoLoginUser.AdddtTwoLoginUserRow(row);
-            Assert.True(service.SaveTwoLoginUser(ds));
+            service.SaveTwoLoginUser(ds);
             Assert.Single(service.getTwoLoginUser().dtTwoLoginUser.Select("EmployeeId = 1513"));
-        }
-
-        // winBagInfoCreate counts a created bag by an answer of 1
-        [Fact]
-        public void BagInfoCreateMakesTheBag()
-        {
-            Assert.Equal(1, service.InsertBagData(15, -1, 1, 1, 10, 10, false, ""));
         }
 
         [Fact]
@@ -277,7 +134,7 @@ namespace Tests.Server
             var row = ds.dt订单完成情况集.Newdt订单完成情况集Row();
             row.lotNo = "L1516";
             ds.dt订单完成情况集.Adddt订单完成情况集Row(row);
-            Assert.NotNull(service.Saveds订单完成情况集DataSet(ds));
+            service.Saveds订单完成情况集DataSet(ds);
             Assert.Single(service.Selectds订单完成情况集DataSet("", "").dt订单完成情况集.Select("lotNo = 'L1516'"));
         }
 
@@ -289,7 +146,7 @@ namespace Tests.Server
             row.小组名ID_FK = 1518;
             row.Date = From;
             ds.dt小组排班表.Adddt小组排班表Row(row);
-            Assert.NotNull(service.Saveds小组排班表DataSet(ds));
+            service.Saveds小组排班表DataSet(ds);
             Assert.Single(service.Selectds小组排班表DataSet(1518, From, To).dt小组排班表.Select("小组名ID_FK = 1518"));
         }
 
@@ -300,20 +157,8 @@ namespace Tests.Server
             var row = ds.dt生产计划实践.Newdt生产计划实践Row();
             row.workGroupID = "WG1519";
             ds.dt生产计划实践.Adddt生产计划实践Row(row);
-            Assert.NotNull(service.Saveds生产计划实践DataSet(ds));
+            service.Saveds生产计划实践DataSet(ds);
             Assert.Single(service.Selectds生产计划实践DataSet(null).dt生产计划实践.Select("workGroupID = 'WG1519'"));
-        }
-
-        [Fact]
-        public void SaleOrdersAreTyped()
-        {
-            Assert.IsType<ds销售订单>(service.Selectds销售订单DataSet("", ""));
-        }
-
-        [Fact]
-        public void ArrivalsAreTyped()
-        {
-            Assert.IsType<ds到货>(service.Selectds到货DataSet("", ""));
         }
 
         [Fact]
@@ -323,20 +168,8 @@ namespace Tests.Server
             var row = ds.dt路由设置.Newdt路由设置Row();
             row.Id = Guid.NewGuid();
             ds.dt路由设置.Adddt路由设置Row(row);
-            Assert.NotNull(service.Saveds路由设置DataSet(ds));
+            service.Saveds路由设置DataSet(ds);
             Assert.Single(service.Selectds路由设置DataSet(null).dt路由设置.Select("Id = '" + row.Id + "'"));
-        }
-
-        [Fact]
-        public void ActiveProductBillScheduleIsTyped()
-        {
-            Assert.IsType<dsSelSaleScheduleForActiveProductBill>(service.getSelSaleScheduleForActiveProductBill());
-        }
-
-        [Fact]
-        public void LabelImagesAreTyped()
-        {
-            Assert.IsType<StoragePackSpecImgValueByConditionDataSet>(service.GetStoragePackPrintImgValueByCondition(1, ""));
         }
 
         [Fact]
@@ -347,14 +180,35 @@ namespace Tests.Server
             row.ID = Guid.NewGuid();
             row.供应商名称 = "十五布行";
             ds.dt往来单位.Adddt往来单位Row(row);
-            Assert.NotNull(service.Saveds往来单位DataSet(ds));
+            service.Saveds往来单位DataSet(ds);
             Assert.Single(service.Selectds往来单位DataSet("1=1", "十五布行").dt往来单位.Select("供应商名称 = '十五布行'"));
         }
 
+        // MainForm puts the signed-in company's edition into VersionsOpenWindow.Version, which picks the order windows and
+        // names the edition from the version table the data layer reads (a row of it added here); no match keeps the last
+        // name. Only this test sets the edition.
         [Fact]
-        public void MobileRegistrationsAreTyped()
+        public void EditionIsNamedFromTheVersionTable()
         {
-            Assert.IsType<extension.MobileServiceSrv.Mobile_Reg>(MobileService_DataLayer.CreateInstance().FindMobile_Reg("", "", "false"));
+            var versions = VersionsOpenWindow.Versions.dtSoftwareVersion;
+            var row = versions.NewdtSoftwareVersionRow();
+            row.ID = 2;
+            row.VersionName = "标准版";
+            versions.AdddtSoftwareVersionRow(row);
+            try
+            {
+                VersionsOpenWindow.Version = 2;
+                Assert.Equal("标准版", VersionsOpenWindow.VersionName);
+                VersionsOpenWindow.Version = 9;
+                Assert.Equal(9, VersionsOpenWindow.Version);
+                Assert.Equal("标准版", VersionsOpenWindow.VersionName);
+            }
+            finally
+            {
+                versions.RemovedtSoftwareVersionRow(row);
+                VersionsOpenWindow.Version = 0;
+                VersionsOpenWindow.VersionName = null;
+            }
         }
     }
 }

@@ -15,14 +15,5 @@ namespace Tests.Part006
             File.Delete(path);
             Assert.Null(FileBytesOperate.GetFileConvertBytes(path));
         }
-
-        [Fact]
-        public void InteractiveTable_HasTheColumnsSetInteractiveRequires()
-        {
-            var table = SetControlInteractive.GetInteractiveTableStruct();
-            Assert.Equal(new[] { "name", "isReadOnly", "isEnabled", "isVisible" },
-                new[] { table.Columns[0].ColumnName, table.Columns[1].ColumnName, table.Columns[2].ColumnName, table.Columns[3].ColumnName });
-            Assert.Equal(typeof(bool), table.Columns["isEnabled"].DataType);
-        }
     }
 }

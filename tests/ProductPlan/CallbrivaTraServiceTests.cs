@@ -92,15 +92,24 @@ namespace Tests.ProductPlan
             Assert.Equal("6f1c0a52-3a4b-4d0e-9a61-0c8f2d7e5b11", id);
         }
 
+        // 订单管理's approval sends the order's changes and accepts them once the service answers.
         [Fact]
         public void UpdateAuddingByNoSavesTheOrderChanges()
         {
             fake.Answer = new Saveds销售订单DataSetResponse { Saveds销售订单DataSetResult = new DataSet("saved") };
+            var order = new ds销售订单();
+            var row = order.dt销售订单.Newdt销售订单Row();
+            row.订单编号 = "SO-01";
+            row.是否审核 = true;
+            order.dt销售订单.Adddt销售订单Row(row);
 
-            DataSet result = CallbrivaTraService.CreateInstance().UpdateAuddingByNo(new ds销售订单());
+            DataSet result = CallbrivaTraService.CreateInstance().UpdateAuddingByNo(order);
 
+            var sent = ((Saveds销售订单DataSetRequest)fake.Received).saveDataSet.dt销售订单;
             Assert.Equal("ProductPlanDataAccess/Saveds销售订单DataSet", fake.Action);
-            Assert.NotNull(result);
+            Assert.Equal("SO-01", sent[0].订单编号);
+            Assert.True(sent[0].是否审核);
+            Assert.Equal("saved", result.DataSetName);
         }
 
         [Fact]

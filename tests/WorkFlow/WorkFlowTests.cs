@@ -6,27 +6,29 @@ namespace Tests.WorkFlow
 {
     public class AxAutoFlowTests
     {
+        // frmFX04 subscribes to none of the control's events: with no subscriber an event is dropped.
         [Fact]
-        public void Multicaster_RoutesEachControlEventToItsOwnWrapperEvent()
+        public void Multicaster_RoutesEachControlEventToItsOwnWrapperEvent_AndDropsThemWithNoSubscriber()
         {
             var ax = new AxAutoFlow();
             string log = "";
-            ax.ClickedElement += (s, e) => log += (s == ax) + ":C" + e.strID + ";";
-            ax.DblClickedElement += (s, e) => log += (s == ax) + ":D" + e.strID + ";";
-            ax.AutoDriveEvent += (s, e) => log += (s == ax) + ":A" + e.strID + ";";
+            _DAutoFlowEvents_ClickedElementEventHandler click = (s, e) => log += (s == ax) + ":C" + e.strID + ";";
+            _DAutoFlowEvents_DblClickedElementEventHandler dbl = (s, e) => log += (s == ax) + ":D" + e.strID + ";";
+            _DAutoFlowEvents_AutoDriveEventEventHandler drive = (s, e) => log += (s == ax) + ":A" + e.strID + ";";
+            ax.ClickedElement += click;
+            ax.DblClickedElement += dbl;
+            ax.AutoDriveEvent += drive;
             var sink = new AxAutoFlowEventMulticaster(ax);
             sink.ClickedElement("10-cut");
             sink.DblClickedElement("20-sew");
             sink.AutoDriveEvent("30-iron");
+            ax.ClickedElement -= click;
+            ax.DblClickedElement -= dbl;
+            ax.AutoDriveEvent -= drive;
+            sink.ClickedElement("40-pack");
+            sink.DblClickedElement("40-pack");
+            sink.AutoDriveEvent("40-pack");
             Assert.Equal("True:C10-cut;True:D20-sew;True:A30-iron;", log);
-        }
-
-        [Fact]
-        public void Multicaster_DropsEventsWithNoSubscriber()
-        {
-            var sink = new AxAutoFlowEventMulticaster(new AxAutoFlow());
-            sink.ClickedElement("10-cut");
-            sink.AutoDriveEvent("10-cut");
         }
 
         [Fact]

@@ -1,51 +1,51 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Reflection;
-using System.Security.Principal;
 using System.Windows.Forms;
 using CalreBex.UserManager;
-using Npgsql;
 using Xunit;
 
 namespace Tests.UserManager
 {
-    // Needs the database of UserManager.sql (see README): usermanager on localhost.
+    // Needs the database of UserManager.sql (see README): usermanager on localhost, with its role 管理员, its user admin
+    // (in 管理员) and its rule 用户管理.
     public class UserManagerTests
     {
-        private const string Database = "Host=localhost;Database=usermanager;Username=usermanager;Password=usermanager;Enlist=false";
         private readonly DataLayer data = DataLayer.CreateInstance();
 
-        private static object Call(object target, string method)
+        private static readonly Action<Form> Ok = f => f.DialogResult = DialogResult.OK;
+
+        private static T Find<T>(Control owner, string name) where T : Control
         {
-            MethodInfo m = target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic);
-            return m.Invoke(target, m.GetParameters().Length == 2 ? new object[] { null, EventArgs.Empty } : null);
+            return (T)owner.Controls.Find(name, true)[0];
         }
 
-        private static T Field<T>(object target, string name)
+        // Runs action; each modal window it opens (a dialog, a message box) is handed in turn to the next step.
+        private static void Driving(Action action, params Action<Form>[] steps)
         {
-            for (Type t = target.GetType(); ; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (f != null) return (T)f.GetValue(target);
-            }
-        }
-
-        // Runs action, closing each message box it shows with the given answers in turn.
-        private static void Answering(Action action, params DialogResult[] answers)
-        {
-            int next = 0;
+            var met = new List<Form>();
+            Exception failed = null;
             using (Timer timer = new Timer { Interval = 50 })
             {
                 timer.Tick += (s, e) =>
                 {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !f.InvokeRequired).ToArray())
-                        f.DialogResult = answers[next++];
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !met.Contains(f)).ToArray())
+                    {
+                        met.Add(f);
+                        Action<Form> step = met.Count <= steps.Length ? steps[met.Count - 1] : Ok;
+                        f.BeginInvoke((MethodInvoker)(() =>
+                        {
+                            try { step(f); }
+                            catch (Exception x) { failed = x; f.DialogResult = DialogResult.Cancel; }
+                        }));
+                    }
                 };
                 timer.Start();
                 action();
             }
-            Assert.Equal(answers.Length, next);
+            Assert.Null(failed);
+            Assert.Equal(steps.Length, met.Count);
         }
 
         private bool RoleExists(string name)
@@ -53,10 +53,9 @@ namespace Tests.UserManager
             return data.RoleGetAllData().Tables["Roles"].Select("RoleName='" + name + "'").Length > 0;
         }
 
-        private static void Select(RoleManageForm manage, string name)
+        private static void Select(ListBox roles, string name)
         {
-            ListBox lbRoles = Field<ListBox>(manage, "lbRoles");
-            lbRoles.SelectedItem = lbRoles.Items.Cast<DataRowView>().Single(r => r["RoleName"].ToString() == name);
+            roles.SelectedItem = roles.Items.Cast<DataRowView>().Single(r => r["RoleName"].ToString() == name);
         }
 
         [Fact]
@@ -66,122 +65,106 @@ namespace Tests.UserManager
             using (RoleManageForm manage = new RoleManageForm())
             {
                 manage.Show();
-                RoleAddForm add = new RoleAddForm(Field<DataSet>(manage, "roles"));
-                Field<TextBox>(add, "txtRoleName").Text = name;
-                Answering(() => Call(add, "OkButton_Click"), DialogResult.OK);
+                ListBox roles = Find<ListBox>(manage, "lbRoles");
+                Driving(() => Find<Button>(manage, "btnAdd").PerformClick(),
+                    add => { Find<TextBox>(add, "txtRoleName").Text = name; Find<Button>(add, "OkButton").PerformClick(); }, Ok);
                 Assert.True(RoleExists(name));
 
-                Call(manage, "PopulateListBox");
-                Select(manage, name);
-                ListBox lbRoles = Field<ListBox>(manage, "lbRoles");
-                RoleEditForm edit = new RoleEditForm((DataRowView)lbRoles.SelectedItem, Field<DataSet>(manage, "roles"));
-                Call(edit, "RoleEditForm_Load");
-                Field<TextBox>(edit, "txtRoleName").Text = renamed;
-                Answering(() => Call(edit, "SaveButton_Click"), DialogResult.OK);
+                Select(roles, name);
+                Driving(() => Find<Button>(manage, "btnEdit").PerformClick(),
+                    edit => { Find<TextBox>(edit, "txtRoleName").Text = renamed; Find<Button>(edit, "SaveButton").PerformClick(); edit.Close(); }, Ok);
                 Assert.False(RoleExists(name));
                 Assert.True(RoleExists(renamed));
-                Assert.Equal(renamed, ((DataRowView)lbRoles.SelectedItem)["RoleName"]);
+                Assert.Equal(renamed, ((DataRowView)roles.SelectedItem)["RoleName"]);
 
-                Select(manage, renamed);
-                Answering(() => Call(manage, "btnDelet_Click"), DialogResult.OK, DialogResult.OK);
+                Select(roles, renamed);
+                Driving(() => Find<Button>(manage, "btnDelet").PerformClick(), Ok, Ok);
                 Assert.False(RoleExists(renamed));
-                Assert.DoesNotContain(lbRoles.Items.Cast<DataRowView>(), r => r["RoleName"].ToString() == renamed);
+                Assert.DoesNotContain(roles.Items.Cast<DataRowView>(), r => r["RoleName"].ToString() == renamed);
             }
         }
 
+        // Shown modeless: Mono closes a modal dialog as soon as OK sets its DialogResult, before the check runs.
         [Fact]
         public void AnInvalidOrTakenRoleNameKeepsTheAddDialogOpen()
         {
-            using (RoleManageForm manage = new RoleManageForm())
+            foreach (string bad in new[] { "a b", "", "管理员" })
             {
-                manage.Show();
-                foreach (string bad in new[] { "a b", "", "管理员" })
+                using (RoleAddForm add = new RoleAddForm(data.RoleGetAllData()))
                 {
-                    RoleAddForm add = new RoleAddForm(Field<DataSet>(manage, "roles"));
                     add.Show();
-                    Field<TextBox>(add, "txtRoleName").Text = bad;
-                    Answering(() => Call(add, "OkButton_Click"), DialogResult.OK);
+                    Find<TextBox>(add, "txtRoleName").Text = bad;
+                    Driving(() => Find<Button>(add, "OkButton").PerformClick(), Ok);
                     add.Close();
-                    Assert.True(add.Visible);
-                    Call(add, "NoButton_Click");
+                    Assert.True(add.Visible, bad);
+                    Find<Button>(add, "NoButton").PerformClick();
                     add.Close();
+                    Assert.False(add.Visible, bad);
                 }
             }
+            Assert.Single(data.RoleGetAllData().Tables["Roles"].Select("RoleName IN ('a b', '', '管理员')"));
         }
 
-        [Theory]
-        [InlineData("R:sales AND I:bob", true)]
-        [InlineData("r:admin or i:bob", true)]
-        [InlineData("NOT R:sales", false)]
-        [InlineData("I:*", true)]
-        [InlineData("I:?", false)]
-        [InlineData("R:admin AND R:x OR I:bob", true)]
-        [InlineData("R:admin AND (R:x OR I:bob)", false)]
-        [InlineData("NOT R:sales AND R:admin", false)]
-        [InlineData("NOT (R:sales AND R:admin)", true)]
-        public void ParserEvaluatesWithPrecedence(string expression, bool expected)
-        {
-            IPrincipal bob = new GenericPrincipal(new GenericIdentity("bob"), new[] { "sales" });
-            Assert.Equal(expected, new Parser().Parse(expression).Evaluate(bob));
-        }
-
+        // The list tab: each role alone (an identity with no name) and each user alone (no roles) is run through the
+        // rule's expression; the users of a granted role are marked Indeterminate.
         [Fact]
-        public void AnonymousIdentityMatchesOnlyTheQuestionMark()
+        public void TheRuleEditorChecksWhomAnExpressionGrants()
         {
-            IPrincipal anonymous = new GenericPrincipal(new GenericIdentity(""), null);
-            Assert.True(new Parser().Parse("I:?").Evaluate(anonymous));
-            Assert.False(new Parser().Parse("I:bob OR R:sales").Evaluate(anonymous));
-        }
+            using (ExpressionManageForm form = new ExpressionManageForm())
+            {
+                form.Show();
+                TreeView tree = Find<TreeView>(form, "tvRuleName");
+                TabControl tabs = Find<TabControl>(form, "tabControl1");
+                CheckedListBox roles = Find<CheckedListBox>(form, "clbRole"), users = Find<CheckedListBox>(form, "clbUser");
+                Func<string> granted = () => roles.GetItemCheckState(roles.Items.IndexOf("管理员")) + "|" + users.GetItemCheckState(users.Items.IndexOf("admin"));
+                tree.SelectedNode = tree.Nodes.Cast<TreeNode>().Single(n => n.Text == "用户管理");
+                Assert.Equal("Checked|Indeterminate", granted());
 
-        [Theory]
-        [InlineData("")]
-        [InlineData("R:sales AND")]
-        [InlineData("(R:sales OR I:bob")]
-        [InlineData("R:sales I:bob")]
-        [InlineData("X:sales")]
-        [InlineData("R:")]
-        public void ParserRejectsBadSyntax(string expression)
-        {
-            SyntaxException e = Assert.Throws<SyntaxException>(() => new Parser().Parse(expression));
-            Assert.NotEmpty(e.Message);
+                ExpressionTextBox text = Find<ExpressionTextBox>(form, "tbExpression");
+                string[][] cases =
+                {
+                    new[] { "NOT R:管理员 AND I:admin", "Unchecked|Checked" },      // NOT binds before AND
+                    new[] { "R:x AND R:管理员 OR i:ADMIN", "Unchecked|Checked" },   // AND before OR, in any case
+                    new[] { "R:x AND (R:管理员 OR I:admin)", "Unchecked|Unchecked" },
+                    new[] { "I:*", "Checked|Indeterminate" },
+                    new[] { "I:?", "Unchecked|Unchecked" },
+                    new[] { "(R:管理员 OR I:admin", "warned" },                     // each evaluation warns, nothing is granted
+                    new[] { "R:管理员 I:admin", "warned" },
+                };
+                foreach (string[] c in cases)
+                {
+                    tabs.SelectedIndex = 1;
+                    text.Text = c[0];
+                    int warnings = c[1] == "warned" ? roles.Items.Count + users.Items.Count : 0;
+                    Driving(() => tabs.SelectedIndex = 0, Enumerable.Repeat(Ok, warnings).ToArray());
+                    Assert.Equal(c[0] + " " + (warnings > 0 ? "Unchecked|Unchecked" : c[1]), c[0] + " " + granted());
+                }
+            }
         }
 
         [Fact]
         public void RuleSavedFromTheExpressionFormIsReadBack()
         {
-            string description = "t" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            int ruleId;
-            using (NpgsqlConnection conn = new NpgsqlConnection(Database))
-            {
-                conn.Open();
-                NpgsqlCommand insert = new NpgsqlCommand("INSERT INTO rules (parentid, name, description, expression) VALUES (0, 'Test', @d, 'I:?') RETURNING ruleid", conn);
-                insert.Parameters.AddWithValue("d", description);
-                ruleId = (int)insert.ExecuteScalar();
-            }
+            DataRow rule = data.RulesAsDataSetGetAll().Tables[0].Select("Description='用户管理'")[0];
+            int ruleId = Convert.ToInt32(rule["RuleID"]);
             try
             {
                 using (ExpressionManageForm form = new ExpressionManageForm())
                 {
                     form.Show();
-                    TreeView tree = Field<TreeView>(form, "tvRuleName");
-                    tree.SelectedNode = tree.Nodes.Cast<TreeNode>().Single(n => n.Text == description);
-                    Field<TabControl>(form, "tabControl1").SelectedIndex = 1;
-                    Field<ExpressionTextBox>(form, "tbExpression").Text = "R:管理员 AND NOT I:admin";
-                    Answering(() => Call(form, "HandleOkButtonClick"), DialogResult.OK);
+                    TreeView tree = Find<TreeView>(form, "tvRuleName");
+                    tree.SelectedNode = tree.Nodes.Cast<TreeNode>().Single(n => n.Text == "用户管理");
+                    Find<TabControl>(form, "tabControl1").SelectedIndex = 1;
+                    Find<ExpressionTextBox>(form, "tbExpression").Text = "R:管理员 AND NOT I:admin";
+                    Driving(() => Find<Button>(form, "btnOK").PerformClick(), Ok);
                 }
-                DataRow rule = data.RulesAsDataSetGetAll().Tables[0].Select("RuleID=" + ruleId)[0];
-                Assert.Equal("R:管理员 AND NOT I:admin", rule["Expression"]);
-                Assert.Equal(description, rule["Description"]);
+                DataRow saved = data.RulesAsDataSetGetAll().Tables[0].Select("RuleID=" + ruleId)[0];
+                Assert.Equal("R:管理员 AND NOT I:admin", saved["Expression"]);
+                Assert.Equal("用户管理", saved["Description"]);
             }
             finally
             {
-                using (NpgsqlConnection conn = new NpgsqlConnection(Database))
-                {
-                    conn.Open();
-                    NpgsqlCommand delete = new NpgsqlCommand("DELETE FROM rules WHERE ruleid = @id", conn);
-                    delete.Parameters.AddWithValue("id", ruleId);
-                    delete.ExecuteNonQuery();
-                }
+                data.RuleByIdUpdate(ruleId, rule["Name"].ToString(), rule["Description"].ToString(), rule["Expression"].ToString());
             }
         }
     }

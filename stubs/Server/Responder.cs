@@ -89,7 +89,7 @@ namespace ServerStandIn
                 op = op.Substring(5);
                 MethodInfo end = m.DeclaringType.GetMethod("End" + op);
                 var done = new TaskCompletionSource<object>(args[args.Length - 1]);
-                done.SetResult(Answer(op, end == null ? typeof(void) : end.ReturnType, args.Take(args.Length - 2).ToArray()));
+                done.SetResult(Answer(op, end == null ? typeof(void) : end.ReturnType, args.Take(args.Length - 2).ToArray(), m.GetParameters()));
                 var callback = args[args.Length - 2] as AsyncCallback;
                 if (callback != null) callback(done.Task);
                 return done.Task;
@@ -98,26 +98,42 @@ namespace ServerStandIn
             {
                 op = op.Substring(0, op.Length - 5);
                 Type inner = result.IsGenericType ? result.GetGenericArguments()[0] : typeof(object);
-                return typeof(Task).GetMethod("FromResult").MakeGenericMethod(inner).Invoke(null, new[] { Answer(op, inner, args) });
+                return typeof(Task).GetMethod("FromResult").MakeGenericMethod(inner).Invoke(null, new[] { Answer(op, inner, args, m.GetParameters()) });
             }
-            return Answer(op, result, args);
+            return Answer(op, result, args, m.GetParameters());
         }
 
-        private static object Answer(string op, Type result, object[] args)
+        /// <summary>What an answer is made from: the operation, its arguments by name, the keys its write assigned.</summary>
+        private class Call
         {
-            var values = args.SelectMany(Unwrap).ToList();
+            public string Op;
+            public List<KeyValuePair<string, object>> Args = new List<KeyValuePair<string, object>>();
+            public DataSet Assigned;
+        }
+
+        private static object Answer(string op, Type result, object[] args, ParameterInfo[] ps)
+        {
+            var call = new Call { Op = op, Args = args.SelectMany((a, i) => Unwrap(a, ps[i].Name)).ToList() };
+            var values = call.Args.Select(a => a.Value).ToList();
             if (IsWrite(op))
-                foreach (DataSet ds in values.OfType<DataSet>()) Keep(Key(ds.GetType(), op), ds);
+            {
+                call.Assigned = new DataSet();
+                foreach (DataSet ds in values.OfType<DataSet>())
+                {
+                    AssignKeys(Key(ds.GetType(), op), ds, call.Assigned);
+                    Keep(Key(ds.GetType(), op), ds);
+                }
+            }
             if (op.EndsWith("Login", StringComparison.OrdinalIgnoreCase))
                 return SignIn(result, values.OfType<string>().ToList());
-            return Value(result, op);
+            return Value(result, call);
         }
 
-        /// <summary>The arguments themselves, or the body members of a message contract.</summary>
-        private static IEnumerable<object> Unwrap(object arg)
+        /// <summary>The argument itself, or the body members of a message contract, each by its name.</summary>
+        private static IEnumerable<KeyValuePair<string, object>> Unwrap(object arg, string name)
         {
-            if (arg == null || !Attribute.IsDefined(arg.GetType(), typeof(MessageContractAttribute))) return new[] { arg };
-            return Members(arg.GetType()).Select(f => f.GetValue(arg));
+            if (arg == null || !Attribute.IsDefined(arg.GetType(), typeof(MessageContractAttribute))) return new[] { new KeyValuePair<string, object>(name, arg) };
+            return Members(arg.GetType()).Select(f => new KeyValuePair<string, object>(f.Name, f.GetValue(arg)));
         }
 
         private static IEnumerable<FieldInfo> Members(Type messageContract)
@@ -138,7 +154,7 @@ namespace ServerStandIn
             if (result == typeof(string)) return accepted ? userId : "";
             if (result == typeof(bool)) return accepted;
             if (!accepted) return result.IsValueType ? Activator.CreateInstance(result) : null;
-            object signedIn = Value(result, "Login");
+            object signedIn = Value(result, new Call { Op = "Login" });
             foreach (FieldInfo f in result.GetFields())
                 f.SetValue(signedIn, Member(f.FieldType, f.Name, f.GetValue(signedIn)));
             foreach (PropertyInfo p in result.GetProperties().Where(p => p.CanWrite && p.GetIndexParameters().Length == 0))
@@ -155,34 +171,60 @@ namespace ServerStandIn
             return value;
         }
 
-        private static object Value(Type t, string op)
+        private static object Value(Type t, Call call)
         {
+            string op = call.Op;
             if (t == typeof(void)) return null;
             if (Attribute.IsDefined(t, typeof(MessageContractAttribute)))
             {
                 object message = Activator.CreateInstance(t);
-                foreach (FieldInfo f in Members(t)) f.SetValue(message, Value(f.FieldType, op));
+                foreach (FieldInfo f in Members(t)) f.SetValue(message, Value(f.FieldType, call));
                 return message;
             }
             if (typeof(DataSet).IsAssignableFrom(t))
             {
+                // a write answered with an untyped DataSet answers the keys it assigned
+                if (t == typeof(DataSet) && call.Assigned != null) return call.Assigned;
                 var ds = (DataSet)Activator.CreateInstance(t);
                 DataSet rows;
                 lock (kept) if (kept.TryGetValue(Key(t, op), out rows)) ds.Merge(rows);
+                if (t == typeof(DataSet) && ds.Tables.Count == 0) ds.Tables.Add(Key(t, op));
+                Restrict(ds, call);
                 return ds;
             }
             if (t == typeof(string)) return "";
             if (t == typeof(bool)) return IsWrite(op) || op.Contains("Delete");
             if (t == typeof(int) && IsWrite(op)) return 1;
+            if (t == typeof(DateTime)) return DateTime.Now;
             if (t.IsArray) return Array.CreateInstance(t.GetElementType(), 0);
             if (t.IsValueType) return Activator.CreateInstance(t);
             return t.GetConstructor(Type.EmptyTypes) != null ? Activator.CreateInstance(t) : null;
         }
 
-        /// <summary>Save/Insert/Update/Add/Edit operations, also within a name (agentEditPassword).</summary>
+        /// <summary>A read that names a company (CompanyId) answers the rows of that company only; no row answered carries
+        /// an edition (Version): the stand-in grants none.</summary>
+        private static void Restrict(DataSet ds, Call call)
+        {
+            object company = call.Args.Where(a => a.Key.Equals("CompanyId", StringComparison.OrdinalIgnoreCase)).Select(a => a.Value).FirstOrDefault();
+            foreach (DataTable table in ds.Tables)
+            {
+                if (company != null)
+                    foreach (DataRow row in table.Select().Where(r => !table.Columns.Contains("CompanyId")
+                        || !string.Equals(r["CompanyId"] + "", company + "", StringComparison.OrdinalIgnoreCase)).ToList())
+                        table.Rows.Remove(row);
+                if (table.Columns.Contains("Version"))
+                    foreach (DataRow row in table.Rows) row["Version"] = DBNull.Value;
+            }
+            ds.AcceptChanges();
+        }
+
+        /// <summary>Save/Insert/Update/Add/Edit operations, also within a name (agentEditPassword); ignoring case, a name or a
+        /// part of it after '_' that starts with one of them or with Set or Request (savePBaimQtyMemo, Plan_saveMonthlyProductionAim,
+        /// SetSys_Config, RequestCompanyUser).</summary>
         private static bool IsWrite(string op)
         {
-            return writes.Any(op.Contains) || op.StartsWith("Set");
+            return writes.Any(op.Contains)
+                || op.Split('_').Any(part => writes.Concat(new[] { "Set", "Request" }).Any(w => part.StartsWith(w, StringComparison.OrdinalIgnoreCase)));
         }
 
         /// <summary>A typed DataSet is kept by its type; an untyped one by the entity its operation names (SaveWage, SelectWageById: Wage).</summary>
@@ -196,12 +238,62 @@ namespace ServerStandIn
             return op;
         }
 
+        /// <summary>Gives each new row sent with a temporary (negative) key the next key of its table, in every table of the
+        /// DataSet that holds that key, and lists per table sent the keys given beside the temporary ones (local_ID). The key
+        /// is a table's primary key, else its first column.</summary>
+        private static void AssignKeys(string key, DataSet ds, DataSet assigned)
+        {
+            foreach (DataTable table in ds.Tables)
+            {
+                if (assigned.Tables.Contains(table.TableName)) continue;
+                DataColumn id = table.PrimaryKey.Length == 1 ? table.PrimaryKey[0] : table.Columns.Count > 0 ? table.Columns[0] : null;
+                DataTable given = assigned.Tables.Add(table.TableName);
+                if (id == null || !new[] { typeof(int), typeof(long), typeof(short) }.Contains(id.DataType)) continue;
+                given.Columns.Add("local_ID", id.DataType);
+                given.Columns.Add(id.ColumnName, id.DataType);
+                DataSet rows;
+                long next = 1;
+                lock (kept)
+                    if (kept.TryGetValue(key, out rows) && rows.Tables.Contains(table.TableName) && rows.Tables[table.TableName].Columns.Contains(id.ColumnName))
+                        foreach (DataRow row in rows.Tables[table.TableName].Rows) next = Math.Max(next, Convert.ToInt64(row[id.ColumnName] is DBNull ? 0 : row[id.ColumnName]) + 1);
+                foreach (DataRow row in table.Select("", "", DataViewRowState.CurrentRows))
+                    if (!(row[id] is DBNull)) next = Math.Max(next, Convert.ToInt64(row[id]) + 1);
+                foreach (DataRow row in table.Select("", "", DataViewRowState.Added))
+                {
+                    object temporary = row[id];
+                    if (temporary is DBNull || Convert.ToInt64(temporary) >= 0) continue;
+                    object assignedKey = Convert.ChangeType(next++, id.DataType);
+                    given.Rows.Add(temporary, assignedKey);
+                    foreach (DataTable other in ds.Tables.Cast<DataTable>().Where(o => o.Columns.Contains(id.ColumnName)))
+                        foreach (DataRow r in other.Select("", "", DataViewRowState.CurrentRows).Where(r => temporary.Equals(r[id.ColumnName])))
+                            r[id.ColumnName] = assignedKey;
+                }
+            }
+        }
+
         private static void Keep(string key, DataSet ds)
         {
             lock (kept)
             {
                 DataSet rows;
                 if (!kept.TryGetValue(key, out rows)) kept[key] = rows = (DataSet)Activator.CreateInstance(ds.GetType());
+                ds = ds.Copy();
+                // in a table with no primary key, a row sent changed or deleted stands for the kept row holding its original
+                // values, and a row sent unchanged is one kept already
+                foreach (DataTable table in ds.Tables.Cast<DataTable>().Where(t => t.PrimaryKey.Length == 0 && rows.Tables.Contains(t.TableName)))
+                {
+                    DataTable mine = rows.Tables[table.TableName];
+                    foreach (DataRow row in table.Select("", "", DataViewRowState.ModifiedCurrent | DataViewRowState.Deleted | DataViewRowState.Unchanged))
+                    {
+                        DataRowVersion was = row.RowState == DataRowState.Unchanged ? DataRowVersion.Current : DataRowVersion.Original;
+                        DataRow match = mine.Select().FirstOrDefault(r => table.Columns.Cast<DataColumn>()
+                            .All(c => !mine.Columns.Contains(c.ColumnName) || Equals(r[c.ColumnName], row[c, was])));
+                        if (match == null) continue;
+                        if (row.RowState == DataRowState.Deleted) { match.Delete(); row.AcceptChanges(); continue; }
+                        foreach (DataColumn c in table.Columns.Cast<DataColumn>().Where(c => mine.Columns.Contains(c.ColumnName))) match[c.ColumnName] = row[c];
+                        table.Rows.Remove(row);
+                    }
+                }
                 rows.Merge(ds);
                 rows.AcceptChanges();
             }

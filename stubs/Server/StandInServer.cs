@@ -1,8 +1,9 @@
 // Stand-in for the maker's WCF servers and sign-in service, which can't be had here. It hosts, on this machine, every
 // service contract that the programs' App.config files name, and answers each operation with the response its contract
 // declares: a DataSet result holds the rows kept for that DataSet type (rows arrive through Save/Insert/Update/Add
-// operations or from StandInData.xml), other results are plain values. It computes no report of its own, accepts only
-// the one user its settings name, and grants no licence or edition.
+// operations or from StandInData.xml; a read naming a company answers that company's rows), a write answered with an
+// untyped DataSet gives the keys it assigned to new rows, a date is this machine's time, other results are plain values.
+// It computes no report of its own, accepts only the one user its settings name, and grants no licence or edition.
 using System;
 using System.Collections.Generic;
 using System.Configuration;

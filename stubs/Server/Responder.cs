@@ -13,7 +13,7 @@ using System.Threading.Tasks;
 
 namespace ServerStandIn
 {
-    public static class Responder
+    public static partial class Responder
     {
         private static readonly List<MethodInfo> methods = new List<MethodInfo>();
         private static readonly Dictionary<string, DataSet> kept = new Dictionary<string, DataSet>();
@@ -126,6 +126,10 @@ namespace ServerStandIn
             }
             if (op.EndsWith("Login", StringComparison.OrdinalIgnoreCase))
                 return SignIn(result, values.OfType<string>().ToList());
+            // a password change for the user of the settings (agentEditPassword: the id, the new password) is the password
+            // its sign-in accepts from then on
+            if (IsWrite(op) && op.Contains("Password") && values.OfType<string>().FirstOrDefault() == userId)
+                password = values.OfType<string>().Last();
             return Value(result, call);
         }
 
@@ -141,7 +145,8 @@ namespace ServerStandIn
             return messageContract.GetFields().Where(f => Attribute.IsDefined(f, typeof(MessageBodyMemberAttribute)));
         }
 
-        /// <summary>Accepts the one user of the settings: its id for a string answer, true for a bool; refuses any other.</summary>
+        /// <summary>Accepts the one user of the settings (with its changed password): its id for a string answer, true for a bool;
+        /// refuses any other.</summary>
         private static object SignIn(Type result, List<string> strings)
         {
             bool accepted = user != null && strings.Count >= 2 && strings[0] == user && strings[1] == password;
@@ -179,6 +184,7 @@ namespace ServerStandIn
             {
                 object message = Activator.CreateInstance(t);
                 foreach (FieldInfo f in Members(t)) f.SetValue(message, Value(f.FieldType, call));
+                Update(message, call);
                 return message;
             }
             if (typeof(DataSet).IsAssignableFrom(t))

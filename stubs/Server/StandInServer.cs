@@ -3,7 +3,8 @@
 // declares: a DataSet result holds the rows kept for that DataSet type (rows arrive through Save/Insert/Update/Add
 // operations or from StandInData.xml; a read naming a company answers that company's rows), a write answered with an
 // untyped DataSet gives the keys it assigned to new rows, a date is this machine's time, other results are plain values.
-// It computes no report of its own, accepts only the one user its settings name, and grants no licence or edition.
+// It computes no report of its own, accepts only the one user its settings name (a password change sets its password),
+// and grants no licence or edition; what an update server holds is UpdateServer.cs.
 using System;
 using System.Collections.Generic;
 using System.Configuration;

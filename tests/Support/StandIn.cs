@@ -40,7 +40,7 @@ namespace Tests.Support
             if (named == null) return;
             var cache = (IList)wcf.GetType("System.ServiceModel.Configuration.ConfigUtil")
                 .GetField("cached_named_config_types", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            foreach (Type contract in new[] { typeof(extension.CallbrivaTraService), typeof(CalreBex.CommonControls.LoginSvc.ILoginService), typeof(global::HR.DataLayer), typeof(agent.Callmain_UpDownLoad) }
+            foreach (Type contract in new[] { typeof(extension.CallbrivaTraService), typeof(CalreBex.CommonControls.LoginSvc.ILoginService), typeof(global::HR.DataLayer), typeof(agent.Callmain_UpDownLoad), typeof(UpdataWpf.UpdataService.IUpdataService) }
                 .SelectMany(t => Types(t.Assembly)).Where(t => t.IsInterface))
             {
                 var attr = (ServiceContractAttribute)Attribute.GetCustomAttribute(contract, typeof(ServiceContractAttribute));

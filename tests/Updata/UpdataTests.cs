@@ -1,7 +1,11 @@
+using System;
 using System.IO;
+using System.Linq;
 using System.Text;
 using Brilenor.TRM.CommonControls;
 using Brilenor.Tools.Update.UpdataWpf;
+using ICSharpCode.SharpZipLib.Zip;
+using UpdataWpf.UpdataService;
 using Xunit;
 
 namespace Tests.Updata
@@ -62,6 +66,39 @@ namespace Tests.Updata
             Assert.False(limit.MoneyQtyInput("x", "1"));
             Assert.False(limit.MoneyQtyInput("5", ".5"));
             Assert.False(limit.MoneyQtyInput("1", "1.1111"));
+        }
+    }
+
+    // NotifyIconUpdata's update step through QuoteService, the part of it that runs without WPF: the published list, each
+    // file's entry, the list's MD5 against the server's, the file downloaded and unzipped as UnZipFile reads it.
+    public class UpdateStepTests : IClassFixture<Tests.Support.StandIn>
+    {
+        [Fact]
+        public void PublishedFileIsDownloadedUnzippedAndItsListMatchesTheServersMd5()
+        {
+            QuoteService server = QuoteService.CreateInstance();
+            LastUpdataFile.dtLastUpDataRow published = server.GetUpdataMustFileByIDDataSet("", "ERP", Guid.Empty).dtLastUpData.Single(r => r.FileNames == "start.cmd");
+            UpdataNewFileByNameDataSet_dl.NewFileTableRow entry = server.GetUpdataNewFileByNameDataSet_dl(published.FileNames, published.Verify).NewFileTable.Single();
+            string list = entry.FileNames + "\t" + entry.Verify + "\t" + published.Path + "\n";
+            Assert.Equal(HashHelper.ComputeMD5FromString(list), server.GetMd5("", "ERP", Guid.Empty));
+
+            bool big;
+            Guid id;
+            byte[] zip = server.GetNewFileData(published.FileNames, published.Verify, out big, out id).NewFileDataTable.Single().FileContent;
+            Assert.False(big);
+            Assert.Equal(zip, server.getFileByte(published.FileNames, published.Verify, 0));
+            Assert.Empty(server.getFileByte(published.FileNames, published.Verify, 1));
+            string file = Path.GetTempFileName();
+            try
+            {
+                using (ZipInputStream s = new ZipInputStream(new MemoryStream(zip)))
+                {
+                    Assert.Equal("start.cmd", s.GetNextEntry().Name);
+                    using (FileStream w = File.Create(file)) s.CopyTo(w);
+                }
+                Assert.Equal(published.Verify, HashHelper.ComputeMD5(file));
+            }
+            finally { File.Delete(file); }
         }
     }
 }

@@ -1,0 +1,3 @@
+@echo off
+echo %~nx0 started from %~dp0
+pause

@@ -49,8 +49,10 @@ namespace agent
                 if (!row.IscompanyAddressNull())  {  _newRow.companyAddress =  row.companyAddress;  }
                 if (!row.IscompanyCodeNull())     {  _newRow.companyCode =     row.companyCode;     }
                 if (!row.IscompanyNameNull())     {  _newRow.companyName =     row.companyName;     }
+                if (!row.IscreatedByNull())       {  _newRow.createdBy =       row.createdBy;       }
                 if (!row.IsmemoNull())            {  _newRow.memo =            row.memo;            }
                 if (!row.IsmobilePhoneNull())     {  _newRow.mobilePhone =     row.mobilePhone;     }
+                if (!row.IsphoneChargeNull())     {  _newRow.phoneCharge =     (decimal)row.phoneCharge; }
                 if (!row.IspostNoNull())          {  _newRow.postNo =          row.postNo;          }
                 if (!row.IsshortNameNull())       {  _newRow.shortName =       row.shortName;       }
                 if (!row.IstelPhoneNull())        {  _newRow.telPhone =        row.telPhone;        }

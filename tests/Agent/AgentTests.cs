@@ -3,46 +3,68 @@ using System.Linq;
 using System.Xml.Linq;
 using agent;
 using agent.UpDownLoadDataAccessSrv;
-using extension;
+using Brilenor.Tools.Update.UpdataWpf;
+using UpdataWpf.UpdataService;
 using Xunit;
 
 namespace Tests.Agent
 {
     public class AgentTests : IClassFixture<Tests.Support.StandIn>
     {
-        private readonly CallbrivaTraService brivaTra = CallbrivaTraService.CreateInstance();
-
-        [Fact]
-        public void SignInGivesTheAgentIdThatMainWindowTakes()
+        // As winCompanyRegister's 确定 and agent's MainWindow do it: the names checked, a new code, the company requested,
+        // then saved for the agent.
+        private static string Register(string shortName, Guid agentId)
         {
-            Guid id;
-            Assert.True(Guid.TryParse(brivaTra.agentLogin("admin", "admin"), out id));
+            QuoteService registration = QuoteService.CreateInstance();
+            Assert.False(registration.isHaveSameNameCompany(shortName, shortName + "有限公司"));
+            string code = registration.GetNewCompanyCode();
+            var request = new CompanyRegisterDataSet();
+            request.company.AddcompanyRow(-1, shortName + "有限公司", shortName, code, 0, "路1号", "100000", "010-1234", "13800138000", "", DateTime.Now, true, "pw", agentId.ToString(), 0);
+            Assert.True(registration.RequestCompanyUser(request) > 0);
+
+            var company = new CompanyByIdDataSet();
+            CompanyByIdDataSet.CompanyRow row = company.Company.NewCompanyRow();
+            row.companyCode = code;
+            row.companyName = request.company[0].companyName;
+            row.shortName = shortName;
+            row.createdBy = request.company[0].createdBy;
+            row.isUsing = true;
+            row.isHaveterminal = false;
+            company.Company.AddCompanyRow(row);
+            Assert.NotNull(Callmain_UpDownLoad.CreateInstance().SaveCompanyByIdDataSet(company));
+            return code;
         }
 
         [Fact]
-        public void WrongPasswordGivesNoId()
+        public void AgentRegistersTwoCompaniesAndReadsThemBack()
         {
-            Assert.Equal("", brivaTra.agentLogin("admin", "wrong"));
+            Guid agentId = Guid.NewGuid();
+            string first = Register("甲服装", agentId), second = Register("乙服装", agentId);
+
+            Assert.NotEqual(first, second);
+            Assert.True(QuoteService.CreateInstance().isHaveSameNameCompany("甲服装", ""));
+            CompanyByIdDataSet read = Callmain_UpDownLoad.CreateInstance().MyWs.SelectCompanyByIdDataSet(second);
+            Assert.Equal(new[] { "甲服装", "乙服装" }, new[] { first, second }.Select(code => read.Company.Single(r => r.companyCode == code).shortName));
+            Assert.All(read.Company.Where(r => r.companyCode == first || r.companyCode == second), r => Assert.Equal(agentId.ToString(), r.createdBy));
         }
 
+        // winEditPassword re-checks the old password with agentLogin, then sets the new one for the signed-in agent
         [Fact]
-        public void PasswordChangeIsAnswered()
+        public void ChangedPasswordIsTheOneTheSignInChecks()
         {
-            Assert.True(brivaTra.agentEditPassword(Guid.NewGuid(), "new"));
-        }
-
-        [Fact]
-        public void SavedCompanyIsReadBackByItsCode()
-        {
-            var ds = new CompanyByIdDataSet();
-            ds.Company.AddCompanyRow("路1号", "C0001", "某服装有限公司", "", "13800138000", "100000", "某服装", "010-1234", true, false);
-            Callmain_UpDownLoad layer = Callmain_UpDownLoad.CreateInstance();
-
-            Assert.NotNull(layer.SaveCompanyByIdDataSet(ds));
-
-            CompanyByIdDataSet.CompanyRow row = layer.MyWs.SelectCompanyByIdDataSet("C0001").Company[0];
-            Assert.Equal("某服装", row.shortName);
-            Assert.True(row.isUsing);
+            extension.CallbrivaTraService main = extension.CallbrivaTraService.CreateInstance();
+            Guid id = Guid.Parse(main.agentLogin("admin", "admin"));
+            try
+            {
+                Assert.True(main.agentEditPassword(id, "n3w"));
+                Assert.Equal("", main.agentLogin("admin", "admin"));
+                Assert.Equal(id.ToString(), main.agentLogin("admin", "n3w"));
+            }
+            finally
+            {
+                main.agentEditPassword(id, "admin");
+            }
+            Assert.Equal(id.ToString(), main.agentLogin("admin", "admin"));
         }
 
         [Fact]

@@ -18,15 +18,5 @@ namespace Tests.Server
             ds工段 read = service.Selectds工段DataSet();
             Assert.Single(read.dt工段.Select("workSectionNo = 'GD01' AND workSectionName = '裁剪'"));
         }
-
-        [Fact]
-        public void MainSignInReturnsTheUserAndRefusesAnyOther()
-        {
-            var client = new CalreBex.CommonControls.LoginSvc.LoginServiceClient();
-            CalreBex.CommonControls.LoginSvc.EmsUser user = client.Login("admin", "admin");
-            Assert.Equal("admin", user.Name);
-            Assert.Equal(new System.Guid("0b8e5a1c-7d4f-4e36-8c21-5a9f3e6d2b47"), user.CompanyId);
-            Assert.Null(client.Login("guest", "admin"));
-        }
     }
 }

@@ -20,6 +20,7 @@ namespace Brilenor.Tools.Update.UpdataWpf
         public string CompanyCode = "";
         string strProgramCode = "";
         Guid TerminalId_FK = default(Guid);
+        string createdBy = null;
 
         TextInputLimit limit = new TextInputLimit();
 
@@ -34,8 +35,8 @@ namespace Brilenor.Tools.Update.UpdataWpf
             this.TerminalId_FK=TerminalId_FK;
         }
 
-        // agent (001): the company is registered under no program and no terminal.
-        public winCompanyRegister(Guid agentId) : this("") { }
+        // agent (001): the company is registered under no program and no terminal, created by the agent.
+        public winCompanyRegister(Guid agentId) : this("") { createdBy = agentId.ToString(); }
 
         private void btnSave_Click(object sender, RoutedEventArgs e)
         {
@@ -107,10 +108,11 @@ namespace Brilenor.Tools.Update.UpdataWpf
                     // below indexes row 0.
                     CompanyRegister.Clear();
                     CompanyRegister.company.AddcompanyRow(-1, txtCompanyfullName.Text.Trim(), txtCompanyShortName.Text.Trim(),
-                    CompanyCode, 0, txtAddress.Text.Trim(), txtPostalcode.Text.Trim(), txtFixedPhone.Text.Trim(), txtMobilePhone.Text.Trim(), txtCompanyMemo.Text.Trim(), System.DateTime.Now, true,txtPassword.Password.Trim());
-                    // A new company has no parent; the typed row otherwise holds the default
-                    // passed in.
+                    CompanyCode, 0, txtAddress.Text.Trim(), txtPostalcode.Text.Trim(), txtFixedPhone.Text.Trim(), txtMobilePhone.Text.Trim(), txtCompanyMemo.Text.Trim(), System.DateTime.Now, true,txtPassword.Password.Trim(), createdBy, 0);
+                    // A new company has no parent and no phone charge; the typed row otherwise
+                    // holds the default passed in.
                     CompanyRegister.company[0].SetparentCompanyIDNull();
+                    CompanyRegister.company[0].SetphoneChargeNull();
                     int nReturn = m_DataLayer.RequestCompanyUser(CompanyRegister);
                     if (nReturn > 0)
                     {

@@ -4,10 +4,10 @@ using System.IO;
 using System.Reflection;
 using Xunit;
 
-namespace Tests.StandIns
+namespace Tests.ExcelImport
 {
     // 004 ExcelImport's job: excelOperate (005's extension/excelOperate.cs, built into ExcelImport) reads a sheet into a table.
-    public class StandInsTests
+    public class ExcelImportTests
     {
         private static string Temp(string name)
         {

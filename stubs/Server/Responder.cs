@@ -28,7 +28,8 @@ namespace ServerStandIn
             userId = get("UserId");
             companyId = get("CompanyId");
             string data = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "StandInData.xml");
-            if (!File.Exists(data)) return;
+            // the file seeds the rows the stand-in holds from its first start; a later start in the same process keeps them
+            if (!File.Exists(data) || kept.Count > 0) return;
             var all = new DataSet();
             all.ReadXml(data, XmlReadMode.ReadSchema);
             foreach (DataTable table in all.Tables)
@@ -193,7 +194,17 @@ namespace ServerStandIn
                 if (t == typeof(DataSet) && call.Assigned != null) return call.Assigned;
                 var ds = (DataSet)Activator.CreateInstance(t);
                 DataSet rows;
-                lock (kept) if (kept.TryGetValue(Key(t, op), out rows)) ds.Merge(rows);
+                string[] by = By(op);
+                lock (kept)
+                {
+                    if (kept.TryGetValue(Key(t, op), out rows)) ds.Merge(rows);
+                    // an untyped read of an entity by a column (GetBagByCutOutBillId) also answers the rows of that entity's
+                    // table kept under any other key (the bags a typed DataSet saved)
+                    if (t == typeof(DataSet) && by != null)
+                        foreach (var other in kept.Where(k => k.Key != Key(t, op)))
+                            foreach (DataTable table in other.Value.Tables.Cast<DataTable>().Where(x => x.TableName.Equals(by[0], StringComparison.OrdinalIgnoreCase)))
+                                ds.Merge(table);
+                }
                 if (t == typeof(DataSet) && ds.Tables.Count == 0) ds.Tables.Add(Key(t, op));
                 Restrict(ds, call);
                 return ds;
@@ -201,19 +212,25 @@ namespace ServerStandIn
             if (t == typeof(string)) return "";
             if (t == typeof(bool)) return IsWrite(op) || op.Contains("Delete");
             if (t == typeof(int) && IsWrite(op)) return 1;
+            if (t == typeof(int) && op.StartsWith("GetMax") && call.Args.Count == 1) return Max(op.Substring(6), call.Args[0]);
             if (t == typeof(DateTime)) return DateTime.Now;
             if (t.IsArray) return Array.CreateInstance(t.GetElementType(), 0);
             if (t.IsValueType) return Activator.CreateInstance(t);
             return t.GetConstructor(Type.EmptyTypes) != null ? Activator.CreateInstance(t) : null;
         }
 
-        /// <summary>A read that names a company (CompanyId) answers the rows of that company only; no row answered carries
-        /// an edition (Version): the stand-in grants none.</summary>
+        /// <summary>A read that names a company (CompanyId) answers the rows of that company only; a read of one table by a
+        /// column (GetBagByCutOutBillId(CutBillId)) the rows whose column holds its first argument; no row answered carries an
+        /// edition (Version): the stand-in grants none.</summary>
         private static void Restrict(DataSet ds, Call call)
         {
             object company = call.Args.Where(a => a.Key.Equals("CompanyId", StringComparison.OrdinalIgnoreCase)).Select(a => a.Value).FirstOrDefault();
+            string[] by = IsWrite(call.Op) || call.Args.Count == 0 || ds.Tables.Count != 1 ? null : By(call.Op);
             foreach (DataTable table in ds.Tables)
             {
+                if (by != null && table.Columns.Contains(by[1]))
+                    foreach (DataRow row in table.Select().Where(r => r[by[1]] + "" != call.Args[0].Value + "").ToList())
+                        table.Rows.Remove(row);
                 if (company != null)
                     foreach (DataRow row in table.Select().Where(r => !table.Columns.Contains("CompanyId")
                         || !string.Equals(r["CompanyId"] + "", company + "", StringComparison.OrdinalIgnoreCase)).ToList())
@@ -222,6 +239,26 @@ namespace ServerStandIn
                     foreach (DataRow row in table.Rows) row["Version"] = DBNull.Value;
             }
             ds.AcceptChanges();
+        }
+
+        /// <summary>The entity and the column a read names (GetBagByCutOutBillId: Bag, CutOutBillId), or null.</summary>
+        private static string[] By(string op)
+        {
+            string name = op.StartsWith("Get") ? op.Substring(3) : op.StartsWith("Select") ? op.Substring(6) : "";
+            int by = name.IndexOf("By", StringComparison.Ordinal);
+            return by <= 0 ? null : new[] { name.Substring(0, by), name.Substring(by + 2) };
+        }
+
+        /// <summary>A read of a largest number (GetMaxBagNo(productBillID)): the largest of that column among the kept rows
+        /// whose column named as the argument holds its value, 0 when none.</summary>
+        private static int Max(string column, KeyValuePair<string, object> arg)
+        {
+            int max = 0, n;
+            lock (kept)
+                foreach (DataTable table in kept.Values.SelectMany(k => k.Tables.Cast<DataTable>()).Where(x => x.Columns.Contains(column) && x.Columns.Contains(arg.Key)))
+                    foreach (DataRow row in table.Rows)
+                        if (row[arg.Key] + "" == arg.Value + "" && int.TryParse(row[column] + "", out n)) max = Math.Max(max, n);
+            return max;
         }
 
         /// <summary>Save/Insert/Update/Add/Edit operations, also within a name (agentEditPassword); ignoring case, a name or a

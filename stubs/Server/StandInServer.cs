@@ -1,8 +1,10 @@
 // Stand-in for the maker's WCF servers and sign-in service, which can't be had here. It hosts, on this machine, every
 // service contract that the programs' App.config files name, and answers each operation with the response its contract
 // declares: a DataSet result holds the rows kept for that DataSet type (rows arrive through Save/Insert/Update/Add
-// operations or from StandInData.xml; a read naming a company answers that company's rows), a write answered with an
-// untyped DataSet gives the keys it assigned to new rows, a date is this machine's time, other results are plain values.
+// operations or from StandInData.xml; a read naming a company answers that company's rows, a read of one table by a
+// column the rows holding the value asked, and an untyped one also that table's rows kept with other DataSets), a write
+// answered with an untyped DataSet gives the keys it assigned to new rows, a largest number (GetMaxBagNo) is the largest
+// kept, a date is this machine's time, other results are plain values.
 // It computes no report of its own, accepts only the one user its settings name (a password change sets its password),
 // and grants no licence or edition; what an update server holds is UpdateServer.cs.
 using System;

@@ -85,12 +85,41 @@ namespace Tests.Server
             Assert.Single(service.SelectdsCompanyByCondition("", "C15").dtCompany.Select("companyCode = 'C15'"));
         }
 
-        // mergeBag lists the bags of the cut-out bill (the stand-in's data file holds one) by bagID and bagNo
+        // MainForm's 床次 pick lists the chosen order's cut-out records (the data file seeds order 7's records 10 and 11, and
+        // bag 1 of record 10); mergeBag lists the bags of the record picked
         [Fact]
-        public void MergeBagListsTheBagsOfTheCutOutBill()
+        public void MergeBagListsTheBagsOfThePickedCutOutRecord()
         {
-            DataTable bags = service.GetBagByCutOutBillId(10, false).Tables[0];
-            Assert.Equal(new object[] { "B001" }, bags.Select("bagID = 1").Select(r => r["bagNo"]).Distinct());
+            var cut = BagDataAcess_DataLayer.CreateInstance().GetCutOutRecordByProductBillID(7, -1).cutOutBill.Single(r => r.cutOutBillID == 10);
+            DataTable bags = service.GetBagByCutOutBillId(cut.cutOutBillID, false).Tables[0];
+            Assert.Equal(new object[] { "1" }, bags.Select().Select(r => r["bagNo"]));
+        }
+
+        // CompensationBag saves, with a process the bag skips, a new bag under the picked record's ids and the order's next
+        // bag number (MainForm: GetMaxBagNo + 1); mergeBag lists it among that record's compensation bags
+        [Fact]
+        public void CompensationBagIsSavedUnderThePickedCutOutRecord()
+        {
+            var bags = BagDataAcess_DataLayer.CreateInstance();
+            var cut = bags.GetCutOutRecordByProductBillID(7, -1).cutOutBill.Single(r => r.cutOutBillID == 11);
+            var byId = new CutOutRecordDataSetByID();
+            var bag = byId.bag.NewbagRow();
+            bag.bagNo = bags.GetMaxBagNo(7) + 1 + "";
+            bag.cutOutBillID = cut.cutOutBillID;
+            bag.productBillID = 7;
+            bag.MakeBOMID = cut.makeBOMID;
+            byId.bag.AddbagRow(bag);
+            var ds = new dsDontmakeProcess();
+            var skip = ds.dtDontMakeProcess.NewdtDontMakeProcessRow();
+            skip.ProcessId_FK = 4;
+            skip.BagInfoId_FK = bag.bagID;
+            skip.Id = Guid.NewGuid();
+            ds.dtDontMakeProcess.AdddtDontMakeProcessRow(skip);
+            bag.Qty = 5;
+            service.saveDsDontmakeProcess(ds, byId);
+
+            DataRow saved = Assert.Single(service.GetBagByCutOutBillId(cut.cutOutBillID, true).Tables[0].Select());
+            Assert.Equal(new object[] { "2", 3, 5 }, new[] { saved["bagNo"], saved["MakeBOMID"], saved["Qty"] });
         }
 
         [Fact]

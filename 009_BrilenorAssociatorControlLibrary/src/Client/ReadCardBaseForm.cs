@@ -38,7 +38,7 @@ namespace Brilenor.Associator.Client
 
         private void port_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
-            string cardNo = port.ReadExisting().Trim();
+            string cardNo = port.ReadLine().Trim();
             if (cardNo != "") Dispatcher.BeginInvoke(new Action(() => OnReceivedData(cardNo)));
         }
 

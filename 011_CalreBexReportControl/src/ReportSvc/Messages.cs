@@ -1446,16 +1446,6 @@ namespace CalreBex.ReportControl.ReportSvc
     {
         [MessageBodyMember(Namespace = "http://tempuri.org/", Order = 0)] [XmlElement(IsNullable = true)] public ProcessResort getProcessResortResult;
     }
-    [MessageContract(WrapperName = "getProductBillList", WrapperNamespace = "http://tempuri.org/", IsWrapped = true)]
-    public partial class getProductBillListRequest
-    {
-        [MessageBodyMember(Namespace = "http://tempuri.org/", Order = 0)] public int billState;
-    }
-    [MessageContract(WrapperName = "getProductBillListResponse", WrapperNamespace = "http://tempuri.org/", IsWrapped = true)]
-    public partial class getProductBillListResponse
-    {
-        [MessageBodyMember(Namespace = "http://tempuri.org/", Order = 0)] [XmlElement(IsNullable = true)] public ProductBillList getProductBillListResult;
-    }
     [MessageContract(WrapperName = "getProductBillSchedulePie", WrapperNamespace = "http://tempuri.org/", IsWrapped = true)]
     public partial class getProductBillSchedulePieRequest
     {

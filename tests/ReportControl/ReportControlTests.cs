@@ -16,7 +16,8 @@ using ZGControlTest;
 
 namespace Tests.ReportControl
 {
-    // Hosts this process's ReportSvc.IReportsService endpoint in the server stand-in, holding the rows the controls read.
+    // Hosts this process's ReportSvc.IReportsService endpoint in the server stand-in; the rows the controls read are those of
+    // its data file (StandInData.xml).
     public class ReportServer : IDisposable
     {
         private readonly StandInServer server;
@@ -32,52 +33,6 @@ namespace Tests.ReportControl
             new XDocument(new XElement("configuration", new XElement("client", endpoints))).Save(file);
             server = StandInServer.Start(file);
             File.Delete(file);
-
-            DataSet work = new DataSet();
-            Table(work, "dtNormalWorkPhase", "sequence:Int32 beginPoint:DateTime endPoint:DateTime",
-                new object[] { 1, T("1900-01-01 08:00"), T("1900-01-01 12:00") }, new object[] { 2, T("1900-01-01 13:00"), T("1900-01-01 17:00") });
-            Table(work, "dtNonWorkingDateList", "date:DateTime memo:String", new object[] { T("2024-01-10"), "off" });
-            Table(work, "dtOT", "beginPoint:DateTime endPoint:DateTime memo:String");
-            Keep("getWorkingDateDataSet", work);
-
-            DataSet done = new DataSet();
-            Table(done, "dtQuantityGroupByProcess", "processID:Int32 sequenceNo:Int32 processesName:String capacity:Int32 quantity_groupByProcess:Int32",
-                Enumerable.Range(1, 7).Select(i => new object[] { i, i, "P" + i, 100, i * 10 }).ToArray());
-            Table(done, "dtQuantityGroupByWorkGroup", "workGroupID:Int32 workGroupName:String quantity_groupByWorkGroup:Int32");
-            Table(done, "dtProductBillInfo", "lotNo:String");
-            Table(done, "dtProcessConsumed", "processID:Int32 sequenceNo:Int32 processesName:String avrgSecond:Int32");
-            Keep("report_getProductBillAcomplishedData", done);
-
-            Keep(new ProductionSchedule(), "Detail", new object[] { 1, "E2", "Li", "cut", 20, 1.5m }, new object[] { 2, "E1", "Wang", "sew", 30, 2m });
-            Keep(new PBscheduleDS(), "Detail", new object[] { "cut", 1, 1, 100, 90, 40, "" }, new object[] { "sew", 2, 2, 100, 90, 30, "" });
-            Keep(new ReworkRate(), "reworkRate", new object[] { "L1", "S1", 100, 5, 0.05m });
-            Keep(new ProductBillList(), "List", new object[] { 7, "L7", "S1", "red" });
-            ProcessResort resort = new ProcessResort();
-            resort.ProcessSpeed.Rows.Add(1, "cut", 1, 9);
-            Keep(resort, "ResortQty", new object[] { 2, "sew", 2, 5 }, new object[] { 1, "cut", 1, 8 });
-        }
-
-        private static DateTime T(string s)
-        {
-            return DateTime.Parse(s);
-        }
-
-        private static void Table(DataSet ds, string name, string columns, params object[][] rows)
-        {
-            DataTable t = ds.Tables.Add(name);
-            foreach (string c in columns.Split(' ')) t.Columns.Add(c.Split(':')[0], Type.GetType("System." + c.Split(':')[1]));
-            foreach (object[] r in rows) t.Rows.Add(r);
-        }
-
-        private static void Keep(DataSet typed, string table, params object[][] rows)
-        {
-            foreach (object[] r in rows) typed.Tables[table].Rows.Add(r);
-            Keep(typed.GetType().FullName, typed);
-        }
-
-        private static void Keep(string key, DataSet ds)
-        {
-            typeof(Responder).GetMethod("Keep", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { key, ds });
         }
 
         public void Dispose()
@@ -112,6 +67,20 @@ namespace Tests.ReportControl
             form.Show();
             Application.DoEvents();
             return form;
+        }
+
+        // Runs action, answering OK to each message box it shows.
+        public static void Answering(Action action)
+        {
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray()) f.DialogResult = DialogResult.OK;
+                };
+                timer.Start();
+                action();
+            }
         }
 
         public static T Find<T>(Control owner, string name) where T : Control
@@ -312,7 +281,7 @@ namespace Tests.ReportControl
             CtlReworkRate control = new CtlReworkRate();
             using (Ui.Host(control))
             {
-                Assert.Equal("L1,S1,100,5,0.05", Ui.Rows(control, "ReworkRate_ReworkRate"));
+                Assert.Equal("L1,S1,100,5,0.05;L2,S2,200,4,0.02", Ui.Rows(control, "ReworkRate_ReworkRate"));
             }
         }
 
@@ -327,6 +296,76 @@ namespace Tests.ReportControl
 
                 Assert.Equal("cut,sew", Ui.Labels(Ui.Field<ReportUseBar>(control, "reportUseBar1")));
                 Assert.Equal("cut", Ui.Labels(Ui.Field<ReportUseBar>(control, "reportUseBar2")));
+            }
+        }
+
+        [Fact]
+        public void SetAimForm_saves_the_aim_typed_in_its_grid()
+        {
+            ReportDataLayer data = ReportDataLayer.CreateInstance();
+            PBscheduleDS set = data.getPBscheduleDS(DateTime.Today, "", -1, -1);
+            SetAimForm form = new SetAimForm(set);
+            form.Show();
+            Application.DoEvents();
+            DataGridView grid = form.Controls.OfType<DataGridView>().Single();
+            grid.CurrentCell = grid.Rows[1].Cells["aimQty"];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = "95";
+            Ui.Answering(() => form.Controls.OfType<Button>().Single().PerformClick());
+            try
+            {
+                Assert.Equal("90,95", string.Join(",", data.getPBscheduleDS(DateTime.Today, "", -1, -1).Detail.Select(r => r.aimQty)));
+            }
+            finally
+            {
+                // the bill schedule's rows as the data file has them, for the other tests
+                form.Dispose();
+                set.Detail[1].aimQty = 90;
+                data.savePBaimQtyMemo(set);
+            }
+        }
+    }
+
+    [Collection("ReportControl")]
+    public class PickerTests : WithoutFormsContext
+    {
+        [Fact]
+        public void UCGroupPicker_a_line_picks_its_first_group_and_a_group_gives_its_id_name_and_line()
+        {
+            UCGroupPicker picker = new UCGroupPicker();
+            string notified = null;
+            picker.selectedIndexChanged += delegate { notified = picker.GroupID + " " + picker.GroupName; };
+            using (Ui.Host(picker))
+            {
+                System.Windows.Forms.ComboBox line = Ui.Find<System.Windows.Forms.ComboBox>(picker, "comLine");
+                System.Windows.Forms.ComboBox group = Ui.Find<System.Windows.Forms.ComboBox>(picker, "comGroup");
+                Assert.Equal(-1, picker.GroupID);
+
+                line.SelectedValue = 2;
+                Assert.Equal("11 G3", notified);
+
+                group.SelectedValue = 10;
+                Assert.Equal("10 G1", notified);
+                Assert.Equal(1, line.SelectedValue);
+            }
+        }
+
+        [Fact]
+        public void UcPbPicker_lists_the_bills_of_the_picked_style_and_gives_the_picked_bill()
+        {
+            UcPbPicker picker = new UcPbPicker();
+            using (Ui.Host(picker))
+            {
+                System.Windows.Forms.ComboBox style = Ui.Find<System.Windows.Forms.ComboBox>(picker, "cbbStyle");
+                System.Windows.Forms.ComboBox bill = Ui.Find<System.Windows.Forms.ComboBox>(picker, "cbbProductBill");
+                Assert.Equal("S1,S2", string.Join(",", style.Items.Cast<DataRowView>().Select(r => r["styleName"])));
+
+                style.SelectedIndex = 1;
+                Assert.Equal("L2,L3", string.Join(",", bill.Items.Cast<DataRowView>().Select(r => r["lotNo"])));
+                Assert.Equal(-1, picker.ProductBillId);
+
+                bill.SelectedIndex = 0;
+                Assert.Equal("2 L2 S2", picker.ProductBillId + " " + picker.LotNo + " " + picker.StyleName);
             }
         }
     }

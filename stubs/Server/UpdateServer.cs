@@ -7,8 +7,8 @@ using System.Data;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
-using System.Security.Cryptography;
 using System.Text;
+using Brilenor.TRM.CommonControls;
 
 namespace ServerStandIn
 {
@@ -30,7 +30,7 @@ namespace ServerStandIn
             {
                 case "GetInstallLoadProgramByCodeDataSet":
                     file = Path.Combine(Updata, arg("Code") + ".ico");
-                    if (arg("Code") != "" && File.Exists(file)) table("GetInstallLoadProgramByCodeDataSetResult").Rows.Add(new object[] { Md5(File.ReadAllBytes(file)), File.ReadAllBytes(file) });
+                    if (arg("Code") != "" && File.Exists(file)) table("GetInstallLoadProgramByCodeDataSetResult").Rows.Add(new object[] { HashHelper.ComputeMD5(file), File.ReadAllBytes(file) });
                     break;
                 case "GetUpdataMustFileByIDDataSet":
                     foreach (string[] f in Published(arg("programCode"))) table("GetUpdataMustFileByIDDataSetResult").Rows.Add(f[0], f[1], f[2]);
@@ -84,14 +84,14 @@ namespace ServerStandIn
             string root = Path.Combine(Updata, program);
             if (program == "" || !Directory.Exists(root)) return new string[0][];
             return Directory.GetFiles(root, "*", SearchOption.AllDirectories)
-                .Select(f => new[] { Path.GetFileName(f), Md5(File.ReadAllBytes(f)), Path.GetDirectoryName(f).Substring(root.Length).Replace('/', '\\') }).ToArray();
+                .Select(f => new[] { Path.GetFileName(f), HashHelper.ComputeMD5(f), Path.GetDirectoryName(f).Substring(root.Length).Replace('/', '\\') }).ToArray();
         }
 
         /// <summary>The published file of that name and MD5.</summary>
         private static string Find(string name, string md5)
         {
             if (name == "" || !Directory.Exists(Updata)) return null;
-            return Directory.GetFiles(Updata, name, SearchOption.AllDirectories).FirstOrDefault(f => Md5(File.ReadAllBytes(f)) == md5);
+            return Directory.GetFiles(Updata, name, SearchOption.AllDirectories).FirstOrDefault(f => HashHelper.ComputeMD5(f) == md5);
         }
 
         /// <summary>The file as the only entry of a zip, under its own name.</summary>
@@ -101,7 +101,8 @@ namespace ServerStandIn
             {
                 using (ZipArchive archive = new ZipArchive(zip, ZipArchiveMode.Create, true))
                 using (Stream entry = archive.CreateEntry(Path.GetFileName(file)).Open())
-                    entry.Write(File.ReadAllBytes(file), 0, (int)new FileInfo(file).Length);
+                using (Stream content = File.OpenRead(file))
+                    content.CopyTo(entry);
                 return zip.ToArray();
             }
         }
@@ -118,13 +119,7 @@ namespace ServerStandIn
             StringBuilder all = new StringBuilder();
             foreach (DataRowView f in new DataView(list) { Sort = "FileDir,FileNames ASC " })
                 if (!(f["FileDir"] + "").ToLower().StartsWith("\\data")) all.Append(f["FileNames"] + "\t" + f["Verify"] + "\t" + f["FileDir"] + "\n");
-            return all.Length == 0 ? "" : Md5(Encoding.ASCII.GetBytes(all.ToString()));
-        }
-
-        private static string Md5(byte[] bytes)
-        {
-            using (MD5 md5 = MD5.Create())
-                return string.Concat(md5.ComputeHash(bytes).Select(b => b.ToString("x2")));
+            return all.Length == 0 ? "" : HashHelper.ComputeMD5FromString(all.ToString());
         }
     }
 }

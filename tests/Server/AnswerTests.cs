@@ -16,27 +16,13 @@ namespace Tests.Server
     [Collection("ReportControl")]
     public class ReportAnswerTests : WithoutFormsContext
     {
-        // Runs action, closing each message box it shows.
-        private static void Answering(Action action)
-        {
-            using (Timer timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray()) f.DialogResult = DialogResult.OK;
-                };
-                timer.Start();
-                action();
-            }
-        }
-
         private static void SetAim(PBscheduleDS set, int aim, string memo)
         {
             using (SetAimForm form = new SetAimForm(set))
             {
                 set.Detail[0].aimQty = aim;
                 set.Detail[0].memo = memo;
-                Answering(() => Ui.Click(form, "btnSave_Click"));
+                Ui.Answering(() => Ui.Click(form, "btnSave_Click"));
             }
         }
 

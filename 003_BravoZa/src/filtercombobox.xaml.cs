@@ -105,7 +105,7 @@ namespace BravoZa
             // Skipped while a selection change is being pushed out, so the value just copied from
             // the inner combo box is not written back into it.
             if(!cbo.isSelectionChangeding)
-                cbo.comboBox_Interior.SelectedValue = (string)args.NewValue;
+                cbo.comboBox_Interior.SelectedValue = args.NewValue;
         }
 
         public static readonly DependencyProperty TextProperty = DependencyProperty.Register("Text", typeof(object), typeof(FilterComboBox), new UIPropertyMetadata(null, new PropertyChangedCallback(TextPropertyChange)));

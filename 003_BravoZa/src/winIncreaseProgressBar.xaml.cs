@@ -139,5 +139,14 @@ namespace BravoZa
         {
             this.Close();
         }
+
+        /// <summary>
+        /// However the window is closed, the timer stops, so it no longer ticks or holds the window.
+        /// </summary>
+        protected override void OnClosed(EventArgs e)
+        {
+            ProgressTimer.Stop();
+            base.OnClosed(e);
+        }
     }
 }

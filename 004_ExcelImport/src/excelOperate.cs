@@ -52,13 +52,13 @@ namespace ExcelImport
 
         public excelOperate(string excelPath)
         {
-            // Every running process named EXCEL is ended before a new instance starts, including
-            // workbooks the user opened elsewhere, so any unsaved work in them is lost.
+            // Running processes named EXCEL that have no main window are ended before a new
+            // instance starts; instances showing a window to the user are left running.
             Process[] processes = Process.GetProcesses();
             for (int i = 0; i < processes.Length; i++)
             {
                 Process process = processes[i];
-                if (process.ProcessName == "EXCEL")
+                if (process.ProcessName == "EXCEL" && process.MainWindowHandle == IntPtr.Zero)
                 {
                     process.Kill();
                 }

@@ -63,9 +63,14 @@ namespace brivaTra
             {
                 if (e.AddedItems[0] is DataRowView && ((DataRowView)e.AddedItems[0]).Row is EmployeeDataSetByCondition.employeesRow)
                 {
-                    // Pending edits for the previous employee are saved silently before switching;
-                    // sender is null, so no message box appears.
+                    // Pending edits for the previous employee are saved before switching; if they
+                    // cannot be saved, the failure is shown and the edits are kept.
                     btn_save_Click(null, null);
+                    if (_Now已分配工序.HasChanges())
+                    {
+                        MessageBox.Show("保存失败");
+                        return;
+                    }
                     currow_EMP = (EmployeeDataSetByCondition.employeesRow)((DataRowView)e.AddedItems[0]).Row;
                     txt_EmpName.Text = currow_EMP.employeeName;
 

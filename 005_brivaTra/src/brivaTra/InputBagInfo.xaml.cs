@@ -77,8 +77,17 @@ namespace brivaTra
                 }
                 extension.PDADataAccess.WorkRecordsByConditionDataSet recordDs = _PDADataAccessDataLayer.getWorkRecordsByConditionDataSet(BagsDS.bag[0].bagID);
                 // A bundle is added only when it has no work records; otherwise it is ignored
-                // silently. Reading the same card twice adds a second row.
-                if (recordDs.workRecord.Count==0)
+                // silently. Reading a card already on the grid adds no second row.
+                bool blnListed = false;
+                foreach (dsOutPutItem.dtOutPutItemRow row in al_MainLst.dtOutPutItem)
+                {
+                    if (row.RowState != DataRowState.Deleted && row[al_MainLst.dtOutPutItem.扎IDColumn].ToString() == BagsDS.bag[0].bagID.ToString())
+                    {
+                        blnListed = true;
+                        break;
+                    }
+                }
+                if (recordDs.workRecord.Count==0 && !blnListed)
                 {
                     dsOutPutItem.dtOutPutItemRow dr = al_MainLst.dtOutPutItem.NewdtOutPutItemRow();
                     // A new Guid is given as the row ID.

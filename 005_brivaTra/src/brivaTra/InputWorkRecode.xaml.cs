@@ -88,6 +88,10 @@ namespace brivaTra
                 if (this._ProductBillRow == null)
                 {
                     this.csn.txt_lotno.Text = bd.bag[0].lotNo;
+                    if (this._ProductBillRow == null)
+                    {
+                        return;
+                    }
                 }
                 // A scanned bag must belong to the loaded production bill; otherwise it is
                 // rejected and nothing is added.
@@ -168,6 +172,8 @@ namespace brivaTra
                     this._ProductBillRow = dsProductBill.productBill[0];
                     this.cb_Type.ItemsSource = dsProductBill.makeBOM;
                 }
+                this.al_Process.dtOutPutItem.Clear();
+                if (dsProductBill != null)
                 foreach (extension.ProductPlanDataAccessSrv.dsBagInfoOut.dtOutProcessIdRow dr in ById.dtOutProcessId)
                 {
                     // The filter is built by concatenating the column name, "=", and the numeric

@@ -101,6 +101,8 @@ namespace brivaTra
       {
         batch.Merge(saveData);
         System.Data.DataSet resultDataSet = this._dataLayer.ChangeBaseProcessDataBase(batch);
+        if (resultDataSet == null)
+          return;
         if (resultDataSet.Tables["baseProcesses"] != null)
         {
           foreach (System.Data.DataRow resultRow in resultDataSet.Tables["baseProcesses"].Rows)
@@ -171,10 +173,8 @@ namespace brivaTra
         BaseInformationService.BaseProcessesDataSetByCondition.baseProcessesRow tmpParent = parentItem;
         while (tmpParent != null && (!tmpParent.IsparentIDNull()))
         {
-          // Each step looks up the current row's parent. The second condition also requires that
-          // parent to sit under the first row of the table.
-          System.Data.DataRow[] filtered_Rows = this.ByID_Collection.baseProcesses.Select(ByID_Collection.baseProcesses.processesIDColumn.ColumnName + " = '" + tmpParent.parentID.ToString() + "' AND "
-            + ByID_Collection.baseProcesses.parentIDColumn.ColumnName + "='" + ByID_Collection.baseProcesses[0].processesID+"'");
+          // Each step looks up the current row's parent.
+          System.Data.DataRow[] filtered_Rows = this.ByID_Collection.baseProcesses.Select(ByID_Collection.baseProcesses.processesIDColumn.ColumnName + " = '" + tmpParent.parentID.ToString() + "'");
 
           if (filtered_Rows != null && filtered_Rows.Length > 0)
           {

@@ -104,7 +104,7 @@ namespace brivaTra.Module.WindowCollection
                 {
                     return;
                 }
-                bool bl = _dataLayer.DeleteArrivalById(到货_DataSet.dt到货[gv_到货List.SelectedIndex].ID);
+                bool bl = _dataLayer.DeleteArrivalById(((ds到货.dt到货Row)((DataRowView)gv_到货List.SelectedItem).Row).ID);
                 if (bl)
                 {
                     // Null arguments are fine here because the search handler does not use them.

@@ -131,8 +131,8 @@ namespace brivaTra.Module.WindowCollection
             { MessageBox.Show("导入失败，请选一条订单导入！"); return; }
             ArrayList tmpSelect销售订单View = new ArrayList();
             ArrayList temSelect = new ArrayList();
-            // Every selected order is reloaded from the service, but the material ticks come from
-            // dg_Material, which holds only the first selected order's materials.
+            // Every selected order is reloaded from the service; the material ticks in dg_Material
+            // apply only to the order it shows, and other orders import all their materials.
             foreach (DataRowView tmpItemsSource in gv_OrderList.SelectedItems)
             {
                 tmpSelect销售订单View.Add(tmpItemsSource.Row);
@@ -168,7 +168,7 @@ namespace brivaTra.Module.WindowCollection
                     // Appending the empty Guid closes the trailing OR, so the filter stays valid
                     // even when nothing is ticked; then it matches no real row.
                     wherestring += this.销售订单_DataSet.dt用料项.IDColumn + "='" + Guid.Empty + "' ";
-                    DataRow[] tmpRow = tmpdataSet.dt用料项.Select(wherestring);
+                    DataRow[] tmpRow = tmpItemsSource.Row["ID"].Equals(销售订单View_CurrentRows.ID) ? tmpdataSet.dt用料项.Select(wherestring) : tmpdataSet.dt用料项.Select();
                     foreach (DataRow item in tmpRow)
                     {
                         @extension.ProductPlanDataAccessSrv.ds销售订单.dt用料项Row row = (@extension.ProductPlanDataAccessSrv.ds销售订单.dt用料项Row)item;

@@ -202,25 +202,26 @@ namespace brivaTra
         }
 
         /// <summary>
-        /// Returns true only when all four boxes are non-blank after trimming. It stops checking at
-        /// the first blank one.
+        /// Returns true only when all four boxes hold a whole number. It stops checking at
+        /// the first one that does not.
         /// </summary>
         public bool isTrue()
         {
             bool returncode = true;
-            if (txtMarginLeft.Text.Trim() == "")
+            int parsed;
+            if (!int.TryParse(txtMarginLeft.Text, out parsed))
             {
                 returncode = false;
             }
-            if (returncode == true && txtMarginRight.Text.Trim() == "")
+            if (returncode == true && !int.TryParse(txtMarginRight.Text, out parsed))
             {
                 returncode = false;
             }
-            if (returncode == true && txtMarginTop.Text.Trim() == "")
+            if (returncode == true && !int.TryParse(txtMarginTop.Text, out parsed))
             {
                 returncode = false;
             }
-            if (returncode == true && txtMarginBottom.Text.Trim() == "")
+            if (returncode == true && !int.TryParse(txtMarginBottom.Text, out parsed))
             {
                 returncode = false;
             }

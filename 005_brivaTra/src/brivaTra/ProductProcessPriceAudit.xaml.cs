@@ -508,7 +508,7 @@ namespace brivaTra
                     }
                     else
                     {
-                        if (!((dsProductBillProcessPrice.dtWorkProcessPriceRow)di[0]).IsisIndependencePriceNull() && ((dsProductBillProcessPrice.dtWorkProcessPriceRow)di[0]).isIndependencePrice)
+                        if (di.Length > 0 && !((dsProductBillProcessPrice.dtWorkProcessPriceRow)di[0]).IsisIndependencePriceNull() && ((dsProductBillProcessPrice.dtWorkProcessPriceRow)di[0]).isIndependencePrice)
                         {
                             ((dsProductBillProcessPrice.dtWorkProcessPriceRow)di[0]).isIndependencePrice = false;
                         }
@@ -555,10 +555,8 @@ namespace brivaTra
                 DataSet dsRet = _ProductLinedatalayer.SaveProductBillProcessPrice(ppp);
                 if (dsRet == null)
                 {
-                    // A null sender means the save was started by audit or revoke, so the result
-                    // messages are not shown.
-                    if (sender != null)
-                        MessageBox.Show("保存失败");
+                    // A failure is always reported, even when audit or revoke started the save.
+                    MessageBox.Show("保存失败");
                 }
                 else
                 {
@@ -603,6 +601,8 @@ namespace brivaTra
                 DataSet dsRet = _ProductLinedatalayer.SaveProductBillProcessPrice(ppp);
                 if (dsRet != null)
                     pppByCondition.AcceptChanges();
+                else
+                    MessageBox.Show("保存失败");
             }
 
             SetReadOnly(true);
@@ -696,8 +696,8 @@ namespace brivaTra
             if (CurProductBillProcessRow.IsisUsingNull())
                 return;
 
-            // Revoking clears both the in-use flag and the approver, then saves with messages
-            // suppressed.
+            // Revoking clears both the in-use flag and the approver, then saves with the success
+            // message suppressed.
             CurProductBillProcessRow.isUsing = false;
             CurProductBillProcessRow.PassEmp = "";
             btn_Save_Click(null, null);
@@ -715,6 +715,7 @@ namespace brivaTra
             if (e.AddedItems != null && e.AddedItems.Count > 0 && e.AddedItems[0] is DataRowView && ((DataRowView)(e.AddedItems[0])).Row is dsProductBillProcessPrice.dtWorkProcessPriceRow)
             {
                 CurWorkProcessPriceRow = (dsProductBillProcessPrice.dtWorkProcessPriceRow)((DataRowView)(e.AddedItems[0])).Row;
+                CurWorkProcessdependencePriceRow = null;
                 // Shows only the colour/size prices that belong to the selected step.
                 dv_dtWorkProcessdependencePrice.RowFilter = pppByCondition.dtWorkProcessdependencePrice.WorkProcessPriceID_FKColumn.ColumnName + "='" + CurWorkProcessPriceRow.ID + "'";
                 SetReadOnly();

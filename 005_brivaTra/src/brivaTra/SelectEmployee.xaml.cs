@@ -41,8 +41,10 @@ namespace brivaTra
             // grid.
             if (ls != null)
             {
+                currow = null;
                 ByCondition.Clear();
                 ByCondition.Merge(ls);
+                setReadOnly();
             }
         }
 

@@ -25,8 +25,8 @@ namespace brivaTra
         {
             try
             {
-                // DateTime.Parse throws on unreadable dates; the empty catch then hides that and
-                // any service error, and the grid keeps its old rows.
+                // DateTime.Parse throws on unreadable dates; the catch below reports that and
+                // any service error, and clears the grid.
                 DataSet ds1 = _datalayer.GetEmpWorkRecoder(this.txt_EmpName.Text, DateTime.Parse(this.dp_Start.Text), DateTime.Parse(this.dp_end.Text));
                
                 ds.Clear();
@@ -39,8 +39,10 @@ namespace brivaTra
                 DataView dv = new DataView(ds.Tables["tab1"]);
                 this.dg_Main.ItemsSource = dv;
             }
-            catch
+            catch (Exception ex)
             {
+                this.dg_Main.ItemsSource = null;
+                MessageBox.Show(ex.Message);
             }
             
         }

@@ -73,8 +73,8 @@ namespace brivaTra
 
         private void btnFind_Click(object sender, RoutedEventArgs e)
         {
-            // .Value throws when no date is picked, before the TryParse check below is reached.
-            DateTime dpstart = this.dp_start.SelectedDate.Value;
+            // Falls back to the default date when no date is picked; the TryParse check below decides whether to query.
+            DateTime dpstart = this.dp_start.SelectedDate.GetValueOrDefault();
 
             DateTime dtStart;
             if (DateTime.TryParse(this.dp_start.Text, out dtStart))

@@ -77,6 +77,7 @@ namespace brivaTra
         void Rep_Hyperlink(object sender, HyperlinkEventArgs e)
         {
             //点击某一行数据进入查看详细
+            e.Cancel = true;
             string value1 = e.Hyperlink;
 
             int index = value1.IndexOf("(");

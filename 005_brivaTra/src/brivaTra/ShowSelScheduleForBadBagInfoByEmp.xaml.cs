@@ -350,7 +350,7 @@ namespace brivaTra
             // Added once at load as an expression column. A checkQty of 0 yields '0%' instead of
             // dividing by zero.
             DataColumn dc = ds_Main.dtSelScheduleForBadBagInfoByEmp.Columns.Add("返工率");
-            dc.Expression = "IIF(checkQty=0,'0%',Convert(   Convert(   (1-redoQty/checkQty) *10000,System.Int32)/100,System.String)+'%')";
+            dc.Expression = "IIF(checkQty=0,'0%',Convert(   Convert(   (Convert(redoQty,System.Double)/checkQty) *10000,System.Int32)/100.0,System.String)+'%')";
 
             dp_start.Text = System.DateTime.Now.Year + "-" + System.DateTime.Now.Month.ToString("00") + "-01";
             // Defaults the range to the whole current month. The last day comes from DaysInMonth,

@@ -453,6 +453,7 @@ namespace brivaTra
             float fStopHH=  -1;
             if (float.TryParse(txt_StopHH.Text, out fStopHH) == false)
             {
+                fStopHH = -1;
                 if(txt_StopHH.Text.Trim()!="")
                 {
                     MessageBox.Show("滞留时间不正确");
@@ -613,11 +614,11 @@ namespace brivaTra
             {
                 _de = popularize.BindProductionInfo(ctr1.ProductBillId);
             }
+            // byID is cleared and refilled rather than replaced, because the combo views made
+            // at load time stay bound to its tables.
+            byID.Clear();
             if (_de != null)
             {
-                // byID is cleared and refilled rather than replaced, because the combo views made
-                // at load time stay bound to its tables.
-                byID.Clear();
                 byID.Merge(_de);
             }
             // Each list gets a "(不限)" row with ID -1 added last, and the last item is selected, so

@@ -60,6 +60,7 @@ namespace brivaTra
             {
                 CurrentDataSetRow = (StoragePackPrintTemplateDataSetByID.dataSetRow)((DataRowView)e.AddedItems[0]).Row;
                 Global.Read(gDataset, CurrentDataSetRow);
+                btnDel.IsEnabled = true;
                 // Reloads the detail only when a different template is picked, so reselecting the
                 // loaded one keeps unsaved table and column edits in ByID.
                 if (ByID.dataSet.Count == 0 || CurrentDataSetRow.templateID != ByID.dataSet[0].templateID)
@@ -227,7 +228,8 @@ namespace brivaTra
 
         private void btnEdit_Click(object sender, RoutedEventArgs e)
         {
-            if (CurrentDataSetRow != null && CurrentDataSetRow.RowState != DataRowState.Deleted && CurrentDataSetRow.RowState != DataRowState.Detached)
+            if (CurrentDataSetRow != null && CurrentDataSetRow.RowState != DataRowState.Deleted && CurrentDataSetRow.RowState != DataRowState.Detached
+                && ByID.dataSet.Count > 0)
                 SetReadOnly(false);
         }
 
@@ -238,6 +240,14 @@ namespace brivaTra
                 // RejectChanges restores every table in ByID to its last accepted state, including
                 // removed tables and columns.
                 ByID.RejectChanges();
+                if (ByID.dataSet.Count == 0 && CurrentDataSetRow != null && CurrentDataSetRow.RowState != DataRowState.Deleted && CurrentDataSetRow.RowState != DataRowState.Detached)
+                {
+                    StoragePackPrintTemplateDataSetByID temp = my_DataLayer.GetStoragePackPrintTemplateDataSetByID(1,
+                        CurrentDataSetRow.templateID);
+                    if (temp != null)
+                        ByID.Merge(temp);
+                    Global.Read(gDataset, CurrentDataSetRow);
+                }
                 SetReadOnly(true);
             }
         }

@@ -2366,6 +2366,7 @@ namespace brivaTra
 
         private void txtColumnName_ValueChanged(object sender, ValueChangedEventArgs e)
         {
+            if (DataIsReading) { return; }
             if (CurrentCell != null)
             {
                 CurrentCell.Content = this.txtColumnName.Text;
@@ -2441,11 +2442,17 @@ namespace brivaTra
                     e.Cancel = true;
                     return;
                 }
-                CurrentCell.FontSize = ftSize;
+                if (CurrentCell != null)
+                {
+                    CurrentCell.FontSize = ftSize;
+                }
             }
             else
             {
-                CurrentCell.FontSize = ftSize;
+                if (CurrentCell != null)
+                {
+                    CurrentCell.FontSize = ftSize;
+                }
             }
         }
 
@@ -2957,7 +2964,16 @@ namespace brivaTra
                 if (MessageBox.Show("确定删除模板" + CurrentLabelTemplateByConditionRow.templateName + "吗？删除不能恢复。", "提示", MessageBoxButton.YesNo) == MessageBoxResult.Yes)
                 {
                     StoragePackPrintTemplateDataSet d = new StoragePackPrintTemplateDataSet();
-                    d.labelTemplate.ImportRow((DataRow)StoragePackPrintTemplate.labelTemplate[0]);
+                    StoragePackPrintTemplateDataSet src = StoragePackPrintTemplate;
+                    if (src.labelTemplate.Count == 0 || src.labelTemplate[0].RowState == DataRowState.Added || src.labelTemplate[0].lableTemplateID != CurrentLabelTemplateByConditionRow.lableTemplateID)
+                    {
+                        src = my_DataLayer.GetStoragePackPrintTemplate(1, CurrentLabelTemplateByConditionRow.lableTemplateID);
+                    }
+                    if (src == null || src.labelTemplate.Count == 0)
+                    {
+                        return;
+                    }
+                    d.labelTemplate.ImportRow((DataRow)src.labelTemplate[0]);
                     d.labelTemplate[0].isDel = true;
                     DataSet c = my_DataLayer.StoragePackPrintTemplateChanged(d);
                     if (c != null)
@@ -3363,6 +3379,10 @@ namespace brivaTra
         private void btnRequestMainTemplateCopyToThis_Click(object sender, RoutedEventArgs e)
         {
             CallbrivaTraService mpk = CallbrivaTraService.CreateInstance();
+            if (CurrentLabelTemplateByConditionRow == null)
+            {
+                return;
+            }
             if (mpk.RequestMainTemplateCopyToThis(CurrentLabelTemplateByConditionRow.templateName, companyId))
             {
                 MessageBox.Show("已成功提取");

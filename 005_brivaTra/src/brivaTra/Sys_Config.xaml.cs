@@ -67,6 +67,7 @@ namespace brivaTra
                 bool flag = _datalayer.SetSys_Config(modified);
                 if (flag == true)
                 {
+                    ds.AcceptChanges();
                     MessageBox.Show("保存成功");
                 }
                 else

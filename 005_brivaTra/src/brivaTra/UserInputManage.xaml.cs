@@ -69,6 +69,8 @@ namespace brivaTra
         {
             // Old rows are cleared first, so a null result leaves an empty grid.
             ByCondition.Clear();
+            this.drCurrowSelectRow = null;
+            this.setReadOnly();
             int employeeId = -1;
             if (this.cmb_Emp.SelectedValue != null)
             {

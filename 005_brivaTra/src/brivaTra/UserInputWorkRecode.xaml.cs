@@ -98,6 +98,7 @@ namespace brivaTra
             }
             else
             {
+                e.Row.SetproductBillIdNull();
                 if (dg_Main.SelectedIndex >= 0)
                 {
                     ((txt_LotNo.GetCellContent(dg_Main.Items[dg_Main.SelectedIndex])) as TextBlock).Background = Brushes.Red;
@@ -111,6 +112,7 @@ namespace brivaTra
                 var rows = temp.productBillProcess.Select(temp.productBillProcess.工序名称Column.ColumnName + "='" + e.Row.工序.Trim().Replace("'", "''") + "'");
                 if (rows.Length == 0)
                 {
+                    e.Row.SetProcessIdNull();
                     if (dg_Main.SelectedIndex >= 0)
                     {
                         ((txt_ProcessName.GetCellContent(dg_Main.Items[dg_Main.SelectedIndex])) as TextBlock).Background = Brushes.Red;
@@ -128,6 +130,7 @@ namespace brivaTra
             }
             else
             {
+                e.Row.SetProcessIdNull();
                 if (dg_Main.SelectedIndex >= 0)
                 {
                     ((txt_ProcessName.GetCellContent(dg_Main.Items[dg_Main.SelectedIndex])) as TextBlock).Background = Brushes.White;
@@ -211,9 +214,9 @@ namespace brivaTra
         {
             int i = 0;
             bool isUpdateFialed=false;
-            // Rows are submitted one at a time. A validation error returns at once, so rows before
-            // it have already been sent and stay in the table.
-            foreach (dsUserInputWorkRecode.dtUserInputWorkRecodeRow row in dsLocal.dtUserInputWorkRecode)
+            // Rows are submitted one at a time. A validation error returns at once; rows before
+            // it that were accepted have already been removed from the table.
+            foreach (dsUserInputWorkRecode.dtUserInputWorkRecodeRow row in dsLocal.dtUserInputWorkRecode.Select())
             {
                 i++;
 
@@ -304,16 +307,27 @@ namespace brivaTra
                     MessageBox.Show(msg);
                     isUpdateFialed = true;
                 }
+                else
+                {
+                    if (row == currow)
+                    {
+                        currow = null;
+                        setReadOnly();
+                    }
+                    row.Delete();
+                }
 
 
             }
 
-            // The table is cleared only if every row was accepted, so a failure keeps all rows for
-            // correction and resubmission, including ones already sent.
+            // The table is cleared only if every row was accepted, so a failure keeps the rejected
+            // rows for correction and resubmission.
             if (isUpdateFialed==false)
             {
                 MessageBox.Show("数据导入成功");
                 dsLocal.dtUserInputWorkRecode.Clear();
+                currow = null;
+                setReadOnly();
             }
         }
 

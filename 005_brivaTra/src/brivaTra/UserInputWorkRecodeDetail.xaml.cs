@@ -232,6 +232,7 @@ namespace brivaTra
         {
             this.txt_Emp.Text = ((Label)sender).Content + "";
             EmpId = (int)((Label)sender).Tag;
+            pickedEmpName = this.txt_Emp.Text;
         }
 
         private void cmb_lotNo_SelectionChanged(object sender, SelectionChangedEventArgs e)
@@ -307,6 +308,7 @@ namespace brivaTra
         public string InputDate = "";
         public string EmpName = "";
         public int EmpId = -1;
+        private string pickedEmpName = null;
 
         private void btn_opt_Click(object sender, RoutedEventArgs e)
         {
@@ -317,6 +319,7 @@ namespace brivaTra
             {
                 this.txt_Emp.Text = f.SelectEmp;
                 EmpId = f.SelectId;
+                pickedEmpName = this.txt_Emp.Text;
             }
             SetReadOnly();
         }
@@ -352,6 +355,10 @@ namespace brivaTra
             // culture.
             InputDate = dp_录入日期.Text;
             EmpName = this.txt_Emp.Text;
+            if (pickedEmpName != null && EmpName != pickedEmpName)
+            {
+                EmpId = -1;
+            }
             this.Close();
         }
     }

@@ -305,6 +305,7 @@ namespace brivaTra
             // (plus any other pending edits) to the service, so the save covers every unsaved
             // change in the set, not only this row.
             this.工段View_CurrentRow.Delete();
+            this.工段View_CurrentRow = null;
             ds工段 changestemp = (ds工段)this.工段_DataSet.GetChanges();
             if (changestemp != null)
             {
@@ -501,15 +502,13 @@ namespace brivaTra
                     foreach (DataRowView Item in SourceView)
                     {
 
-                        // This compares column objects of one table with themselves, so it matches
-                        // the first row in the view and not necessarily the new row.
+                        // This picks the view row that holds the new row.
                         foreach (DataColumn SourceKey in 工段_DataSet.dt工段.PrimaryKey)
                         {
                             if (SourceView.Table.Columns.Contains(SourceKey.ColumnName)
                                 || !工段_DataSet.dt工段.Columns.Contains(SourceKey.ColumnName))
                             {
-                                if (SourceView.Table.Columns[SourceKey.ColumnName]
-                                    == 工段_DataSet.dt工段.Columns[SourceKey.ColumnName])
+                                if (Item.Row == tempRow)
                                 {
                                     SelectRowView = Item;
                                     break;

@@ -208,7 +208,7 @@ namespace brivaTra
         private void _Grid_Main_视图2_PreviewGotKeyboardFocus(object sender, KeyboardFocusChangedEventArgs e)
         {
             // 设定表格中文本框的数据输入类型
-            if (e.NewFocus is TextBox)
+            if (e.NewFocus is TextBox && Grid_Main_视图2.CurrentColumn != null)
             {
                 if (Grid_Main_视图2.CurrentColumn.Equals(视图2_尺寸))
                 {
@@ -485,7 +485,7 @@ namespace brivaTra
         /// <summary>
         /// Checks run in a fixed order and stop at the first failure, so only one message is shown
         /// per attempt. The header is validated first, then every order line, then every material
-        /// line. Rows already marked Deleted are included in the line loops.
+        /// line. Rows already marked Deleted are skipped in the line loops.
         /// </summary>
         private void 视图5_btnSave_Click(object sender, RoutedEventArgs e)
         {
@@ -508,6 +508,7 @@ namespace brivaTra
             
             foreach (DataRow _1Row in _byId.dt订单项)
             {
+                if (_1Row.RowState == DataRowState.Deleted) continue;
                 ds销售订单.dt订单项Row _wq = (ds销售订单.dt订单项Row)_1Row;
                 if (_wq.Is数量Null())
                 {
@@ -539,6 +540,7 @@ namespace brivaTra
             
             foreach (DataRow _1Row in _byId.dt用料项)
             {
+                if (_1Row.RowState == DataRowState.Deleted) continue;
                 ds销售订单.dt用料项Row _wq = (ds销售订单.dt用料项Row)_1Row;
                 if (_wq.Is数量Null())
                 {
@@ -785,6 +787,7 @@ namespace brivaTra
                 if (销售订单View_CurrentRow != null && CurrentRow.Is走货日期Null() == false) { txt_走货日期.Text = CurrentRow.走货日期.ToString(); } else { txt_走货日期.Text = "";}
                 if (销售订单View_CurrentRow != null && CurrentRow.Is订单编号Null() == false) { txt_订单编号.Text = CurrentRow.订单编号.ToString(); } else { txt_订单编号.Text = "";}
                 if (销售订单View_CurrentRow != null && CurrentRow.Is客户名称Null() == false) { txt_客户名称.Text = CurrentRow.客户名称.ToString(); } else { txt_客户名称.Text = "";}
+                cId = CurrentRow.IsNull("客户编号") ? Guid.Empty : CurrentRow.客户编号;
             }
         }
 
@@ -948,7 +951,7 @@ namespace brivaTra
         {
             //修改，传该订单产品和工序
             if (订单项View_CurrentRow == null)return;
-            winWorkMission ms= new winWorkMission(销售订单View_CurrentRow.ID, 订单项View_CurrentRow.ID);
+            winWorkMission ms= new winWorkMission(订单项View_CurrentRow.销售订单ID_FK, 订单项View_CurrentRow.ID);
             ms.ShowDialog();
         }
 

@@ -1628,7 +1628,7 @@ namespace brivaTra
         {
             if (Grid_Main_类别信息.SelectedIndex >= 0)
             {
-                nowDataSet.makeBOM.Rows[Grid_Main_类别信息.SelectedIndex].Delete();
+                nowDataSet.makeBOM.DefaultView[Grid_Main_类别信息.SelectedIndex].Row.Delete();
             }
         }
 
@@ -1673,7 +1673,7 @@ namespace brivaTra
             {
                 if (nowDataSet.PreOptionProcess.Count > 0)
                 {
-                    for (int i = 0; i < nowDataSet.PreOptionProcess.Count; i++)
+                    for (int i = nowDataSet.PreOptionProcess.Count - 1; i >= 0; i--)
                     {
                         ds生产订单生产功能.PreOptionProcessRow row = nowDataSet.PreOptionProcess[i];
                         if (row.RowState == DataRowState.Deleted) continue;
@@ -1782,7 +1782,7 @@ namespace brivaTra
         {
             if (Grid_Main_生产产品表.SelectedIndex >= 0)
             {
-                nowDataSet.YieldProduct[Grid_Main_生产产品表.SelectedIndex].Delete();
+                nowDataSet.YieldProduct.DefaultView[Grid_Main_生产产品表.SelectedIndex].Row.Delete();
             }
         }
         private void btnPreconditionAdd_Click(object sender, RoutedEventArgs e)
@@ -1826,7 +1826,7 @@ namespace brivaTra
             for (int i = 0; i < nowDataSet.前提工序.Count; i++)
             {
                 if (nowDataSet.前提工序[i].RowState == DataRowState.Deleted) continue;
-                if (nowDataSet.前提工序[i].PreBillID == nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID)
+                if (nowDataSet.前提工序[i].PreBillID == processID)
                 {
                     GetPreProcessID.Add(nowDataSet.前提工序[i].BasePreBillID);
                 }
@@ -1839,7 +1839,7 @@ namespace brivaTra
                 for (int i = 0; i < nowDataSet.前提工序.Count; i++)
                 {
                     if (nowDataSet.前提工序[i].RowState == DataRowState.Deleted) continue;
-                    if (nowDataSet.前提工序[i].PreBillID == nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID)
+                    if (nowDataSet.前提工序[i].PreBillID == processID)
                     {
                         nowDataSet.前提工序[i].Delete();
                     }
@@ -1851,10 +1851,10 @@ namespace brivaTra
                     ds生产订单生产功能.前提工序Row row = nowDataSet.前提工序.New前提工序Row();
                     row.ID = System.Guid.NewGuid();
                     row.BasePreBillID = NowDelete[i];
-                    row.PreBillID = nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID;
+                    row.PreBillID = processID;
                     nowDataSet.前提工序.Add前提工序Row(row);
                 }
-                BindPreconditionData(nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID);
+                BindPreconditionData(processID);
             }
             return;
         }
@@ -1890,7 +1890,7 @@ namespace brivaTra
                 }
             }
             GetPreProcessName = GetPreProcessName.Trim(',');
-            nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].前提工序 = GetPreProcessName;
+            ((ds生产订单生产功能.productBillProcessRow)nowDataSet.productBillProcess.DefaultView[Grid_Main_工序全部.SelectedIndex].Row).前提工序 = GetPreProcessName;
         }
         private void btnPreconditionDelete_Click(object sender, RoutedEventArgs e)
         {
@@ -1932,7 +1932,8 @@ namespace brivaTra
                 MessageBox.Show("交货日期不能为空");
                 return;
             }
-            cobCompletedProcess.SelectedIndex = this.nowDataSet.productBillProcess.Count - 1;
+            if (cobCompletedProcess.SelectedIndex < 0)
+                cobCompletedProcess.SelectedIndex = this.nowDataSet.productBillProcess.DefaultView.Count - 1;
             if (this.nowDataSet.productBillProcess.Count == 0)
             {
                 MessageBox.Show("验证不通过,必须要有工序");
@@ -2050,7 +2051,7 @@ namespace brivaTra
             }
             foreach (ds生产订单生产功能.productBillProcessRow item in nowDataSet.productBillProcess)
             {
-                if (item.RowState == DataRowState.Added|| item.RowState == DataRowState.Deleted) break;
+                if (item.RowState == DataRowState.Added|| item.RowState == DataRowState.Deleted) continue;
                 if ((bool)item["是否用户录入记录", DataRowVersion.Current] != (bool)item["是否用户录入记录", DataRowVersion.Original])
                 {
                     DataRow[] nRow = dsBegin.Tables[0].Select("processID=" + item.processID);
@@ -2121,7 +2122,7 @@ namespace brivaTra
                 //dtMakeBom表中有相应数据则不能删除
                 foreach (DataRow item in makeBomDelRows.Rows)
                 {
-                    if (item.RowState != DataRowState.Detached && item.RowState != DataRowState.Deleted)
+                    if (item.RowState == DataRowState.Deleted)
                         foreach (DataRow item2 in dsBegin.Tables["dtMakeBom"].Rows)
                         {
                             if (item2.RowState != DataRowState.Detached && item2.RowState != DataRowState.Deleted && item["makeBOMID", DataRowVersion.Original] + "" == item2["makeBOMID"] + "" && item2["qty"] + "" != "0")
@@ -2203,13 +2204,14 @@ namespace brivaTra
             {
                 return;
             }
-            if (nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].RowState == DataRowState.Deleted)
+            ds生产订单生产功能.productBillProcessRow selRow = (ds生产订单生产功能.productBillProcessRow)nowDataSet.productBillProcess.DefaultView[Grid_Main_工序全部.SelectedIndex].Row;
+            if (selRow.RowState == DataRowState.Deleted)
             {
                 return;
             }
             Grid_Main_工序全部SelectedIndex=Grid_Main_工序全部.SelectedIndex;
-            BindPreconditionData(nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID);
-            BindOptionProcessData(nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex]);
+            BindPreconditionData(selRow.processID);
+            BindOptionProcessData(selRow);
 
         }
 
@@ -2433,9 +2435,9 @@ namespace brivaTra
             if (newStyleNo.SelectRow != null)
             {
                 StyleNoCollection newsty = _dataLayer.StyleNo_ProductionInfo(newStyleNo.SelectRow.productBillID);
-                newsty.EnforceConstraints = false;
                 if (newsty != null)
                 {
+                    newsty.EnforceConstraints = false;
                     int i;
                     ds生产订单生产功能.productBillProcessRow delRow;
                     for (i = nowDataSet.productBillProcess.Count - 1; i >= 0; i--)

@@ -193,7 +193,7 @@ namespace brivaTra
             }
 
             // The row is only marked deleted and then sent with every other pending change. If the
-            // server returns any rows in its first table, this counts as a failure. The method
+            // server returns an ErrInfo row in its first table, this counts as a failure. The method
             // then returns before AcceptChanges, so the deletion and the other changes stay
             // pending.
             生产线View_CurrentRow.Delete();
@@ -203,7 +203,7 @@ namespace brivaTra
                 DataSet ResultDataSet = _dataLayer.Saveds生产线DataSet(dataSet);
                 if (ResultDataSet != null)
                 {
-                    if (ResultDataSet.Tables.Count > 0 && ResultDataSet.Tables[0].Rows.Count > 0)
+                    if (ResultDataSet.Tables.Count > 0 && ResultDataSet.Tables[0].Columns.IndexOf("ErrInfo") != -1 && ResultDataSet.Tables[0].Rows.Count > 0)
                     {
                         System.Windows.MessageBox.Show("删除失败，可能是因为该生产线已经被应用上所导致的");
                         return;
@@ -430,7 +430,7 @@ namespace brivaTra
         }
         private void 视图9_btnDel_Click(object sender, RoutedEventArgs e)
         {
-            if (生产小组View_CurrentRow == null)
+            if (生产小组View_CurrentRow == null || 生产小组View_CurrentRow.RowState == DataRowState.Deleted || 生产小组View_CurrentRow.RowState == DataRowState.Detached)
             {
                 return;
             }
@@ -459,8 +459,8 @@ namespace brivaTra
                     {
                         // An ErrInfo column in the first returned table marks a server error. Only
                         // its first row is read, and the cause is recognised by matching fragments
-                        // of the message text. Any other error text falls through to the ID
-                        // mapping and the success message.
+                        // of the message text. Any other error text is shown as it is, and the
+                        // changes stay pending.
                         if (ResultDataSet.Tables[0].Columns.IndexOf("ErrInfo") != -1)
                         {
                             string errInfo = ResultDataSet.Tables[0].Rows[0]["ErrInfo"] + "";
@@ -476,7 +476,8 @@ namespace brivaTra
                                 System.Windows.MessageBox.Show("删除失败，可能是因为该生产小组已经被应用上所导致的");
                                 return;
                             }
-
+                            System.Windows.MessageBox.Show("操作失败：" + errInfo);
+                            return;
                         }
                         
 

@@ -271,9 +271,13 @@ namespace brivaTra
         private void btn_打印_Click(object sender, RoutedEventArgs e)
         {
 
-            // The dialog is shown once for the whole batch. Even if it is cancelled, the loop
-            // still prints every row through printDoc.
+            // The dialog is shown once for the whole batch. If it is cancelled, nothing is
+            // printed.
             PrintSetting();
+            if (!printConfirmed)
+            {
+                return;
+            }
 
             for (int i = 0; i < 员工工资_Dataset.dt工资管理.Count; i++)
             {
@@ -298,6 +302,7 @@ namespace brivaTra
         /// 页是否横向或是否纵向
         /// </summary>
         private bool isLandSapces;
+        private bool printConfirmed;
         private System.Windows.Forms.PrintDialog printDialog1 = new System.Windows.Forms.PrintDialog();
         private PrintDocument printDoc = new PrintDocument();
 
@@ -308,11 +313,10 @@ namespace brivaTra
             try
             {
 
-                // The orientation is read from each report here, but PrintSetting copies
-                // isLandSapces into the page settings before the first report is exported, so that
-                // setting uses the value left by the previous print run, or false on the first
-                // run.
+                // The orientation is read from each report here and copied into the page
+                // settings before that report is printed.
                 isLandSapces = rvDoc.GetDefaultPageSettings().IsLandscape;
+                printDoc.DefaultPageSettings.Landscape = isLandSapces;
 
                 Export(rvDoc);//导出报表（文件格式）
 
@@ -375,7 +379,8 @@ namespace brivaTra
         {
 
             printDialog1.Document = printDoc;
-            if (printDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            printConfirmed = printDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK;
+            if (printConfirmed)
             {
                 printDoc.PrintController = new StandardPrintController();
 

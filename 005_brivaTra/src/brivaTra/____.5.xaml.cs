@@ -65,7 +65,7 @@ namespace brivaTra
                 txt_月份.Text = txt_月份.Text.Substring(0, 6);
                 return;
             }
-            if (!Regex.IsMatch(txt_月份.Text, @"^[\d]+$"))//正式表达式验证数字
+            if (!Regex.IsMatch(txt_月份.Text, @"^[0-9]+$"))//正式表达式验证数字
             {
                 // Any non-digit empties the box, including a paste with one bad character.
                 txt_月份.Text = "";

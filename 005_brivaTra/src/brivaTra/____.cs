@@ -409,7 +409,7 @@ namespace brivaTra
         //根据DataGrid_Main控件中选择后的数据集，运用ds.Table.Rows.Add方法插入ds.Table
         foreach (DataRowView one in Grid_Main_视图1.SelectedItems)
         {
-            alReturn.Add(one.Row);
+            alReturn.AddRange(班次设置_DataSet.dt班次设置.Select(班次设置_DataSet.dt班次设置.班次ID_FKColumn.ColumnName + "='" + ((ds班次设置.dt排班明细Row)one.Row).Id + "'"));
         }
         Select班次设置View_CurrentRows = (ds班次设置.dt班次设置Row[])alReturn.ToArray(typeof(ds班次设置.dt班次设置Row));
         IsSelected班次设置View_CurrentRow = true;
@@ -426,7 +426,7 @@ namespace brivaTra
         //根据DataGrid_Main控件中选择后的数据集，运用ds.Table.Rows.Add方法插入ds.Table
         foreach (DataRowView one in Grid_Main_视图1.SelectedItems)
         {
-            alReturn.Add(one.Row);
+            alReturn.AddRange(班次设置_DataSet.dt班次设置.Select(班次设置_DataSet.dt班次设置.班次ID_FKColumn.ColumnName + "='" + ((ds班次设置.dt排班明细Row)one.Row).Id + "'"));
         }
         Select班次设置View_CurrentRows = (ds班次设置.dt班次设置Row[])alReturn.ToArray(typeof(ds班次设置.dt班次设置Row));
         IsSelected班次设置View_CurrentRow = true;
@@ -486,7 +486,15 @@ namespace brivaTra
             DataSet returnDs = _dataLayer.Saveds班次设置DataSet(dsChange);
             if (returnDs != null)
             {
-                班次设置_DataSet.AcceptChanges();
+                if (returnDs.Tables.Count > 0 && returnDs.Tables[0].Columns.IndexOf("ErrInfo") != -1)
+                {
+                    MessageBox.Show(returnDs.Tables[0].Rows[0][0] + "");
+                    return;
+                }
+                else
+                {
+                    班次设置_DataSet.AcceptChanges();
+                }
             }
         }
     }

@@ -427,7 +427,9 @@ namespace brivaTra
             }
             // Delete marks the row as Deleted, so GetChanges below picks it up. A row that was
             // only added is removed outright instead.
-            往来单位View_CurrentRow.Delete();
+            System.Data.DataRow TempDeleteRow = 往来单位View_CurrentRow;
+            往来单位View_CurrentRow = null;
+            TempDeleteRow.Delete();
             //返回的错误信息
             System.Data.DataSet ReturnsDataSet = null;
             // GetChanges returns null when nothing changed, and then no save is attempted.

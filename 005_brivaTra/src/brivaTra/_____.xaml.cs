@@ -144,7 +144,9 @@ namespace brivaTra {
 			{ return; }
 			if (MessageBox.Show("是否删除？？", "提示", MessageBoxButton.OKCancel, MessageBoxImage.Asterisk) == MessageBoxResult.Cancel)
 			{ return; }
-			组名View_CurrentRow.Delete();
+			DataRow row1 = 组名View_CurrentRow;
+			组名View_CurrentRow = null;
+			row1.Delete();
 		}
 		private void 视图2_btnImport_OK_Click(object sender, RoutedEventArgs e)
 		{

@@ -540,6 +540,10 @@ namespace brivaTra
 
         private void btn_del_Click(object sender, RoutedEventArgs e)
         { 
+            if (GetCurrentRowData() == null || GetCurrentRowData().RowState == DataRowState.Deleted || GetCurrentRowData().RowState == DataRowState.Detached)
+            {
+                return;
+            }
             int id = GetCurrentRowData().ID;
             // Orders that already have bag (拍卡) records are refused before the user is asked to
             // confirm.

@@ -272,7 +272,7 @@ namespace brivaTra
             if (工资管理View_CurrentRow != null && !dRow.Is计件工资Null())
                 this.txt_计件工资.Text = dRow.计件工资.ToString();
             else
-                this.txt_计件工资.Text = "";
+                this.txt_计件工资.Text = "0";
 
             if (工资管理View_CurrentRow != null && !dRow.Is加班费Null())
                 this.txt_加班费.Text = dRow.加班费.ToString();

@@ -84,13 +84,13 @@ namespace brivaTra
             {
                 CheckBox ckSelect = e.EditingElement as CheckBox;
 
-                // This assumes the grid row index matches the table row index.
-                var row = dsbindData.dt订单信息[e.Row.GetIndex()];
+                // The table row is taken from the grid item, so the grid's sort order does not matter.
+                var row = (ds销售订单表头.dt订单信息Row)((System.Data.DataRowView)e.Row.Item).Row;
                 if (ckSelect.IsChecked.Value)
                 {
                     if (VerificationRow == null)
                     {
-                        VerificationRow = dsbindData.dt订单信息[e.Row.GetIndex()];
+                        VerificationRow = row;
                     }
                     else
                     {

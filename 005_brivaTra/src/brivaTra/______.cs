@@ -292,10 +292,9 @@ namespace brivaTra
             var rowView = cellInfo.Item as DataRowView;
             if (rowView != null)
             {
-                // SelectedIndex is used as an index into dt生产计划实践. This relies on the grid rows
-                // being in the same order as the table rows. The group's 小组名 value is the argument
-                // passed to the service.
-                ProductPlanDataAccessSrv.ds生产计划实践 生产任务 = _dataLayer.Selectds生产任务ByWorkGroupId(生产计划实践_DataSet.dt生产计划实践[Grid_Main_视图8.SelectedIndex].小组名);
+                // The group row is taken from the grid's selected item, so it matches the grid even
+                // when the grid is sorted. The group's 小组名 value is the argument passed to the service.
+                ProductPlanDataAccessSrv.ds生产计划实践 生产任务 = _dataLayer.Selectds生产任务ByWorkGroupId(((ProductPlanDataAccessSrv.ds生产计划实践.dt生产计划实践Row)((DataRowView)Grid_Main_视图8.SelectedItem).Row).小组名);
                 if (生产任务 != null)
                 {
                     // Only the task table is cleared. The group list and its selection stay as
@@ -360,7 +359,7 @@ namespace brivaTra
             }
             // Delete on a row added since the last AcceptChanges removes it outright. An unchanged
             // or modified row is only marked Deleted until accepted.
-            生产任务View_CurrentRow.Delete(); //删除当前行
+            Delete生产任务ViewRow(); //删除当前行
             // GetChanges covers the whole data set. Any other unsaved edits are sent together with
             // this deletion.
             var Changes = (ProductPlanDataAccessSrv.ds生产计划实践)this.生产计划实践_DataSet.GetChanges();
@@ -444,7 +443,7 @@ namespace brivaTra
         {
             // Fields of a Detached or Deleted row cannot be written, so the method stops here for
             // those states as well as for null.
-            if (生产任务View_CurrentRow == null || 生产任务View_CurrentRow.RowState == DataRowState.Detached || 生产任务View_CurrentRow.RowState == DataRowState.Deleted)
+            if (生产任务View_CurrentRow == null || 生产任务View_CurrentRow.RowState == DataRowState.Detached || 生产任务View_CurrentRow.RowState == DataRowState.Deleted || 生产计划实践View_CurrentRow == null)
                 return;
             var r = 生产任务View_CurrentRow;
 

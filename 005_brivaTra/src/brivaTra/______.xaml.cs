@@ -267,9 +267,13 @@ namespace brivaTra
             if (_往来单位_DataSet != null)
             {
                 // RejectChanges also removes rows added since the last accept, so a newly added
-                // current row becomes Detached and the next read leaves the text boxes as they
-                // are.
+                // current row becomes Detached, is cleared here, and the next read leaves the text
+                // boxes as they are.
                 _往来单位_DataSet.RejectChanges();
+                if (往来单位View_CurrentRow != null && 往来单位View_CurrentRow.RowState == DataRowState.Detached)
+                {
+                    往来单位View_CurrentRow = null;
+                }
             }
 
             Read往来单位ViewRow();

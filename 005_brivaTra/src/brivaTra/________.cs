@@ -1567,22 +1567,21 @@ namespace brivaTra
             }
         }
         /// <summary>
-        /// Deletes by the grid's selected index applied to the table's Rows. This matches only
-        /// while the grid shows the table rows in their stored order.
+        /// Deletes the row at the grid's selected index in the table's default view, which is
+        /// what the grid shows.
         /// </summary>
         private void btnTypeDelete_Click(object sender, RoutedEventArgs e)
         {
             if (Grid_Main_类别信息.SelectedIndex >= 0)
             {
-                nowDataSet.makeBOM.Rows[Grid_Main_类别信息.SelectedIndex].Delete();
+                nowDataSet.makeBOM.DefaultView[Grid_Main_类别信息.SelectedIndex].Row.Delete();
             }
         }
 
         /// <summary>
         /// Builds the candidate list for the optional-process dialog: every live size as TypeID 1
         /// and every live colour as TypeID 2, all tied to the selected process. The process is
-        /// looked up by table index with the grid's index, the same convention the rest of this
-        /// section uses.
+        /// looked up in the sorted default view with the grid's index.
         /// </summary>
         private void btnProcAdd_Click(object sender, RoutedEventArgs e)
         {
@@ -1592,6 +1591,7 @@ namespace brivaTra
                 return;
             }
             ds生产订单生产功能.PreOptionProcessDataTable dt = new ds生产订单生产功能.PreOptionProcessDataTable();
+            ds生产订单生产功能.productBillProcessRow selProcess = (ds生产订单生产功能.productBillProcessRow)nowDataSet.productBillProcess.DefaultView[Grid_Main_工序全部.SelectedIndex].Row;
             if (nowDataSet.productBillSize.Count > 0)
             {
                 foreach (ds生产订单生产功能.productBillSizeRow dr in nowDataSet.productBillSize)
@@ -1601,7 +1601,7 @@ namespace brivaTra
                         ds生产订单生产功能.PreOptionProcessRow dtRow = dt.NewPreOptionProcessRow();
                         dtRow.OptionID = dr.sizeID;
                         dtRow.name = dr.sizeName;
-                        dtRow.processID = nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID;
+                        dtRow.processID = selProcess.processID;
                         dtRow.TypeID = 1;
                         dt.AddPreOptionProcessRow(dtRow);
                     }
@@ -1615,7 +1615,7 @@ namespace brivaTra
                     {
                         ds生产订单生产功能.PreOptionProcessRow dtRow = dt.NewPreOptionProcessRow();
                         dtRow.OptionID = dr.colorID;
-                        dtRow.processID = nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID;
+                        dtRow.processID = selProcess.processID;
                         dtRow.name = dr.colorName;
                         dtRow.TypeID = 2;
                         dt.AddPreOptionProcessRow(dtRow);
@@ -1623,7 +1623,7 @@ namespace brivaTra
                 }
             }
 
-            可选工序设置 dlg = new 可选工序设置(dt, this.GetOptionProcessIDByProcessID(nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID));
+            可选工序设置 dlg = new 可选工序设置(dt, this.GetOptionProcessIDByProcessID(selProcess.processID));
             if ((bool)dlg.ShowDialog())
             {
                 // Confirming the dialog replaces the process's previous option rows. The old rows
@@ -1631,10 +1631,10 @@ namespace brivaTra
                 if (nowDataSet.PreOptionProcess.Count > 0)
                 {
 
-                    for (int i = 0; i < nowDataSet.PreOptionProcess.Count; i++)
+                    for (int i = nowDataSet.PreOptionProcess.Count - 1; i >= 0; i--)
                     {
                         ds生产订单生产功能.PreOptionProcessRow dr = nowDataSet.PreOptionProcess[i];
-                        if (dr.RowState != DataRowState.Deleted && dr.processID == nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID)
+                        if (dr.RowState != DataRowState.Deleted && dr.processID == selProcess.processID)
                         {
                             dr.Delete();
 
@@ -1642,7 +1642,7 @@ namespace brivaTra
                     }
                 }
                 dlg.InsertOptionRow(nowDataSet.PreOptionProcess);
-                BindOptionProcessData(nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex]);
+                BindOptionProcessData(selProcess);
             }
         }
 
@@ -1823,7 +1823,7 @@ namespace brivaTra
             List<int> selectedIds = new List<int>();
             for (int i = 0; i < nowDataSet.前提工序.Count; i++)
             {
-                if (this.nowDataSet.前提工序[i].RowState != DataRowState.Deleted && this.nowDataSet.前提工序[i].PreBillID == this.nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID)
+                if (this.nowDataSet.前提工序[i].RowState != DataRowState.Deleted && this.nowDataSet.前提工序[i].PreBillID == processID)
                 {
                     selectedIds.Add(this.nowDataSet.前提工序[i].BasePreBillID);
                 }
@@ -1833,9 +1833,9 @@ namespace brivaTra
             {
                 // Confirming the dialog replaces all of this process's prerequisite links with the
                 // dialog's choices. Each new link gets a fresh Guid.
-                for (int i = 0; i < nowDataSet.前提工序.Count; i++)
+                for (int i = nowDataSet.前提工序.Count - 1; i >= 0; i--)
                 {
-                    if (this.nowDataSet.前提工序[i].RowState != DataRowState.Deleted && this.nowDataSet.前提工序[i].PreBillID == this.nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID)
+                    if (this.nowDataSet.前提工序[i].RowState != DataRowState.Deleted && this.nowDataSet.前提工序[i].PreBillID == processID)
                     {
                         this.nowDataSet.前提工序[i].Delete();
                     }
@@ -1846,10 +1846,10 @@ namespace brivaTra
                     ds生产订单生产功能.前提工序Row dr = nowDataSet.前提工序.New前提工序Row();
                     dr.ID = Guid.NewGuid();
                     dr.BasePreBillID = arrInt[i];
-                    dr.PreBillID = this.nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID;
+                    dr.PreBillID = processID;
                     this.nowDataSet.前提工序.Add前提工序Row(dr);
                 }
-                BindPreconditionData(this.nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID);
+                BindPreconditionData(processID);
 
             }
         }
@@ -1890,7 +1890,7 @@ namespace brivaTra
                 }
             }
             combinstr = combinstr.Trim(new char[] { ',' });
-            this.nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].前提工序 = combinstr;
+            ((ds生产订单生产功能.productBillProcessRow)this.nowDataSet.productBillProcess.DefaultView[Grid_Main_工序全部.SelectedIndex].Row).前提工序 = combinstr;
 
         }
 
@@ -1929,12 +1929,13 @@ namespace brivaTra
 
         /// <summary>
         /// Checks run in a fixed order, and each failure shows one message and stops the save
-        /// before anything is written. The last process is preselected as the completed process
-        /// first, so the null check below can pass.
+        /// before anything is written. When none is chosen, the last process is preselected as
+        /// the completed process first, so the null check below can pass.
         /// </summary>
         private void 视图13_btnSave_Click(object sender, RoutedEventArgs e)
         {
-            cobCompletedProcess.SelectedIndex = nowDataSet.productBillProcess.Count - 1;
+            if (cobCompletedProcess.SelectedIndex < 0)
+                cobCompletedProcess.SelectedIndex = nowDataSet.productBillProcess.DefaultView.Count - 1;
             if (nowDataSet.productBillProcess.Count == 0)
             {
                 System.Windows.MessageBox.Show("验证不通过,必须要有工序");
@@ -2036,7 +2037,7 @@ namespace brivaTra
                 {
                     // The key joins colour id and size id, for example "3,7". Two live task rows
                     // with the same pair fail the check.
-                    string gb = dr.color.ToString() + "," + dr.size.ToString();
+                    string gb = dr[nowDataSet.YieldProduct.colorColumn].ToString() + "," + dr[nowDataSet.YieldProduct.sizeColumn].ToString();
                     if (al.IndexOf(gb) == -1)
                     {
                         al.Add(gb);
@@ -2192,7 +2193,7 @@ namespace brivaTra
             // request of TypeID 3 is saved through the service, and the row is restored with
             // RejectChanges. When the service returns a result, live processes are renumbered
             // 1..n.
-            if (dtDeledProcess != null && dsBegin.Tables["dtWorkRecode"].Rows.Count > 0)
+            if (dtDeledProcess != null && dsBegin.Tables["dtWorkRecode"] != null && dsBegin.Tables["dtWorkRecode"].Rows.Count > 0)
             {
                 foreach (System.Data.DataRow dr in dtDeledProcess.Rows)
                 {
@@ -2360,13 +2361,14 @@ namespace brivaTra
             {
                 return;
             }
-            if (nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].RowState == DataRowState.Deleted)
+            ds生产订单生产功能.productBillProcessRow selProcess = (ds生产订单生产功能.productBillProcessRow)nowDataSet.productBillProcess.DefaultView[Grid_Main_工序全部.SelectedIndex].Row;
+            if (selProcess.RowState == DataRowState.Deleted)
             {
                 return;
             }
             this.Grid_Main_工序全部SelectedIndex = Grid_Main_工序全部.SelectedIndex;
-            BindPreconditionData(nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID);
-            BindOptionProcessData(nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex]);
+            BindPreconditionData(selProcess.processID);
+            BindOptionProcessData(selProcess);
 
         }
 
@@ -2794,7 +2796,7 @@ namespace brivaTra
                         else
                             this.txt_系列.Text = "";
                     }
-                    if (!snc.productBill[0].IsmemoNull())
+                    if (!snc.productBill[0].IslotNoNull())
                         this.txt_款号.Text = snc.productBill[0].lotNo;
                     else
                         this.txt_款号.Text = "";

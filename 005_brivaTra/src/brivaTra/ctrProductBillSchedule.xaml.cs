@@ -65,9 +65,9 @@ namespace brivaTra
             {
                 DateTime dtOut = Convert.ToDateTime(dr["shipmentDate"]);
                 txtProductBillOutDate.Text = dtOut.ToString("yyyy-MM-dd");
-                // This is now minus the shipment date, so a date still ahead shows as a negative
-                // count and a date already past shows as positive.
-                txtSurplusTimeLong.Text = (System.DateTime.Now - dtOut).Days.ToString();
+                // This is the shipment date minus now, so a date still ahead shows as a positive
+                // count and a date already past shows as negative.
+                txtSurplusTimeLong.Text = (dtOut - System.DateTime.Now).Days.ToString();
             }
             else
             {

@@ -405,7 +405,7 @@ namespace brivaTra
             isRuning = true;
             if (e != null)
             {
-                if (e.Row["colorId"] != DBNull.Value && e.Row["colorId"] == DBNull.Value)
+                if (e.Row["colorId"] != DBNull.Value && e.Row["colorName"] == DBNull.Value)
                 {
                     int num = (int)e.Row["colorId"];
                     DataRow[] array = nowDataSet.color.Select(nowDataSet.color.colorIDColumn.ColumnName + "=" + num);
@@ -415,7 +415,7 @@ namespace brivaTra
                         e.Row["colorName"] = colorRow.colorName;
                     }
                 }
-                if (e.Row["sizeId"] != DBNull.Value && e.Row["sizeId"] == DBNull.Value)
+                if (e.Row["sizeId"] != DBNull.Value && e.Row["sizeName"] == DBNull.Value)
                 {
                     int num2 = (int)e.Row["sizeId"];
                     DataRow[] array2 = nowDataSet.productBillSize.Select(nowDataSet.productBillSize.sizeIDColumn.ColumnName + "=" + num2);
@@ -962,7 +962,7 @@ namespace brivaTra
             List<int> list3 = new List<int>();
             for (int j = 0; j < nowDataSet.前提工序.Count; j++)
             {
-                if (nowDataSet.前提工序[j].RowState != DataRowState.Deleted && nowDataSet.前提工序[j].PreBillID == nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID)
+                if (nowDataSet.前提工序[j].RowState != DataRowState.Deleted && nowDataSet.前提工序[j].PreBillID == num)
                 {
                     list3.Add(nowDataSet.前提工序[j].BasePreBillID);
                 }
@@ -974,7 +974,7 @@ namespace brivaTra
                 // added, so the dialog result fully replaces them.
                 for (int j = 0; j < nowDataSet.前提工序.Count; j++)
                 {
-                    if (nowDataSet.前提工序[j].RowState != DataRowState.Deleted && nowDataSet.前提工序[j].PreBillID == nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID)
+                    if (nowDataSet.前提工序[j].RowState != DataRowState.Deleted && nowDataSet.前提工序[j].PreBillID == num)
                     {
                         nowDataSet.前提工序[j].Delete();
                     }
@@ -985,10 +985,10 @@ namespace brivaTra
                     ds生产订单生产功能.前提工序Row row2 = nowDataSet.前提工序.New前提工序Row();
                     row2.ID = Guid.NewGuid();
                     row2.BasePreBillID = preconditionID[j];
-                    row2.PreBillID = nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID;
+                    row2.PreBillID = num;
                     nowDataSet.前提工序.Add前提工序Row(row2);
                 }
-                BindPreconditionData(nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID);
+                BindPreconditionData(num);
             }
         }
 
@@ -1028,7 +1028,7 @@ namespace brivaTra
                 }
             }
             text = text.Trim(',');
-            nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].前提工序 = text;
+            ((ds生产订单生产功能.productBillProcessRow)nowDataSet.productBillProcess.DefaultView[Grid_Main_工序全部.SelectedIndex].Row).前提工序 = text;
         }
 
         /// <summary>
@@ -1292,7 +1292,7 @@ namespace brivaTra
                             {
                                 foreach (DataRow row3 in dataTable2.Rows)
                                 {
-                                    if (row3.RowState == DataRowState.Detached || row3.RowState == DataRowState.Deleted)
+                                    if (row3.RowState == DataRowState.Detached)
                                     {
                                         continue;
                                     }
@@ -1780,9 +1780,9 @@ namespace brivaTra
             if (styleNoManage.SelectRow != null)
             {
                 StyleNoCollection styleNoCollection = _dataLayer.StyleNo_ProductionInfo(styleNoManage.SelectRow.productBillID);
-                styleNoCollection.EnforceConstraints = false;
                 if (styleNoCollection != null)
                 {
+                    styleNoCollection.EnforceConstraints = false;
                     for (int num = nowDataSet.makeBOM.Count - 1; num >= 0; num--)
                     {
                         DataRow dataRow = nowDataSet.makeBOM[num];
@@ -1895,7 +1895,7 @@ namespace brivaTra
                             txt_系列.Text = "";
                         }
                     }
-                    if (!styleNoCollection.productBill[0].IsmemoNull())
+                    if (!styleNoCollection.productBill[0].IslotNoNull())
                     {
                         txt_款号.Text = styleNoCollection.productBill[0].lotNo;
                     }

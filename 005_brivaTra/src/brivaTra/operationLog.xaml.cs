@@ -29,12 +29,13 @@ namespace brivaTra
         #region 按钮事件
         private void btn_find_Click(object sender, RoutedEventArgs e)
         {
-            // If a picker is empty or unparsable, TryParse sets the value to DateTime.MinValue,
-            // not the DateTime.Now assigned here.
+            // If the start picker is empty or unparsable, TryParse sets it to DateTime.MinValue;
+            // an empty or unparsable end date falls back to DateTime.Now.
             DateTime dt1 = DateTime.Now ;
             DateTime dt2 = DateTime.Now ;
             DateTime.TryParse(dp_Start.Text, out dt1);
-            DateTime.TryParse(dp_End.Text, out dt2);
+            if (!DateTime.TryParse(dp_End.Text, out dt2))
+                dt2 = DateTime.Now;
 
             extension.ProductPlanDataAccessSrv.dsOperationLog d = _ProductLinedatalayer.SelectOperationLogByCondition(dt1, dt2, "");
             if (d != null)

@@ -546,10 +546,10 @@ namespace brivaTra
         {
             if (this.Grid_Main_销售订单表头.SelectedIndex != -1)
             {
-                // SelectedIndex indexes the view, but the lookup indexes the table directly; they
-                // only match while the view is unsorted and unfiltered with no deleted rows.
+                // The ID is read from the selected item's own row, so sorting or filtering the
+                // view does not change which order is used.
                 // ToString then Guid parsing throws when the ID is null or not a Guid.
-                SaleOrderID = new System.Guid(销售订单表头_DataSet.dt销售订单表头[Grid_Main_销售订单表头.SelectedIndex]["ID"].ToString());
+                SaleOrderID = new System.Guid(((System.Data.DataRowView)Grid_Main_销售订单表头.SelectedItem).Row["ID"].ToString());
                 销售订单详细 sale = new 销售订单详细(SaleOrderID);
                 // A null DialogResult, such as a dialog closed from its title bar, makes .Value
                 // throw instead of reporting failure.

@@ -104,7 +104,10 @@ namespace brivaTra
             if (index != -1)
             {
                 string strCutOutBillId = HyperLink.Substring(index + 1);
-                int.TryParse(strCutOutBillId, out CutOutBillId);
+                if (!int.TryParse(strCutOutBillId, out CutOutBillId))
+                {
+                    CutOutBillId = -1;
+                }
                 HyperLink = HyperLink.Substring(0, index);
             }
 

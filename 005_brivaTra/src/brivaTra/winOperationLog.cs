@@ -131,6 +131,10 @@ namespace brivaTra
                         }
                     }
                     catch { }
+                    finally
+                    {
+                        t.Stop();
+                    }
                 });
                 t.Interval = 1000;
                 t.Start();

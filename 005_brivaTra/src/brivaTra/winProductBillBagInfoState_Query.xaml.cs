@@ -131,9 +131,9 @@ namespace brivaTra
                 {
 
 
-                    // A ticked "已做" box maps to 2 (must be done). An unticked box maps to 1, which
-                    // adds no condition for that process.
-                    int doStatus = (bool) d["DoState_Check"]?2:1;
+                    // A ticked "已做" box maps to 2 (must be done). Otherwise the state chosen in the
+                    // DoState column is used, where 1 adds no condition for that process.
+                    int doStatus = (bool) d["DoState_Check"]?2:(int) d["DoState"];
                     int doRelation = (int) d["DoRelation"];
                     string Row = "";
                     if (doStatus == 2)

@@ -597,7 +597,8 @@ namespace brivaTra
             }
             if (changedata != null)
             {
-                _dataLayer.Saveds订单完成情况集DataSet(changedata);
+                if (_dataLayer.Saveds订单完成情况集DataSet(changedata) != null)
+                    订单完成情况集_DataSet.AcceptChanges();
                 MessageBox.Show("保存成功！");
             }
         }

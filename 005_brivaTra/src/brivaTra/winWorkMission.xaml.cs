@@ -226,6 +226,10 @@ namespace brivaTra
         {
             foreach (DataRow dr in this.生产任务_DataSet.dt生产任务)
             {
+                if (dr.RowState == DataRowState.Deleted)
+                {
+                    continue;
+                }
                 DataAccessSrv.ds生产任务.dt生产任务Row SetEmsRow = (DataAccessSrv.ds生产任务.dt生产任务Row)dr;
                 if (SetEmsRow.Is当天任务Null())
                 {
@@ -356,6 +360,7 @@ namespace brivaTra
                 return;
             }
             this.生产任务View_CurrentRow.Delete();
+            this.生产任务View_CurrentRow = null;
             DataAccessSrv.ds生产任务 tempDataSetChanges = (DataAccessSrv.ds生产任务)this.生产任务_DataSet.GetChanges();
             if (tempDataSetChanges != null)
             {

@@ -328,6 +328,7 @@ namespace brivaTra
                     // AcceptChanges runs only after a save without errors, so the deleted row is
                     // removed from the table for good.
                     工序单价_DataSet.AcceptChanges();
+                    工序单价View_CurrentRow = null;
                 }
             }
 		}

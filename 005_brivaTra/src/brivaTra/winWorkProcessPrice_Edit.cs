@@ -166,6 +166,8 @@ namespace brivaTra
             Read工序单价ViewRow();
             if (工序单价_DataSet != null)
                 工序单价_DataSet.RejectChanges();
+            if (工序单价View_CurrentRow != null && 工序单价View_CurrentRow.RowState == DataRowState.Detached)
+                工序单价View_CurrentRow = null;
             Read工序单价ViewRow();
             _SetReadOnly(true);
             
@@ -283,6 +285,7 @@ namespace brivaTra
             // A null current row, for example after a delete through Delete工序单价ViewRow, leaves the
             // controls as they are.
             if (工序单价View_CurrentRow == null) return;
+            if (工序单价View_CurrentRow.RowState == DataRowState.Deleted || 工序单价View_CurrentRow.RowState == DataRowState.Detached) return;
             ProductPlanDataAccessSrv.ds工序单价.dt工序单价Row _Row = 工序单价View_CurrentRow;
             #region 数据库 结束时间 ==/datepicker
             if (工序单价View_CurrentRow != null)
@@ -322,6 +325,7 @@ namespace brivaTra
         protected void WriteBack工序单价ViewRow()
         {
             if (工序单价View_CurrentRow == null) return;
+            if (工序单价View_CurrentRow.RowState == DataRowState.Deleted) return;
             ProductPlanDataAccessSrv.ds工序单价.dt工序单价Row _Row = 工序单价View_CurrentRow;
 
             #region datepicker == 数据库 开始时间

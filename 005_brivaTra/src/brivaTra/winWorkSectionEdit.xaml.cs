@@ -167,6 +167,7 @@ namespace brivaTra
             // rather than the unsaved edits.
             Read工段ViewRow();
             if (工段_DataSet != null) 工段_DataSet.RejectChanges();
+            if (工段View_CurrentRow != null && 工段View_CurrentRow.RowState == DataRowState.Detached) 工段View_CurrentRow = null;
             Read工段ViewRow();
             _SetReadOnly(true);
         }
@@ -221,6 +222,12 @@ namespace brivaTra
         private void 工段3_btnSave_Click(object sender, RoutedEventArgs e)
         {
             _Check();
+            int seqValue;
+            if (!int.TryParse(this.txt_Seq.Text, out seqValue))
+            {
+                MessageBox.Show("序号必须为整数！");
+                return;
+            }
             WriteBack工段ViewRow();
             ds工段 _DataSet = (ds工段)工段_DataSet.GetChanges();
             if (_DataSet != null)

@@ -52,11 +52,11 @@ namespace brivaTra
 
             /// 初始化数据
             System.Data.DataSet ds = _datalayer.GetAllSizeAndColor();
-            // Kept so that a name entered on double-click can be added to the combo lists.
-            dt_Color = ds.Tables["color"];
-            dt_Size = ds.Tables["size"];
             if (ds != null)
             {
+                // Kept so that a name entered on double-click can be added to the combo lists.
+                dt_Color = ds.Tables["color"];
+                dt_Size = ds.Tables["size"];
                 this.cmb_SelectColor.ItemsSource = new DataView(ds.Tables["color"]);
                 this.cmb_SelectSize.ItemsSource = new DataView(ds.Tables["size"]);
             }
@@ -146,6 +146,8 @@ namespace brivaTra
         private void btnOk_Click(object sender, RoutedEventArgs e)
         {
             #region 验证值
+            ColorList.Clear();
+            SizeList.Clear();
             string msg = "";
             List<string> color = new List<string>();
             // DefaultView hides deleted rows, so removed rows are not validated. Names are trimmed
@@ -218,13 +220,15 @@ namespace brivaTra
                 foreach (ds生产订单生产功能.colorRow row in ColorTable.Rows)
                 {
                     // Builds a comma list with a trailing comma, so IDs 3 and 7 give "3,7,".
-                    colors = colors + row.colorID + ",";
+                    if (row.RowState != DataRowState.Deleted)
+                        colors = colors + row.colorID + ",";
                 }
 
                 string sizes = "";
                 foreach (ds生产订单生产功能.productBillSizeRow row in SizeTable.Rows)
                 {
-                    sizes = sizes + row.sizeID + ",";
+                    if (row.RowState != DataRowState.Deleted)
+                        sizes = sizes + row.sizeID + ",";
                 }
                 int rValue = 0;
                 string rMessage = _datalayer.checkSizeAndColor(colors, sizes, out rValue);
@@ -247,7 +251,7 @@ namespace brivaTra
                     //码与颜色名称相同
                     foreach (ds生产订单生产功能.colorRow row in ColorTable)
                     {
-                        if (row.IscolorNoNull() || (row.colorNo != row.colorName))
+                        if (row.RowState != DataRowState.Deleted && (row.IscolorNoNull() || (row.colorNo != row.colorName)))
                         {
                             row.colorNo = row.colorName;
                         }

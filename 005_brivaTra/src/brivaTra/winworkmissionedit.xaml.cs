@@ -201,7 +201,7 @@ namespace brivaTra
 
                 // A row that was Added and never accepted is removed at once. Any other row is
                 // marked Deleted and goes to the server in the change set.
-                生产任务View_CurrentRow.Delete();
+                Delete生产任务ViewRow();
 
                 // GetChanges returns null when nothing is pending, and then no call is made to the
                 // server.
@@ -240,6 +240,10 @@ namespace brivaTra
 			{
 				生产任务_DataSet.RejectChanges();
 			}
+			if (生产任务View_CurrentRow != null && 生产任务View_CurrentRow.RowState == DataRowState.Detached)
+			{
+				生产任务View_CurrentRow = null;
+			}
 			// Reads again after RejectChanges so the boxes show the restored values.
 			Read生产任务ViewRow();
 			_SetReadOnly(true);//窗体控件不可用属性设为true	
@@ -259,7 +263,8 @@ namespace brivaTra
 
 		private void 视图3_btnSave_Click(object sender, RoutedEventArgs e)
 		{
-            if (txt_当天任务.Text == "" || txt_当天任务.Text == null)
+            double _当天任务Value;
+            if (txt_当天任务.Text == "" || txt_当天任务.Text == null || !double.TryParse(txt_当天任务.Text, out _当天任务Value))
             {
                 MessageBox.Show("请输入数量！");
                 return;
@@ -418,6 +423,14 @@ namespace brivaTra
             else
             {
                 txt_当天任务.Text = "";
+            }
+            if (生产任务View_CurrentRow != null && !dtRow.Is当前日期Null())
+            {
+                txt_当前日期.SelectedDate = dtRow.当前日期;
+            }
+            else
+            {
+                txt_当前日期.SelectedDate = null;
             }
 		}
 

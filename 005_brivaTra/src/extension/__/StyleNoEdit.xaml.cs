@@ -282,7 +282,7 @@ namespace extension.窗体
         {
             if (Grid_Main_类别信息.SelectedIndex >= 0)
             {
-                nowDataSet.makeBOM.Rows[Grid_Main_类别信息.SelectedIndex].Delete();
+                nowDataSet.makeBOM.DefaultView[Grid_Main_类别信息.SelectedIndex].Row.Delete();
             }
         }
         /// <summary>
@@ -334,7 +334,7 @@ namespace extension.窗体
                 // replaced by what the dialog inserts.
                 if (nowDataSet.PreOptionProcess.Count > 0)
                 {
-                    for (int i = 0; i < nowDataSet.PreOptionProcess.Count; i++)
+                    for (int i = nowDataSet.PreOptionProcess.Count - 1; i >= 0; i--)
                     {
                         StyleNoCollection.PreOptionProcessRow tempDataRow = nowDataSet.PreOptionProcess[i];
                         if (tempDataRow.RowState != DataRowState.Deleted && tempDataRow.processID == nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID)
@@ -471,7 +471,7 @@ namespace extension.窗体
             List<int> ls = new List<int>();
             for (int i = 0; i < nowDataSet.前提工序.Count; i++)
             {
-                if (nowDataSet.前提工序[i].RowState != DataRowState.Deleted && nowDataSet.前提工序[i].PreBillID == nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID)
+                if (nowDataSet.前提工序[i].RowState != DataRowState.Deleted && nowDataSet.前提工序[i].PreBillID == nowId)
                 {
                     ls.Add(nowDataSet.前提工序[i].BasePreBillID);
                 }
@@ -482,9 +482,9 @@ namespace extension.窗体
             {
                 // On confirm the step's prerequisite rows are all marked deleted and rebuilt from
                 // the dialog's list, so the dialog result replaces rather than merges.
-                for (int i = 0; i < nowDataSet.前提工序.Count; i++)
+                for (int i = nowDataSet.前提工序.Count - 1; i >= 0; i--)
                 {
-                    if (nowDataSet.前提工序[i].RowState != DataRowState.Deleted && nowDataSet.前提工序[i].PreBillID == nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID)
+                    if (nowDataSet.前提工序[i].RowState != DataRowState.Deleted && nowDataSet.前提工序[i].PreBillID == nowId)
                     {
                         nowDataSet.前提工序[i].Delete();
                     }
@@ -496,12 +496,12 @@ namespace extension.窗体
                     StyleNoCollection.前提工序Row ssr = nowDataSet.前提工序.New前提工序Row();
                     ssr.ID = Guid.NewGuid();
                     ssr.BasePreBillID = IDs[i];
-                    ssr.PreBillID = nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID;
+                    ssr.PreBillID = nowId;
                     nowDataSet.前提工序.Add前提工序Row(ssr);
                 }
 
                 // Refreshes the lower grid and the comma-separated 前提工序 text on the step row.
-                BindPreconditionData(nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID);
+                BindPreconditionData(nowId);
             }
         }
 
@@ -544,7 +544,7 @@ namespace extension.窗体
             tempStr = tempStr.Trim(',');
             // Writes to the grid's current selection, not to the row for processID, so callers
             // must pass the selected step's id.
-            nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].前提工序 = tempStr;
+            ((StyleNoCollection.productBillProcessRow)nowDataSet.productBillProcess.DefaultView[Grid_Main_工序全部.SelectedIndex].Row).前提工序 = tempStr;
         }
 
         /// <summary>
@@ -588,9 +588,9 @@ namespace extension.窗体
         /// </summary>
         private void 视图13_btnSave_Click(object sender, RoutedEventArgs e)
         {
-            // Preselects the last row index of the completed-step list; Count includes deleted
-            // rows, so the index may not match a live entry.
-            cobCompletedProcess.SelectedIndex = nowDataSet.productBillProcess.Count - 1;
+            // Preselects the last entry of the completed-step list only when nothing is chosen.
+            if (cobCompletedProcess.SelectedIndex < 0)
+                cobCompletedProcess.SelectedIndex = BindCobCompletedProcess.Count - 1;
 
             if (nowDataSet.makeBOM.Count > 0)
             {
@@ -724,17 +724,18 @@ namespace extension.窗体
             {
                 return;
             }
-            // Here SelectedIndex indexes the table by position while the grid shows the sorted
-            // view; the two agree only while table order matches sequenceNO order.
-            if (nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].RowState == DataRowState.Deleted)
+            // SelectedIndex indexes the sorted view the grid shows, so the row is taken from
+            // DefaultView.
+            StyleNoCollection.productBillProcessRow selRow = (StyleNoCollection.productBillProcessRow)nowDataSet.productBillProcess.DefaultView[Grid_Main_工序全部.SelectedIndex].Row;
+            if (selRow.RowState == DataRowState.Deleted)
             {
                 return;
             }
             // Kept separately because the grid's own SelectedIndex becomes -1 when selection
             // clears, while the precondition and option handlers still need the last chosen row.
             Grid_Main_工序全部SelectedIndex = Grid_Main_工序全部.SelectedIndex;
-            BindPreconditionData(nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID);
-            BindOptionProcessData(nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex]);
+            BindPreconditionData(selRow.processID);
+            BindOptionProcessData(selRow);
         }
 
         /// <summary>
@@ -766,14 +767,13 @@ namespace extension.窗体
         /// </summary>
         private Int32 GetSortID()
         {
-            if (nowDataSet.productBillProcess.Count == 0)
+            if (nowDataSet.productBillProcess.DefaultView.Count == 0)
             {
                 return 1;
             }
             else
             {
-                // Count includes deleted rows while DefaultView excludes them, so if every row is
-                // deleted the view is empty and this index is -1.
+                // DefaultView excludes deleted rows, so its last entry is the highest live step.
                 return ((StyleNoCollection.productBillProcessRow)nowDataSet.productBillProcess.DefaultView[nowDataSet.productBillProcess.DefaultView.Count - 1].Row).sequenceNO + 1;
             }
         }
@@ -879,8 +879,8 @@ namespace extension.窗体
             {
                 nowDataSet.productBill[0].Delete();
                 _dataLayer.DeleteStyleNoCollectionDataSet(nowDataSet);
-                this.DialogResult = true;
                 IsNeedDel = false;
+                this.DialogResult = true;
                 this.Close();
             }
         }
@@ -905,7 +905,7 @@ namespace extension.窗体
                 {
                     // Detached rows are skipped as well as deleted ones, since neither belongs in
                     // the check.
-                    if (dr.RowState != DataRowState.Detached && dr.RowState != DataRowState.Deleted && dr.BasePreBillID == nowDataSet.productBillProcess[e.Row.GetIndex()].processID)
+                    if (dr.RowState != DataRowState.Detached && dr.RowState != DataRowState.Deleted && dr.BasePreBillID == ((StyleNoCollection.productBillProcessRow)nowDataSet.productBillProcess.DefaultView[e.Row.GetIndex()].Row).processID)
                     {
                         MessageBox.Show("该工序为前提工序,不能修改成用户记录!");
                         (e.EditingElement as CheckBox).IsChecked = false;
@@ -953,7 +953,11 @@ namespace extension.窗体
         /// </summary>
         private void Grid_Main_工序全部_MouseDoubleClick(object sender, MouseButtonEventArgs e)
         {
-            DataRowView drv = (DataRowView)Grid_Main_工序全部.Items[Grid_Main_工序全部SelectedIndex];
+            if (Grid_Main_工序全部.SelectedIndex < 0)
+            {
+                return;
+            }
+            DataRowView drv = (DataRowView)Grid_Main_工序全部.Items[Grid_Main_工序全部.SelectedIndex];
             StyleNoCollection.productBillProcessRow dr = (StyleNoCollection.productBillProcessRow)drv.Row;
             if (!dr.Is工序编号Null())
             {

@@ -298,9 +298,9 @@ namespace extension.窗体
         {
             if (Grid_Main_类别信息.SelectedIndex >= 0)
             {
-                // Deletes by the grid's index into makeBOM.Rows, which assumes the grid shows that
-                // table in row order.
-                this.nowDataSet.makeBOM.Rows[Grid_Main_类别信息.SelectedIndex].Delete();
+                // Deletes by the grid's index into makeBOM.DefaultView, which is the view the grid
+                // shows.
+                this.nowDataSet.makeBOM.DefaultView[Grid_Main_类别信息.SelectedIndex].Row.Delete();
             }
         }
         #endregion
@@ -330,7 +330,7 @@ namespace extension.窗体
                     preOptionProcessRow = dt.NewPreOptionProcessRow();
                     preOptionProcessRow.OptionID = row.sizeID;
                     preOptionProcessRow.name = row.sizeName;
-                    preOptionProcessRow.processID = nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID;
+                    preOptionProcessRow.processID = GetViewProcessRow(Grid_Main_工序全部.SelectedIndex).processID;
                     preOptionProcessRow.TypeID = 1;
                     dt.AddPreOptionProcessRow(preOptionProcessRow);
                 }
@@ -343,7 +343,7 @@ namespace extension.窗体
                     if (row.RowState == DataRowState.Deleted) { continue; }
                     preOptionProcessRow = dt.NewPreOptionProcessRow();
                     preOptionProcessRow.OptionID = row.colorID;
-                    preOptionProcessRow.processID = nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID;
+                    preOptionProcessRow.processID = GetViewProcessRow(Grid_Main_工序全部.SelectedIndex).processID;
                     preOptionProcessRow.name = row.colorName;
                     preOptionProcessRow.TypeID = 2;
                     dt.AddPreOptionProcessRow(preOptionProcessRow);
@@ -351,7 +351,7 @@ namespace extension.窗体
             }
             // The dialog receives the options already attached to this process, so they show as
             // selected.
-            brivaTra.StyleNo_可选工序设置 win = new brivaTra.StyleNo_可选工序设置(dt, this.GetOptionProcessIDByProcessID(nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID));
+            brivaTra.StyleNo_可选工序设置 win = new brivaTra.StyleNo_可选工序设置(dt, this.GetOptionProcessIDByProcessID(GetViewProcessRow(Grid_Main_工序全部.SelectedIndex).processID));
             if (win.ShowDialog().Value)
             {
                 // The existing option rows of the process are removed before the dialog's
@@ -361,14 +361,14 @@ namespace extension.窗体
                     for (int i = 0; i < nowDataSet.PreOptionProcess.Count; i++)
                     {
                         var row = this.nowDataSet.PreOptionProcess[i];
-                        if (row.RowState != DataRowState.Deleted && row.processID == nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID)
+                        if (row.RowState != DataRowState.Deleted && row.processID == GetViewProcessRow(Grid_Main_工序全部.SelectedIndex).processID)
                         {
                             row.Delete();
                         }
                     }
                 }
                 win.InsertOptionRow(this.nowDataSet.PreOptionProcess);
-                BindOptionProcessData(nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex]);
+                BindOptionProcessData(GetViewProcessRow(Grid_Main_工序全部.SelectedIndex));
             }
         }
         /// <summary>
@@ -506,7 +506,7 @@ namespace extension.窗体
                 List<int> list3 = new List<int>();
                 for (int i = 0; i < this.nowDataSet.前提工序.Count; i++)
                 {
-                    if (this.nowDataSet.前提工序[i].RowState != DataRowState.Deleted && nowDataSet.前提工序[i].PreBillID == this.nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID)
+                    if (this.nowDataSet.前提工序[i].RowState != DataRowState.Deleted && nowDataSet.前提工序[i].PreBillID == processID)
                     {
                         list3.Add(nowDataSet.前提工序[i].BasePreBillID);
                     }
@@ -522,7 +522,7 @@ namespace extension.窗体
                     // link.
                     for (int i = 0; i < this.nowDataSet.前提工序.Count; i++)
                     {
-                        if (this.nowDataSet.前提工序[i].RowState != DataRowState.Deleted && nowDataSet.前提工序[i].PreBillID == this.nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID)
+                        if (this.nowDataSet.前提工序[i].RowState != DataRowState.Deleted && nowDataSet.前提工序[i].PreBillID == processID)
                         {
                             this.nowDataSet.前提工序[i].Delete();
                         }
@@ -533,10 +533,10 @@ namespace extension.窗体
                         var newRow = this.nowDataSet.前提工序.New前提工序Row();
                         newRow.ID = Guid.NewGuid();
                         newRow.BasePreBillID = preId[i];
-                        newRow.PreBillID = nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID;
+                        newRow.PreBillID = processID;
                         this.nowDataSet.前提工序.Add前提工序Row(newRow);
                     }
-                    BindPreconditionData(nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID);
+                    BindPreconditionData(processID);
                 }
             }
 
@@ -582,7 +582,7 @@ namespace extension.窗体
             // Drops the trailing separator, e.g. "A,B," becomes "A,B"; with no prerequisites the
             // text stays empty.
             strList = strList.Trim(new char[] { ',' });
-            nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].前提工序 = strList;
+            GetViewProcessRow(Grid_Main_工序全部.SelectedIndex).前提工序 = strList;
         }
         //前提工序的删除,用法类似于可选工序的删除
         private void btnPreconditionDelete_Click(object sender, RoutedEventArgs e)
@@ -603,10 +603,10 @@ namespace extension.窗体
                 foreach (var row in this.nowDataSet.前提工序)
                 {
                     if (row.RowState == DataRowState.Deleted) { continue; }
-                    if (row.PreBillID == nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID && row.BasePreBillID == BindPreconditionTable[Grid_前提工序表.SelectedIndex].processID)
+                    if (row.PreBillID == GetViewProcessRow(Grid_Main_工序全部.SelectedIndex).processID && row.BasePreBillID == BindPreconditionTable[Grid_前提工序表.SelectedIndex].processID)
                     {
                         row.Delete();
-                        BindPreconditionData(nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID);
+                        BindPreconditionData(GetViewProcessRow(Grid_Main_工序全部.SelectedIndex).processID);
                         break;
                     }
                 }
@@ -621,9 +621,10 @@ namespace extension.窗体
         /// </summary>
         private void 视图13_btnSave_Click(object sender, RoutedEventArgs e)
         {
-            // The combo is moved to the index one below the process row count before its value is
+            // When nothing is chosen, the combo is moved to its last item before its value is
             // read as the completed process.
-            this.cobCompletedProcess.SelectedIndex = nowDataSet.productBillProcess.Count-1;
+            if (this.cobCompletedProcess.SelectedIndex < 0)
+                this.cobCompletedProcess.SelectedIndex = this.cobCompletedProcess.Items.Count-1;
             if (nowDataSet.makeBOM.Count > 0)
             {
                 foreach (var makeBOMRow in nowDataSet.makeBOM)
@@ -761,10 +762,15 @@ namespace extension.窗体
             // Selection events with no row or with a deleted row are ignored. The index stays
             // stored for handlers that run after focus has moved.
             if (Grid_Main_工序全部.SelectedIndex == -1) return;
-            if (nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].RowState == DataRowState.Deleted) { return; }
+            if (GetViewProcessRow(Grid_Main_工序全部.SelectedIndex).RowState == DataRowState.Deleted) { return; }
             Grid_Main_工序全部SelectedIndex = Grid_Main_工序全部.SelectedIndex;
-            BindPreconditionData(nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID);
-            BindOptionProcessData(nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex]);
+            BindPreconditionData(GetViewProcessRow(Grid_Main_工序全部.SelectedIndex).processID);
+            BindOptionProcessData(GetViewProcessRow(Grid_Main_工序全部.SelectedIndex));
+        }
+
+        private StyleNoCollection.productBillProcessRow GetViewProcessRow(int index)
+        {
+            return this.nowDataSet.productBillProcess.DefaultView[index].Row as StyleNoCollection.productBillProcessRow;
         }
 
         private void btnProcessAdd_Click(object sender, RoutedEventArgs e)
@@ -793,7 +799,7 @@ namespace extension.窗体
         /// </summary>
         private int GetSortID()
         {
-            if (this.nowDataSet.productBillProcess.Count == 0)
+            if (this.nowDataSet.productBillProcess.DefaultView.Count == 0)
             { return 1; }
             return (this.nowDataSet.productBillProcess.DefaultView[this.nowDataSet.productBillProcess.DefaultView.Count - 1].Row as StyleNoCollection.productBillProcessRow).sequenceNO + 1;
         }
@@ -940,7 +946,7 @@ namespace extension.窗体
                 {
                     // Detached and deleted link rows are ignored; only live links block the
                     // change.
-                    if (preBillRow.RowState != DataRowState.Detached && preBillRow.RowState != DataRowState.Deleted && preBillRow.BasePreBillID == nowDataSet.productBillProcess[e.Row.GetIndex()].processID)//判断一下当前工序是否为被勾选的前提工序
+                    if (preBillRow.RowState != DataRowState.Detached && preBillRow.RowState != DataRowState.Deleted && preBillRow.BasePreBillID == GetViewProcessRow(e.Row.GetIndex()).processID)//判断一下当前工序是否为被勾选的前提工序
                     {
                         MessageBox.Show("该工序为前提工序,不能修改成用户记录!");
                         (e.EditingElement as CheckBox).IsChecked = false;
@@ -989,9 +995,10 @@ namespace extension.窗体
         //因为工序表结构修改后导致工序，基础工序不能同时存在，所以就存在工序编号为数据库工序ID ，工序名称为基础工序的情况
         private void Grid_Main_工序全部_MouseDoubleClick(object sender, MouseButtonEventArgs e)
         {
-            // Uses the stored index rather than the live selection. When both a number and a name
+            // Uses the live selection, not the stored index. When both a number and a name
             // are present, the price window opens twice, once for each lookup.
-            DataRowView drv = (DataRowView)Grid_Main_工序全部.Items[this.Grid_Main_工序全部SelectedIndex];
+            if (Grid_Main_工序全部.SelectedIndex < 0) { return; }
+            DataRowView drv = (DataRowView)Grid_Main_工序全部.Items[Grid_Main_工序全部.SelectedIndex];
             StyleNoCollection.productBillProcessRow workRow = drv.Row as StyleNoCollection.productBillProcessRow;   //工序行表
             if (!workRow.Is工序编号Null())						//用工序编号找工序，也就是在数据库中找工序
             {

@@ -47,7 +47,7 @@ namespace extension
             Process[] processes = Process.GetProcesses();
             for (int i = 0; i < processes.Length; i++)
             {
-                if (processes[i].ProcessName == "EXCEL")
+                if (processes[i].ProcessName == "EXCEL" && processes[i].MainWindowHandle == IntPtr.Zero)
                 {
                     processes[i].Kill();
                 }
@@ -432,6 +432,8 @@ namespace extension
             }
             // Export always starts from a new workbook, replacing the one held in m_workbook.
             m_workbook = m_excel.Application.Workbooks.Add(true);
+            try
+            {
             AddSheet(titleText);
             int i = 0;
             // This loop runs exactly once and writes the header row.
@@ -478,12 +480,16 @@ namespace extension
             m_workbook.SaveAs(strExcelFilePath, System.Reflection.Missing.Value, System.Reflection.Missing.Value,
 System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, XlSaveAsAccessMode.xlNoChange,
 System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value);
+            }
+            finally
+            {
             m_workbook.Close(System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value);
 
             // After Quit, m_excel is null. This object can no longer call Visible with any effect,
             // and excelClose returns at once.
             m_excel.Quit();
             m_excel = null;
+            }
             // Opens the saved file with the program registered for its extension.
             System.Diagnostics.Process.Start(@strExcelFilePath);
             return true;

@@ -95,7 +95,7 @@ namespace DorvoLor
                     // The position is rewound first, because decoding has already moved it to the
                     // end.
                     stream.Position = 0;
-                    using (BinaryReader br = new BinaryReader(stream))
+                    using (BinaryReader br = new BinaryReader(stream, System.Text.Encoding.UTF8, true))
                     {
                         result = br.ReadBytes((int)stream.Length);
                     }

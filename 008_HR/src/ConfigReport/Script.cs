@@ -134,7 +134,7 @@ namespace HR.ConfigReport
                 {
                     // Views are matched by control. This returns null both when the control is
                     // null and when it is already linked.
-                    if (tv.ShowControl.Equals(uiElement))
+                    if (uiElement.Equals(tv.ShowControl))
                     {
                         had = true;
                         break;

@@ -123,7 +123,7 @@ namespace HR.ConfigReport
                         }
                         catch
                         {
-                            this.pValue = false;
+                            this.pValue = null;
                         }
                     }
 

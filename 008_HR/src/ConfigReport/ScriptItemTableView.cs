@@ -88,7 +88,10 @@ namespace HR.ConfigReport
                         // A column is shown only when its binding path names a column of the new
                         // table, so summary tables hide the detail columns they do not carry.
                         // Columns of other types keep an empty name and are collapsed.
-                        if (columnName.Trim() != "" && bindTable.Columns.IndexOf(columnName) >= 0)
+                        // On the full source table the configured show columns still apply.
+                        if (columnName.Trim() != "" && bindTable.Columns.IndexOf(columnName) >= 0
+                            && (LibShowColumns.Count == 0 || SourceView == null || !bindTable.Equals(SourceView.Table)
+                                || LibShowColumns.Exists(n => n.ToLower() == columnName.ToLower())))
                         {
                             bind = true;
                         }
@@ -762,6 +765,10 @@ namespace HR.ConfigReport
                 else
                 {
                     BindTable = StatItem(SourceView.ToTable(), showList.ToArray(), SumList, countColumnName, null, null);
+                    if (BindTable == null)
+                    {
+                        return;
+                    }
                 }
                 ReflashBind(dgData, BindTable);
                 return;

@@ -571,8 +571,10 @@ namespace HR.ConfigReport
                     }
                     if (parameterValue == null)
                     {
-                        mType = ParameterImportType.固定值;
-                        parameterValue = p.Pvalue;
+                        if (!p.IsPvalueNull())
+                        {
+                            parameterValue = p.Pvalue;
+                        }
                     }
                     // When allowNull is not set in the row, this defaults to true, not false.
                     bool allowNull1 = true;
@@ -637,7 +639,7 @@ namespace HR.ConfigReport
                         }
 
                         ScriptItemTableView sv = si11.GetTableView(tmpStr1);
-                        si11.SetDigDeepView(sv);
+                        si.SetDigDeepView(sv);
                     }
 
                 }
@@ -767,6 +769,15 @@ namespace HR.ConfigReport
             {
                 CheckBox contr = new CheckBox();
                 contr.Content = "";
+                contr.Width = ControlWidth;
+                contr.Height = ControlHeight;
+                contr.Name = pName;
+                uiElement = contr;
+                input = contr;
+            }
+            else
+            {
+                TextBox contr = new TextBox();
                 contr.Width = ControlWidth;
                 contr.Height = ControlHeight;
                 contr.Name = pName;

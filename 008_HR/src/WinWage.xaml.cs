@@ -88,13 +88,13 @@ namespace HR
                 byCondition.Merge(ds);
             }
             // Periods still carrying the placeholder title from btn_Add_Click are removed from the
-            // list only. Delete on unchanged rows marks them deleted and leaves the database as it
-            // is.
+            // list only. The deletions are accepted at once, so the database is left as it is.
             DataRow[] drs = byCondition.dtWage_Title.Select(byCondition.dtWage_Title.DateTitleColumn.ColumnName + "='[默认标题]'");
             foreach (DataRow dr in drs)
             {
                 dr.Delete();
             }
+            byCondition.AcceptChanges();
         }
 
         /// <summary>
@@ -614,8 +614,8 @@ namespace HR
                     ById.AcceptChanges();
                 }
                 // A null sender means this method was called internally from another handler. The
-                // message and the switch to read-only happen only on a real click.
-                if (sender != null)
+                // message and the switch to read-only happen only on a real click that saved.
+                if (sender != null && ds2 != null)
                 {
                     System.Windows.MessageBox.Show("保存成功");
                     SetReadOnly(true);
@@ -675,6 +675,9 @@ namespace HR
             if (dr_empWage == null)
             {
                 this.pn_Left.IsEnabled = true;
+                this.btn_Save.IsEnabled = false;
+                this.btn_Del.IsEnabled = false;
+                this.pn_List.IsEnabled = false;
                 this.btn_AddEmp.IsEnabled = false;
                 this.btn_DelEmp.IsEnabled = false;
                 this.pn_RightTop.IsEnabled = false;
@@ -727,7 +730,7 @@ namespace HR
 
             // A released period (isSend) locks the grids and adding employees, and only cancelling
             // the release stays available.
-            if (ById.dtWage_Title.Count > 0)
+            if (dr_empWage != null && ById.dtWage_Title.Count > 0)
             {
                 if (ById.dtWage_Title[0].isSend)
                 {
@@ -834,7 +837,7 @@ namespace HR
         }
 
         /// <summary>
-        /// Every row is set, including deleted ones. A deleted row would throw on assignment.
+        /// Every live row is set. Deleted and detached rows are skipped.
         /// </summary>
         private void chk_SelectAll_Checked(object sender, RoutedEventArgs e)
         {
@@ -842,6 +845,7 @@ namespace HR
             {
                 foreach (DataRow dr in ds_行转列.Tables[0].Rows)
                 {
+                    if (dr.RowState != DataRowState.Deleted && dr.RowState != DataRowState.Detached)
                     dr["IsCheck"] = true;
                 }
             }
@@ -854,6 +858,7 @@ namespace HR
             {
                 foreach (DataRow dr in ds_行转列.Tables[0].Rows)
                 {
+                    if (dr.RowState != DataRowState.Deleted && dr.RowState != DataRowState.Detached)
                     dr["IsCheck"] = false;
                 }
             }
@@ -876,10 +881,10 @@ namespace HR
         private void btn_OutPutExcel_Click(object sender, RoutedEventArgs e)
         {
             bool hasCheck = false;
-            // Every row is read without checking RowState. A deleted row would throw here.
+            // Only live rows are read. Deleted and detached rows are skipped.
             foreach (DataRow dr in ds_行转列.Tables[0].Rows)
             {
-                if ((bool)dr["IsCheck"])
+                if (dr.RowState != DataRowState.Deleted && dr.RowState != DataRowState.Detached && (bool)dr["IsCheck"])
                 {
                     hasCheck = true;
                     break;
@@ -914,7 +919,7 @@ namespace HR
 
             foreach (DataRow dr in ds_行转列.Tables[0].Rows)
             {
-                if ((bool)dr["IsCheck"])
+                if (dr.RowState != DataRowState.Deleted && dr.RowState != DataRowState.Detached && (bool)dr["IsCheck"])
                 {
                     // One report is rendered per checked employee through a single ReportViewer.
                     // Its parameters and three data tables are reset on every pass.

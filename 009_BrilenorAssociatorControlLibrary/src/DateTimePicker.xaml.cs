@@ -53,10 +53,12 @@ namespace Brilenor.Associator.ControlLibrary
                 if (!isNotIni)
                 {
                     DatePickerObj.SelectedDate = value;
-                    _selectedHour = value.Hour;
-                    _selectedMinute = value.Minute;
-                    _selectedSecond = value.Second;
+                    SelectedHour = value.Hour;
+                    SelectedMinute = value.Minute;
+                    SelectedSecond = value.Second;
                     DateValue = value;
+                    this.SendPropertyChanged("SelectedDateTime");
+                    this.SendPropertyChanged("SelectedDateTimeString");
                 }
             }
         }

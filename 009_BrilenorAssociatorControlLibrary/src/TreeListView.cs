@@ -123,7 +123,7 @@ namespace Brilenor.Associator.ControlLibrary
                 if (item is TreeViewItem)
                     tvitem = item as TreeViewItem;
                 else
-                    tvitem = this.ItemContainerGenerator.ContainerFromItem(item) as TreeViewItem;
+                    tvitem = tItem.ItemContainerGenerator.ContainerFromItem(item) as TreeViewItem;
                 // A row matches if the item itself equals obj, or if obj is a DataRow and either
                 // the item or the container's DataContext is a DataRowView wrapping that row.
                 if (item.Equals(obj) || (obj is System.Data.DataRow && item is DataRowView && ((DataRowView)item).Row.Equals(obj)) || (tvitem.DataContext != null && tvitem.DataContext.Equals(obj)) || (tvitem.DataContext != null && obj is System.Data.DataRow && tvitem.DataContext is DataRowView && ((DataRowView)tvitem.DataContext).Row.Equals(obj)))
@@ -173,9 +173,9 @@ namespace Brilenor.Associator.ControlLibrary
                     tItem = this.ItemContainerGenerator.ContainerFromItem(item) as TreeViewItem;
                 // Uses the same match rules as SelectedItemSet: direct equality, or DataRow
                 // against a wrapping DataRowView.
-                if (item.Equals(obj) || (obj is System.Data.DataRow && item is DataRowView && ((DataRowView)item).Row.Equals(obj))|| (tItem.DataContext != null && tItem.DataContext.Equals(obj)) || (tItem.DataContext != null && obj is System.Data.DataRow && tItem.DataContext is DataRowView && ((DataRowView)tItem.DataContext).Row.Equals(obj)))
+                if (item.Equals(obj) || (obj is System.Data.DataRow && item is DataRowView && ((DataRowView)item).Row.Equals(obj))|| (tItem != null && tItem.DataContext != null && tItem.DataContext.Equals(obj)) || (tItem != null && tItem.DataContext != null && obj is System.Data.DataRow && tItem.DataContext is DataRowView && ((DataRowView)tItem.DataContext).Row.Equals(obj)))
                 {
-                    if (!tItem.IsSelected)
+                    if (tItem != null && !tItem.IsSelected)
                     {
                         tItem.IsSelected = true;
                         SelectedItemIsFined = true;

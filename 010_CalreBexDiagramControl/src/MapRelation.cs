@@ -1330,9 +1330,9 @@ namespace CalreBex.DiagramControl
                 }
                 else
                 {
-                    // An already-bracketed result falls back to the incoming condition; str itself
-                    // is still used below unless addAnd replaces it.
-                    sureSN = condition;
+                    // An already-bracketed result is kept as it is; str itself is still used below
+                    // unless addAnd replaces it.
+                    sureSN = str;
                 }
             }
             //存在没有被描述到的过程发生，则将其连接and符号
@@ -1485,9 +1485,8 @@ namespace CalreBex.DiagramControl
                                 break;
                             }
                         }
-                        // This break stops after the first same-size entry, so only that entry is
-                        // compared fully.
-                        if (!equal)
+                        // This break stops at the first same-size entry that matches fully.
+                        if (equal)
                         {
                             break;
                         }

@@ -93,11 +93,11 @@ namespace CalreBex.DiagramControl.MyControl
                 {
                     // An empty Accept value counts as false and is tested first, because
                     // Convert.ToBoolean cannot convert DBNull. When Accept is switched on here,
-                    // the accept condition is not written in the same pass; it is copied on a
-                    // later call, once Accept is already true.
+                    // the accept condition is written in the same pass.
                     if (dr[DataSource.ProcessDataSource.AcceptMember].ToString() == "" || Convert.ToBoolean(dr[DataSource.ProcessDataSource.AcceptMember]) == false)
                     {
                         dr[DataSource.ProcessDataSource.AcceptMember] = true;
+                        dr[DataSource.ProcessDataSource.AcceptConditionMember] = _BindingNode.SplitConditionExpression.Trim();
                         
                     }
                     else
@@ -110,7 +110,7 @@ namespace CalreBex.DiagramControl.MyControl
                 }
                 else
                 {
-                    // Likewise, switching Accept off leaves the condition text for a later call to
+                    // Switching Accept off leaves the condition text for a later call to
                     // clear.
                     if (dr[DataSource.ProcessDataSource.AcceptMember].ToString() != "" && Convert.ToBoolean(dr[DataSource.ProcessDataSource.AcceptMember]) == true)
                     {

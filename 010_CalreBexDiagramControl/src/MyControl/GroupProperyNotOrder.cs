@@ -69,7 +69,15 @@ namespace CalreBex.DiagramControl.MyControl
             if (dgvProcess.Count > 0)
             {
                 
-                _BindingNode.ProcessId = Convert.ToInt32(dgvProcess[0][DataSource.ProcessDataSource.IdMember]);
+                _BindingNode.ProcessId = null;
+                for (int i = 0; i < dgvProcess.Count; i++)
+                {
+                    if (dgvProcess[i].RowState != DataRowState.Deleted)
+                    {
+                        _BindingNode.ProcessId = Convert.ToInt32(dgvProcess[i][DataSource.ProcessDataSource.IdMember]);
+                        break;
+                    }
+                }
             }
             else
             {

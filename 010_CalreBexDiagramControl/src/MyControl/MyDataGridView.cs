@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace CalreBex.DiagramControl.MyControl
@@ -256,7 +257,7 @@ namespace CalreBex.DiagramControl.MyControl
                         }
                         if (valueStr.Trim() != "")
                         {
-                            if (Convert.ToInt32(valueStr.Trim()) > maxIpnum)
+                            if (Convert.ToInt32(valueStr.Replace(" ", "")) > maxIpnum)
                             {
                                 valide = false;
                                 break;
@@ -268,7 +269,7 @@ namespace CalreBex.DiagramControl.MyControl
                 else
                 {
                     // With no dot yet, the whole text is a single group, e.g. "256" is rejected.
-                    if (Convert.ToInt32(str.Trim()) > maxIpnum)
+                    if (Convert.ToInt32(str.Replace(" ", "")) > maxIpnum)
                     {
                         valide = false;
                     }
@@ -308,6 +309,10 @@ namespace CalreBex.DiagramControl.MyControl
             if(CurrentCellInputType==InputDataType.Money&&Columns[CurrentCell.ColumnIndex].DefaultCellStyle.Format=="C"&&str.Length>0&&str[0]==165)
             {
                 str=str.Substring(1);
+            }
+            if (CurrentCellInputType == InputDataType.Money)
+            {
+                str = str.Replace(NumberFormatInfo.CurrentInfo.CurrencyGroupSeparator, "");
             }
             if (str.Length == 0)
             {

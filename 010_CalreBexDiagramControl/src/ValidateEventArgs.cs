@@ -8,10 +8,20 @@ namespace CalreBex.DiagramControl
 	public class ValidateEventArgs:EventArgs
 	{
         /// <summary>
-        /// The two process ids are stored but not exposed by any member of this class.
+        /// The two process ids are stored and exposed through read-only properties.
         /// </summary>
         private object parentProcessId;
         private object childProcessId;
+
+        /// <summary>
+        /// 连线父节点所包含的工序
+        /// </summary>
+        public object ParentProcessId { get { return parentProcessId; } }
+
+        /// <summary>
+        /// 连线子节点所包含的工序
+        /// </summary>
+        public object ChildProcessId { get { return childProcessId; } }
 
         /// <summary>
         /// 验证通过标识，默认为通过

@@ -341,6 +341,7 @@ namespace CalreBex.ReportControl.ChartReport
             this.reportUseBar1.YAxis.Title.Text = "数量（件)";
             // The page size must be set before the padding count and the chart refresh, since both
             // read it. It is 5 here, 8 for efficiency and 10 for the drill-downs.
+            beginIndex = 0;
             showItem = 5;
             currentX = "processesName";
             currentY = "quantity_groupByProcess";
@@ -408,6 +409,7 @@ namespace CalreBex.ReportControl.ChartReport
                 reportUseBar1.Title.Text = "制单工序效率";
                 this.reportUseBar1.XAxis.Title.Text = "工序";
                 this.reportUseBar1.YAxis.Title.Text = "耗时（秒/件)";
+                beginIndex = 0;
                 showItem = 8;
                 currentX = "processesName";
                 currentY = "avrgSecond";
@@ -456,6 +458,7 @@ namespace CalreBex.ReportControl.ChartReport
                 reportUseBar1.Title.Text = "各组完成数量";
                 this.reportUseBar1.XAxis.Title.Text = "组别";
                 this.reportUseBar1.YAxis.Title.Text = "数量（件)";
+                beginIndex = 0;
                 showItem = 5;
                 currentX = "workGroupName";
                 currentY = "quantity_groupByWorkGroup";

@@ -67,20 +67,26 @@ namespace CalreBex.ReportControl.Mirenix
 
         private void markKeyProcess()
         {
-            for (int x = 0; x < dtRecordSummary.Rows.Count; x++)
+            DataView dvShown = dataGridView1.DataSource as DataView;
+            if (dvShown == null)
+            {
+                return;
+            }
+            DataTable dtShown = dvShown.Table;
+            for (int x = 0; x < dtShown.Rows.Count; x++)
             {
                 // A missing or unconvertible flag counts as not a monitored process.
                 bool isKeyProcess = false;
                 try
                 {
-                    isKeyProcess = Convert.ToBoolean(dtRecordSummary.Rows[x]["isKeyProcess"]);
+                    isKeyProcess = Convert.ToBoolean(dtShown.Rows[x]["isKeyProcess"]);
                 }
                 catch 
                 {
                 }
                 if (isKeyProcess)
                 {
-                    dtRecordSummary.Rows[x]["processesName"] = dtRecordSummary.Rows[x]["processesName"].ToString() +" 【监视工序】";
+                    dtShown.Rows[x]["processesName"] = dtShown.Rows[x]["processesName"].ToString() +" 【监视工序】";
                 }
             }
         }
@@ -354,8 +360,10 @@ namespace CalreBex.ReportControl.Mirenix
                             drSum2["NUMBERsum"] = 0;
                             try
                             {
-                                tmpcuttedQty = Convert.ToInt16(dtviewRow.Rows[row]["cuttedQty"]);
-                                tmpuncuttedQty = Convert.ToInt16(dtviewRow.Rows[row]["unCuttedQty"]);
+                                tmpcuttedQty = 0;
+                                tmpuncuttedQty = 0;
+                                tmpcuttedQty = Convert.ToInt32(dtviewRow.Rows[row]["cuttedQty"]);
+                                tmpuncuttedQty = Convert.ToInt32(dtviewRow.Rows[row]["unCuttedQty"]);
                                 dtviewRow.Rows[row]["cuttedQty"] = System.DBNull.Value;
                                 dtviewRow.Rows[row]["unCuttedQty"] = System.DBNull.Value;
                             }

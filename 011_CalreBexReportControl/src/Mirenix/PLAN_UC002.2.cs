@@ -181,13 +181,13 @@ namespace CalreBex.ReportControl.Mirenix
                     catch { }
                     try
                     {
-                        Single dStdProduction = Convert.ToSingle(dtShow.Rows[i][j + 1]);
+                        Single dStdProduction = Convert.ToSingle(dtShow.Rows[i][j + 3]);
                         Single dAimedProduction = Convert.ToSingle(dtShow.Rows[i][j]);
 
 
                         if ((dAimedProduction != 0) && (dStdProduction != 0))
                         {
-                            // The rate is the value at offset 1 divided by the aim. For example,
+                            // The rate is the value at offset 3 divided by the aim. For example,
                             // 450 / 500 gives "90%". If either value is zero, the rate is shown as
                             // "0%" instead of being divided.
                             dtShow.Rows[i][j + 4] = (dStdProduction / dAimedProduction).ToString("0%");

@@ -44,9 +44,9 @@ namespace CalreBex.ReportControl.Mirenix
                 }
             }
             int count = -1, num4 = -1;
-            count = dv.Table.Rows.Count;
+            count = dv.Table.Rows.Count + 2;
             num4 = dv.Table.Columns.Count;
-            if (count > 0 && num4 > 0)
+            if (count > 2 && num4 > 0)
             {
                 sheet.get_Range(application.Cells[count, num4], application.Cells[count, num3]).Select();
 

@@ -217,9 +217,9 @@ namespace CalreBex.ReportControl.Mirenix
 				dtSizeList.Rows[num]["distributedQuantity"] = 0;
 				for (int i = 0; i < dtGroupSizeRelation.Rows.Count; i++)
 				{
-					// Matching is on sizeNo alone, so rows for the same size in different colours
-					// count toward each other.
-					if (dtSizeList.Rows[num]["sizeNo"].ToString() == dtGroupSizeRelation.Rows[i]["sizeNo"].ToString())
+					// Matching is on colour and size together, so each colour's sizes are counted
+					// separately.
+					if (dtSizeList.Rows[num]["sizeNo"].ToString() == dtGroupSizeRelation.Rows[i]["sizeNo"].ToString() && dtSizeList.Rows[num]["colorNo"].ToString() == dtGroupSizeRelation.Rows[i]["colorNo"].ToString())
 					{
 						dtSizeList.Rows[num]["distributedQuantity"] = Convert.ToInt32(dtSizeList.Rows[num]["distributedQuantity"].ToString()) + Convert.ToInt32(dtGroupSizeRelation.Rows[i]["quantity"].ToString());
 					}
@@ -460,13 +460,18 @@ namespace CalreBex.ReportControl.Mirenix
 		}
 
 		/// <summary>
-		/// Reloads after saving so the panel shows what the data layer now holds, and only then
+		/// Reloads after a successful save so the panel shows what the data layer now holds, and only then
 		/// raises uc011_closed. Selecting the first group is skipped without error when there are
 		/// no totals.
 		/// </summary>
 		private void btnEnter_Click(object sender, EventArgs e)
 		{
+			btnEnter.BackColor = Color.LightBlue;
 			saveData();
+			if (btnEnter.BackColor != Color.WhiteSmoke)
+			{
+				return;
+			}
 			loadAndMergeData();
 			refreshBinding();
 			if (uc011_closed != null)

@@ -415,7 +415,7 @@ namespace CalreBex.ReportControl.Mirenix
                     }
                     foreach (DataGridViewRow dgvRowTmp in dgvNewNonWorking.Rows)
                     {
-                        if (dgvRowTmp.Index != e.RowIndex)
+                        if (dgvRowTmp.Index != e.RowIndex && Convert.ToString(dgvRowTmp.Cells[0].Value) != "")
                         {
                             DateTime dtTmp = Convert.ToDateTime(dgvRowTmp.Cells[0].Value);
                             if (dtTmp.Date == Convert.ToDateTime(dgvNewNonWorking.Rows[e.RowIndex].Cells[0].Value).Date)

@@ -259,6 +259,7 @@ namespace CalreBex.ReportControl.Mirenix
                     tempDt.ImportRow(dtChar.Rows[i]);
                 }
                 dtChar01 = tempDt;                
+                dataDetail();
             }
         }
 

@@ -25,8 +25,9 @@ namespace CalreBex.ReportControl
           get
           {
               //whether the webservices(wcf) client has been created or not
-              if (m_ws == null)
+              if (m_ws == null || m_ws.State == System.ServiceModel.CommunicationState.Faulted)
               {
+                  if (m_ws != null) m_ws.Abort();
                   m_ws = new ReportsServiceClient();
                   m_ws.Endpoint.Behaviors.Add(new CredentialValidationBehavior());
               }

@@ -331,6 +331,7 @@ namespace CalreBex.UserManager
                 {
                     clbUser.SetItemCheckState(i, CheckState.Unchecked);
                 }
+                BooleanExpression parsedExpression = Parse();
                 string[] CurrentRoleName = new string[1];
                 for (int i = 0; i < RoleNumber; i++)
                 {
@@ -341,7 +342,7 @@ namespace CalreBex.UserManager
                     GenericPrincipal principal = new GenericPrincipal(currentRole, CurrentRoleName);
                     // Parse returns null after showing its warning. A null result leaves this item
                     // unchecked.
-                    BooleanExpression expression = Parse();
+                    BooleanExpression expression = parsedExpression;
                     if (expression != null)
                     {
                         if (expression.Evaluate(principal))
@@ -368,7 +369,7 @@ namespace CalreBex.UserManager
                         // match here.
                         Identity currentUser = new Identity(clbUser.Items[i].ToString(), true);
                         GenericPrincipal principal = new GenericPrincipal(currentUser, null);
-                        BooleanExpression expression = Parse();
+                        BooleanExpression expression = parsedExpression;
                         if (expression != null)
                         {
                             if (expression.Evaluate(principal))
@@ -390,7 +391,10 @@ namespace CalreBex.UserManager
         private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (tabControl1.SelectedIndex == 0)
+            {
                 AddToListButton_Click(sender, e);
+                RoleCheckedItemCount = clbRole.CheckedItems.Count;
+            }
             else
                 AddToExpressionButton_Click(sender, e);
         }

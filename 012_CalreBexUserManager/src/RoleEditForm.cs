@@ -65,15 +65,15 @@ namespace CalreBex.UserManager
             // row.
             DataSet ds = Roles.Clone();
             ds.Tables["Roles"].ImportRow(SeletRole.Row);
-            ds.Tables["Roles"].Rows[0]["RoleName"] = txtRoleName.Text;
+            ds.Tables["Roles"].Rows[0]["RoleName"] = strNew;
             if (mDataLayer.RoleUpdate(ds))
             {
                 MsgBox.Show("修改成功！", "恭喜", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 // Updates the bound row and the row with the same RoleID in Roles. Roles must
                 // still contain that RoleID, or rows[0] throws.
-                SeletRole.Row["RoleName"] = txtRoleName.Text;
+                SeletRole.Row["RoleName"] = strNew;
                 rows = Roles.Tables["Roles"].Select("RoleID='" + SeletRole.Row["RoleID"].ToString() + "'");
-                rows[0]["RoleName"] = txtRoleName.Text;
+                rows[0]["RoleName"] = strNew;
             }
             else
             {

@@ -35,7 +35,7 @@ namespace Brilenor.Tools.Update.UpdataWpf
             if (bReturn)
             {
                 strInput = controlText.Trim();
-                // Only the first '.' is located, so a second dot typed later is not rejected here.
+                // The first '.' is located; a further dot in the text is rejected below.
                 int n = strInput.IndexOf('.');
 
                 // A leading '.' such as ".5" is refused.
@@ -47,7 +47,7 @@ namespace Brilenor.Tools.Update.UpdataWpf
                 {
                     // Digits after the point are Length - n - 1; the extra -1 allows one more than
                     // the threshold. Example: "1.11" gives 4-1-2 = 1, accepted.
-                    if (strInput.Length - n - 2 > 2)//-2是解决1.11不让输入的问题
+                    if (strInput.LastIndexOf('.') != n || strInput.Length - n - 2 > 2)//-2是解决1.11不让输入的问题
                     { bReturn = false; }
                 }
             }

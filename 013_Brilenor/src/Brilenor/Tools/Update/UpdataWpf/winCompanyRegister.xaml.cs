@@ -99,7 +99,9 @@ namespace Brilenor.Tools.Update.UpdataWpf
                     // A code is fetched from the service only after validation, so failed input
                     // never uses up a code.
                     CompanyCode = m_DataLayer.GetNewCompanyCode();
+                    txtCompanyCode.TextChanged -= txtCompanyCode_TextChanged;
                     txtCompanyCode.Text = CompanyCode;
+                    txtCompanyCode.TextChanged += txtCompanyCode_TextChanged;
                 }
                 // An empty result means the service call failed.
                 if (CompanyCode.Trim() != "")

@@ -343,6 +343,8 @@ namespace ExcelImport
                 return false;
             }
             this.m_workbook = this.m_excel.Application.Workbooks.Add(true);
+            try
+            {
             // Sheets.Add makes the new sheet active, which is why the application-level Cells
             // writes below land on it.
             this.AddSheet(titleText);
@@ -379,11 +381,15 @@ namespace ExcelImport
             ((Excel._Workbook)this.m_workbook).SaveAs(strExcelFilePath,Missing.Value,Missing.Value,
                                      Missing.Value, Missing.Value, Missing.Value, 
                                      Excel.XlSaveAsAccessMode.xlNoChange, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value);
+            }
+            finally
+            {
             ((Excel._Workbook)this.m_workbook).Close(Missing.Value, Missing.Value, Missing.Value);
             // After export the application is quit and released, so this instance can no longer
             // read or add sheets. excelClose then finds m_excel null and does nothing.
             this.m_excel.Quit();
             this.m_excel = null;
+            }
             // Opens the saved file with whatever program the system associates with it.
             Process.Start(strExcelFilePath);
             return true;

@@ -19,6 +19,7 @@ namespace Tests.HR
         [InlineData("bool", "yes", "Boolean", "False")]
         [InlineData("int", "null", null, null)]
         [InlineData("int", "abc", "String", "abc")]
+        [InlineData("datetime", "abc", null, null)]
         [InlineData("string", "3.5", "String", "3.5")]
         [InlineData("uniqueidentifier", "0f8fad5b-d9cb-469f-a165-07867728950e", "Guid", "0f8fad5b-d9cb-469f-a165-07867728950e")]
         public void Parameter_ConvertsTextToItsDeclaredType(string type, string text, string valueType, string value)

@@ -67,6 +67,13 @@ namespace Tests.Updata
             Assert.False(limit.MoneyQtyInput("5", ".5"));
             Assert.False(limit.MoneyQtyInput("1", "1.1111"));
         }
+
+        [Fact]
+        public void MoneyQtyInputTakesOnePointOnly()
+        {
+            Assert.True(limit.MoneyQtyInput(".", "1."));
+            Assert.False(limit.MoneyQtyInput(".", "1.5."));
+        }
     }
 
     // NotifyIconUpdata's update step through QuoteService, the part of it that runs without WPF: the published list, each

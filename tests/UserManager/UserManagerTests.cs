@@ -128,14 +128,14 @@ namespace Tests.UserManager
                     new[] { "R:x AND (R:管理员 OR I:admin)", "Unchecked|Unchecked" },
                     new[] { "I:*", "Checked|Indeterminate" },
                     new[] { "I:?", "Unchecked|Unchecked" },
-                    new[] { "(R:管理员 OR I:admin", "warned" },                     // each evaluation warns, nothing is granted
+                    new[] { "(R:管理员 OR I:admin", "warned" },                     // one warning, nothing is granted
                     new[] { "R:管理员 I:admin", "warned" },
                 };
                 foreach (string[] c in cases)
                 {
                     tabs.SelectedIndex = 1;
                     text.Text = c[0];
-                    int warnings = c[1] == "warned" ? roles.Items.Count + users.Items.Count : 0;
+                    int warnings = c[1] == "warned" ? 1 : 0;
                     Driving(() => tabs.SelectedIndex = 0, Enumerable.Repeat(Ok, warnings).ToArray());
                     Assert.Equal(c[0] + " " + (warnings > 0 ? "Unchecked|Unchecked" : c[1]), c[0] + " " + granted());
                 }

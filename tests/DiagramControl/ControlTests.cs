@@ -105,6 +105,7 @@ namespace Tests.DiagramControl
         [InlineData(MyDataGridView.InputDataType.Money, "1.234", "1.23")]
         [InlineData(MyDataGridView.InputDataType.Ip, "192.168.1.256", "192.168.1.25")]
         [InlineData(MyDataGridView.InputDataType.Ip, "1.2.3.4.", "1.2.3.4")]
+        [InlineData(MyDataGridView.InputDataType.Ip, "1 2.3", "1 2.3")]
         public void MyDataGridView_keeps_only_valid_typed_input(MyDataGridView.InputDataType type, string typed, string kept)
         {
             MyDataGridView grid = EditingGrid(type);
@@ -117,6 +118,38 @@ namespace Tests.DiagramControl
 
             Assert.Equal(kept, box.Text);
             grid.FindForm().Close();
+        }
+
+        [Fact]
+        public void MyDataGridView_lets_a_formatted_money_value_be_edited()
+        {
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            var zh = new System.Globalization.CultureInfo("zh-CN");
+            zh.NumberFormat.CurrencySymbol = "\u00a5"; // as on Windows; Mono's is the full-width sign
+            System.Threading.Thread.CurrentThread.CurrentCulture = zh;
+            try
+            {
+                var grid = new MyDataGridView { Dock = DockStyle.Fill };
+                grid.Columns.Add("c", "c");
+                grid.Rows.Add(1234.5m);
+                grid.SetColumnInput("c", MyDataGridView.InputDataType.Money);
+                var form = new Form();
+                form.Controls.Add(grid);
+                form.Show();
+                grid.CurrentCell = grid[0, 0];
+                grid.BeginEdit(false);
+                var box = (TextBox)grid.EditingControl;
+                string shown = box.Text;
+
+                box.Text = shown.Substring(0, shown.Length - 1);
+
+                Assert.Equal(shown.Substring(0, shown.Length - 1), box.Text);
+                form.Close();
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
         }
 
         [Fact]

@@ -158,6 +158,25 @@ namespace Tests.DiagramControl
         }
 
         [Fact]
+        public void FreshNodesRelation_keeps_the_built_condition_when_a_predecessor_after_a_Unite_is_added()
+        {
+            // t follows d (reached from b1) and x, whose only parent is a Unite node
+            var g = Graph();
+            var u = N(NodeType.Unite);
+            var x = N(NodeType.Execute, 10);
+            var t = N(NodeType.Execute, 11);
+            Link(u, x);
+            Link(x, t);
+            Link(g["d"], t);
+            var nodes = g.Values.ToList();
+            nodes.AddRange(new[] { u, x, t });
+
+            Map(nodes).FreshNodesRelation();
+
+            Assert.Equal("[3]&[10]", t.Precondition.Replace(" ", ""));
+        }
+
+        [Fact]
         public void ValidateMapEnd_lists_every_problem()
         {
             var o = N(NodeType.Or);

@@ -249,6 +249,20 @@ namespace Tests.ReportControl
             Ui.Click(view, "btnBackEnd_Click_1");
             Assert.Equal("P1,P2,P3,P4,P5", Ui.Labels(bar));
         }
+
+        [Fact]
+        public void A_report_starts_on_its_first_page_after_paging_another()
+        {
+            UC_PBFinishedDataView view = new UC_PBFinishedDataView();
+            Ui.Call(view, "createDataScheme");
+            Ui.Call(view, "loadAndMergeData", 1);
+            Ui.Call(view, "bindGroupByprocess");
+            Ui.Click(view, "btnForEnd_Click_1");
+
+            Ui.Call(view, "bindGroupByprocess");
+
+            Assert.Equal("P1,P2,P3,P4,P5", Ui.Labels(Ui.Field<ReportUseBar>(view, "reportUseBar1")));
+        }
     }
 
     // One control per job, each loading its data through ReportDataLayer from the stand-in.
@@ -322,6 +336,27 @@ namespace Tests.ReportControl
                 form.Dispose();
                 set.Detail[1].aimQty = 90;
                 data.savePBaimQtyMemo(set);
+            }
+        }
+    }
+
+    [Collection("ReportControl")]
+    public class LotDivisionTests : WithoutFormsContext
+    {
+        [Fact]
+        public void PLAN_UC011_counts_a_size_assigned_in_one_colour_only_against_that_colour()
+        {
+            var control = new CalreBex.ReportControl.Mirenix.PLAN_UC011();
+            using (Ui.Host(control))
+            {
+                DataTable sizes = Ui.Field<DataTable>(control, "dtSizeList");
+                sizes.Rows.Add(1, "red", 1, "M", 10, 0, 0);
+                sizes.Rows.Add(2, "blue", 1, "M", 10, 0, 0);
+                Ui.Field<DataTable>(control, "dtGroupSizeRelation").Rows.Add(1, "red", 1, "M", 10, "G1", 4);
+
+                Ui.Call(control, "refreshBinding");
+
+                Assert.Equal("red 6,blue 10", string.Join(",", sizes.Rows.Cast<DataRow>().Select(r => r["colorNo"] + " " + r["remainedQuantity"])));
             }
         }
     }

@@ -193,10 +193,11 @@ namespace brivaTra
             }
             是否在外边传进参数 = false;
             float stopHH = -1;
-            // Bad text leaves stopHH at 0 from TryParse, not -1, and the query still runs after
-            // the message; blank text also gives 0 and shows nothing.
+            // Bad or blank text sets stopHH back to -1, so no idle filter is applied; the query
+            // still runs after the message, and blank text shows nothing.
             if (float.TryParse(txt_StopHH.Text, out stopHH) == false)
             {
+                stopHH = -1;
                 if (txt_StopHH.Text.Trim() != "")
                 {
                     MessageBox.Show("滞留时间" + "不正确");
@@ -352,11 +353,11 @@ namespace brivaTra
 
 
 
-            // A null result keeps the previous lot's rows, and another "(不限)" row is still added
-            // to each table.
+            // Cleared before the null check, so a null result leaves only the "(不限)" rows added
+            // below.
+            byID.Clear();
             if (t21 != null)
             {
-                byID.Clear();
                 byID.Merge(t21);
             }
 

@@ -138,12 +138,13 @@ namespace brivaTra
             }
 
             // An empty field clears the highlight; a value with no match in the order marks the
-            // cell red and leaves the stored ID unchanged.
+            // cell red. Either way the stored ID is cleared, so -1 is sent instead of a stale ID.
             if (!e.Row.Is尺码Null())
             {
                 var rows = temp.productBillSize.Select(temp.productBillSize.sizeNameColumn.ColumnName + "='" + e.Row.尺码.Trim().Replace("'", "''") + "'");
                 if (rows.Length == 0)
                 {
+                    e.Row.SetSizeIdNull();
                     if (dg_Main.SelectedIndex >= 0)
                     {
                         ((txt_Size.GetCellContent(dg_Main.Items[dg_Main.SelectedIndex])) as TextBlock).Background = Brushes.Red;
@@ -161,6 +162,7 @@ namespace brivaTra
             }
             else
             {
+                e.Row.SetSizeIdNull();
                 if (dg_Main.SelectedIndex >= 0)
                 {
                     ((txt_Size.GetCellContent(dg_Main.Items[dg_Main.SelectedIndex])) as TextBlock).Background = Brushes.White;
@@ -171,6 +173,7 @@ namespace brivaTra
                 var rows = temp.color.Select(temp.color.colorNameColumn.ColumnName + "='" + e.Row.颜色.Trim().Replace("'", "''") + "'");
                 if (rows.Length == 0)
                 {
+                    e.Row.SetColorIdNull();
                     if (dg_Main.SelectedIndex >= 0)
                     {
                         ((txt_Color.GetCellContent(dg_Main.Items[dg_Main.SelectedIndex])) as TextBlock).Background = Brushes.Red;
@@ -186,6 +189,10 @@ namespace brivaTra
                     e.Row.ColorId = row.colorID;
                 }
 
+            }
+            else
+            {
+                e.Row.SetColorIdNull();
             }
 
             isChangeing = false;

@@ -104,12 +104,20 @@ namespace brivaTra
                 {
                     extension.PDADataAccess.WorkRecordsByConditionDataSet dsWorkRecordByConditionDataSet = this._PDADataAccessDataLayer.getWorkRecordsByConditionDataSet(bd.bag[0].bagID);
                     // A scanned bag is added only when it already has work records; otherwise the
-                    // scan is silently ignored.
-                    if (dsWorkRecordByConditionDataSet.workRecord.Count > 0)
+                    // scan is silently ignored. A bag already on the grid adds no second row.
+                    bool blnListed = false;
+                    foreach (dsOutPutItem.dtOutPutItemRow row in this.al_MainLst.dtOutPutItem)
+                    {
+                        if (row.RowState != DataRowState.Deleted && row[this.al_MainLst.dtOutPutItem.扎IDColumn].ToString() == bd.bag[0].bagID.ToString())
+                        {
+                            blnListed = true;
+                            break;
+                        }
+                    }
+                    if (dsWorkRecordByConditionDataSet.workRecord.Count > 0 && !blnListed)
                     {
                         extension.LocalDataSet.dsOutPutItem.dtOutPutItemRow drc = this.al_MainLst.dtOutPutItem.NewdtOutPutItemRow();
-                        // A fresh Guid is given as each local row's key, so scanning the same card
-                        // twice adds two rows.
+                        // A fresh Guid is given as each local row's key.
                         drc.ID = Guid.NewGuid();
                         drc.尺码 = bd.bag[0].sizeName;
                         drc.订单号 = this._ProductBillRow.SaleOrderNumber;

@@ -292,6 +292,10 @@ namespace brivaTra
                 if (_ProductBillRow == null)
                 {
                     txt_ProductBillNo.Text = bag.bag[0].lotNo;
+                    if (_ProductBillRow == null)
+                    {
+                        return;
+                    }
                 }
                 // A bag from a different order than the loaded one is rejected.
                 if (_ProductBillRow.productBillID != bag.bag[0].productBillID)

@@ -303,6 +303,14 @@ namespace brivaTra
                     MessageBox.Show("生产制单不一致");
                     return;
                 }
+                // A bag already on the grid adds no second row.
+                foreach (LocalDataSet.dsOutPutItem.dtOutPutItemRow row in this.al_MainLst.dtOutPutItem)
+                {
+                    if (row.RowState != DataRowState.Deleted && row[this.al_MainLst.dtOutPutItem.扎IDColumn].ToString() == bag.bag[0].bagID.ToString())
+                    {
+                        return;
+                    }
+                }
                 var tb = _PDADataAccessDataLayer.getWorkRecordsByConditionDataSet(bag.bag[0].bagID);
                 // In "指定工序" mode a bag must have been started and its latest process must match.
                 // In "无工序" mode it must have no work records at all. Any other state text adds

@@ -74,24 +74,25 @@ namespace Tests.Brivatra
         public void ScheduleTablesTakeTheirWindowsRateColumns()
         {
             const string rate = "IIF({1}=0,'0%',Convert(  Convert(  (1-{0}/{1})*10000,System.Int32)/100,System.String)+'%')";
+            const string reworkRate = "IIF({1}=0,'0%',Convert(   Convert(   (Convert({0},System.Double)/{1}) *10000,System.Int32)/100.0,System.String)+'%')";
             var bad = new dsSelScheduleForBadBagInfo().dtSelScheduleForBadBagInfo;
             var byEmp = new dsSelScheduleForBadBagInfoByEmp().dtSelScheduleForBadBagInfoByEmp;
             var check = new dsSelScheduleForCheckEmp().dtSelScheduleForCheckEmp;
             var rates = new[]
             {
-                Tuple.Create((DataTable)bad, "firstRedoQty", "firstCheckQty"), Tuple.Create((DataTable)bad, "currentFirstRedoQty", "currentFirstCheckQty"),
-                Tuple.Create((DataTable)byEmp, "redoQty", "checkQty"),
-                Tuple.Create((DataTable)check, "firstBadQty", "firstCheckQty"), Tuple.Create((DataTable)check, "repeatBadQty", "repeatCheckQty"),
+                Tuple.Create((DataTable)bad, "firstRedoQty", "firstCheckQty", rate, "66.67%"), Tuple.Create((DataTable)bad, "currentFirstRedoQty", "currentFirstCheckQty", rate, "66.67%"),
+                Tuple.Create((DataTable)byEmp, "redoQty", "checkQty", reworkRate, "33.33%"),
+                Tuple.Create((DataTable)check, "firstBadQty", "firstCheckQty", rate, "66.67%"), Tuple.Create((DataTable)check, "repeatBadQty", "repeatCheckQty", rate, "66.67%"),
             };
             foreach (var r in rates)
-                r.Item1.Columns.Add(r.Item2 + "率").Expression = string.Format(rate, r.Item2, r.Item3);
+                r.Item1.Columns.Add(r.Item2 + "率").Expression = string.Format(r.Item4, r.Item2, r.Item3);
             foreach (var r in rates)
             {
                 DataRow row = r.Item1.NewRow();
                 row[r.Item2] = 1;
                 row[r.Item3] = 3;
                 r.Item1.Rows.Add(row);
-                Assert.Equal("66.67%", row[r.Item2 + "率"]);
+                Assert.Equal(r.Item5, row[r.Item2 + "率"]);
             }
             string groups = "seriesNo styleName lotNo colorName sizeName ";
             Assert.All((groups + "firstCheckQty firstRedoQty currentFirstCheckQty currentFirstRedoQty repeatCheckQty RepeatRedoQty badQty currentBadQty").Split(' '), c => Assert.True(bad.Columns.Contains(c), c));

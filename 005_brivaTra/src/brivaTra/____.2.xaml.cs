@@ -1640,6 +1640,7 @@ namespace brivaTra
                 return;
             }
             ds生产订单生产功能.PreOptionProcessDataTable newData = new ds生产订单生产功能.PreOptionProcessDataTable();
+            ds生产订单生产功能.productBillProcessRow selProcess = (ds生产订单生产功能.productBillProcessRow)nowDataSet.productBillProcess.DefaultView[Grid_Main_工序全部.SelectedIndex].Row;
             //尺寸添加
             if (nowDataSet.productBillSize.Count > 0)
             {
@@ -1649,7 +1650,7 @@ namespace brivaTra
                     ds生产订单生产功能.PreOptionProcessRow dr = newData.NewPreOptionProcessRow();
                     dr.OptionID = sizeRow.sizeID;
                     dr.name = sizeRow.sizeName;
-                    dr.processID = nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID;
+                    dr.processID = selProcess.processID;
                     dr.TypeID = 1;
                     newData.AddPreOptionProcessRow(dr);
                 }
@@ -1662,13 +1663,13 @@ namespace brivaTra
                     if (ColorRow.RowState == DataRowState.Deleted) continue;
                     ds生产订单生产功能.PreOptionProcessRow dr = newData.NewPreOptionProcessRow();
                     dr.OptionID = ColorRow.colorID;
-                    dr.processID = nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID;
+                    dr.processID = selProcess.processID;
                     dr.name = ColorRow.colorName;
                     dr.TypeID = 2;
                     newData.AddPreOptionProcessRow(dr);
                 }
             }
-            可选工序设置 newApp = new 可选工序设置(newData, GetOptionProcessIDByProcessID(nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID));
+            可选工序设置 newApp = new 可选工序设置(newData, GetOptionProcessIDByProcessID(selProcess.processID));
             if (newApp.ShowDialog().Value)
             {
                 if (nowDataSet.PreOptionProcess.Count > 0)
@@ -1677,14 +1678,14 @@ namespace brivaTra
                     {
                         ds生产订单生产功能.PreOptionProcessRow row = nowDataSet.PreOptionProcess[i];
                         if (row.RowState == DataRowState.Deleted) continue;
-                        if (row.processID == nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID)
+                        if (row.processID == selProcess.processID)
                         {
                             row.Delete();
                         }
                     }
                 }
                 newApp.InsertOptionRow(nowDataSet.PreOptionProcess);
-                BindOptionProcessData(nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex]);
+                BindOptionProcessData(selProcess);
             }
             return;
         }
@@ -1736,7 +1737,7 @@ namespace brivaTra
                     }
                 }
             }
-            BindOptionProcessData(nowDataSet.productBillProcess[Grid_Main_工序全部SelectedIndex]);
+            BindOptionProcessData((ds生产订单生产功能.productBillProcessRow)nowDataSet.productBillProcess.DefaultView[Grid_Main_工序全部SelectedIndex].Row);
         }
         private void BindOptionProcessData(ds生产订单生产功能.productBillProcessRow dr)
         {
@@ -1911,10 +1912,10 @@ namespace brivaTra
                 foreach (ds生产订单生产功能.前提工序Row dr in nowDataSet.前提工序)
                 {
                     if (dr.RowState == DataRowState.Deleted) continue;
-                    if (dr.PreBillID == nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID && dr.BasePreBillID == BindPreconditionTable[Grid_前提工序表.SelectedIndex].processID)
+                    if (dr.PreBillID == ((ds生产订单生产功能.productBillProcessRow)nowDataSet.productBillProcess.DefaultView[Grid_Main_工序全部.SelectedIndex].Row).processID && dr.BasePreBillID == BindPreconditionTable[Grid_前提工序表.SelectedIndex].processID)
                     {
                         dr.Delete();
-                        BindPreconditionData(nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID);
+                        BindPreconditionData(((ds生产订单生产功能.productBillProcessRow)nowDataSet.productBillProcess.DefaultView[Grid_Main_工序全部.SelectedIndex].Row).processID);
                         break;
                     }
                 }
@@ -2378,7 +2379,7 @@ namespace brivaTra
             {
                 foreach (extension.ProductPlanDataAccessSrv.ds生产订单生产功能.前提工序Row item in nowDataSet.前提工序)
                 {
-                    if (item.BasePreBillID == nowDataSet.productBillProcess[e.Row.GetIndex()].processID)
+                    if (item.BasePreBillID == ((ds生产订单生产功能.productBillProcessRow)nowDataSet.productBillProcess.DefaultView[e.Row.GetIndex()].Row).processID)
                     {
                         MessageBox.Show("该工序为前提工序,不能修改成用户记录!");
                         (e.EditingElement as System.Windows.Controls.CheckBox).IsChecked = false;

@@ -1837,7 +1837,7 @@ namespace brivaTra
             if (newApp.ShowDialog().Value)
             {
                 //原来添加的删除
-                for (int i = 0; i < nowDataSet.前提工序.Count; i++)
+                for (int i = nowDataSet.前提工序.Count - 1; i >= 0; i--)
                 {
                     if (nowDataSet.前提工序[i].RowState == DataRowState.Deleted) continue;
                     if (nowDataSet.前提工序[i].PreBillID == processID)

@@ -2068,7 +2068,7 @@ namespace brivaTra
             DataTable DelRows = nowDataSet.productBillProcess.GetChanges(System.Data.DataRowState.Deleted);
             if (DelRows != null)
             {
-                if (dsBegin.Tables["dtWorkRecode"].Rows.Count > 0)
+                if (dsBegin.Tables["dtWorkRecode"] != null && dsBegin.Tables["dtWorkRecode"].Rows.Count > 0)
                 {
                     foreach (DataRow item in DelRows.Rows)
                     {
@@ -2118,7 +2118,7 @@ namespace brivaTra
                 }
             }
             DataTable makeBomDelRows = nowDataSet.makeBOM.GetChanges(System.Data.DataRowState.Deleted);
-            if (makeBomDelRows != null && dsBegin != null)
+            if (makeBomDelRows != null && dsBegin != null && dsBegin.Tables["dtMakeBom"] != null)
             {
                 //dtMakeBom表中有相应数据则不能删除
                 foreach (DataRow item in makeBomDelRows.Rows)

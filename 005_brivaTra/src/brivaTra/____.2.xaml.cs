@@ -2531,9 +2531,8 @@ namespace brivaTra
                             txt_系列.Text = "";
                         }
                     }
-                    if (!newsty.productBill[0].IsmemoNull())
+                    if (!newsty.productBill[0].IslotNoNull())
                     {
-                        //款号弄错了
                         txt_款号.Text = newsty.productBill[0].lotNo;
                     }
                     else

@@ -1696,7 +1696,7 @@ namespace brivaTra
                     }
                 }
             }
-            BindOptionProcessData(nowDataSet.productBillProcess[Grid_Main_工序全部SelectedIndex]);
+            BindOptionProcessData((ds生产订单生产功能.productBillProcessRow)nowDataSet.productBillProcess.DefaultView[Grid_Main_工序全部SelectedIndex].Row);
         }
 
         /// <summary>
@@ -1916,10 +1916,10 @@ namespace brivaTra
             {
                 foreach (ds生产订单生产功能.前提工序Row buildingTextile2List_dr in nowDataSet.前提工序)
                 {
-                    if (buildingTextile2List_dr.RowState != DataRowState.Deleted && buildingTextile2List_dr.PreBillID == nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID && buildingTextile2List_dr.BasePreBillID == BindPreconditionTable[Grid_前提工序表.SelectedIndex].processID)
+                    if (buildingTextile2List_dr.RowState != DataRowState.Deleted && buildingTextile2List_dr.PreBillID == ((ds生产订单生产功能.productBillProcessRow)nowDataSet.productBillProcess.DefaultView[Grid_Main_工序全部.SelectedIndex].Row).processID && buildingTextile2List_dr.BasePreBillID == BindPreconditionTable[Grid_前提工序表.SelectedIndex].processID)
                     {
                         buildingTextile2List_dr.Delete();
-                        this.BindPreconditionData(nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID);
+                        this.BindPreconditionData(((ds生产订单生产功能.productBillProcessRow)nowDataSet.productBillProcess.DefaultView[Grid_Main_工序全部.SelectedIndex].Row).processID);
                         break;
                     }
                 }
@@ -2590,8 +2590,8 @@ namespace brivaTra
 
         /// <summary>
         /// A process that is a prerequisite of another process cannot be switched to manual work
-        /// entry. The checkbox is reset before the edit is committed. The process is looked up by
-        /// table index with the grid row's index.
+        /// entry. The checkbox is reset before the edit is committed. The process is looked up in
+        /// the sorted default view with the grid row's index.
         /// </summary>
         private void Grid_Main_工序全部_CellEditEnding(object sender, DataGridCellEditEndingEventArgs e)
         {
@@ -2599,7 +2599,7 @@ namespace brivaTra
             {
                 foreach (ds生产订单生产功能.前提工序Row dr1 in nowDataSet.前提工序)
                 {
-                    if (dr1.RowState != DataRowState.Detached && dr1.RowState != DataRowState.Deleted && dr1.BasePreBillID == nowDataSet.productBillProcess[e.Row.GetIndex()].processID)
+                    if (dr1.RowState != DataRowState.Detached && dr1.RowState != DataRowState.Deleted && dr1.BasePreBillID == ((ds生产订单生产功能.productBillProcessRow)nowDataSet.productBillProcess.DefaultView[e.Row.GetIndex()].Row).processID)
                     {
                         MessageBox.Show("该工序为前提工序,不能修改成用户记录!");
                         ((CheckBox)e.EditingElement).IsChecked = false;

@@ -2152,13 +2152,13 @@ namespace brivaTra
                 return;
             }
             // Rows whose manual-entry flag changed are checked against the started-work table in
-            // dsBegin. The flag cannot be changed for a process that already has records. The scan
-            // stops at the first added or deleted row.
+            // dsBegin. The flag cannot be changed for a process that already has records. Added and
+            // deleted rows are skipped.
             foreach (ds生产订单生产功能.productBillProcessRow dr1 in nowDataSet.productBillProcess)
             {
                 if (dr1.RowState == DataRowState.Added || dr1.RowState == DataRowState.Deleted)
                 {
-                    break;
+                    continue;
                 }
                 if ((bool)dr1["是否用户录入记录", DataRowVersion.Current] != (bool)dr1["是否用户录入记录", DataRowVersion.Original])
                 {

@@ -456,6 +456,7 @@ namespace brivaTra
 
 
             订单项View_CurrentRow.Delete();
+            订单项View_CurrentRow = null;
 
         }
 
@@ -471,6 +472,7 @@ namespace brivaTra
 
 
             用料项View_CurrentRow.Delete();
+            用料项View_CurrentRow = null;
 
         }
 

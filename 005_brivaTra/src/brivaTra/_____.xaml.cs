@@ -202,6 +202,7 @@ namespace brivaTra {
 			if (MessageBox.Show("是否删除？？", "提示", MessageBoxButton.OKCancel, MessageBoxImage.Asterisk) == MessageBoxResult.Cancel)
 			{ return; }
 			小组排班表View_CurrentRow.Delete();
+			小组排班表View_CurrentRow = null;
 			// GetChanges holds only the changed rows and is null when nothing changed, so the
 			// service is called only when there is something to send.
 			ds小组排班表 saveDsNew0 = (ds小组排班表)小组排班表_DateSet.GetChanges();

@@ -162,7 +162,7 @@ namespace brivaTra
             }
             // Any non-digit clears the box. An empty box also fails this pattern, so clearing just
             // re-enters with nothing to do.
-            if (!Regex.IsMatch(txt_月份.Text, @"^[\d]+$"))
+            if (!Regex.IsMatch(txt_月份.Text, @"^[0-9]+$"))
             {
                 txt_月份.Text = "";
                 return;

@@ -358,7 +358,7 @@ namespace extension.窗体
                 // selection is inserted, so the result replaces rather than adds to them.
                 if (this.nowDataSet.PreOptionProcess.Count > 0)
                 {
-                    for (int i = 0; i < nowDataSet.PreOptionProcess.Count; i++)
+                    for (int i = nowDataSet.PreOptionProcess.Count - 1; i >= 0; i--)
                     {
                         var row = this.nowDataSet.PreOptionProcess[i];
                         if (row.RowState != DataRowState.Deleted && row.processID == GetViewProcessRow(Grid_Main_工序全部.SelectedIndex).processID)
@@ -520,7 +520,7 @@ namespace extension.窗体
                     // On confirm, every existing prerequisite link of this process is deleted and
                     // rebuilt from the dialog's selection, so unchecking an entry removes its
                     // link.
-                    for (int i = 0; i < this.nowDataSet.前提工序.Count; i++)
+                    for (int i = this.nowDataSet.前提工序.Count - 1; i >= 0; i--)
                     {
                         if (this.nowDataSet.前提工序[i].RowState != DataRowState.Deleted && nowDataSet.前提工序[i].PreBillID == processID)
                         {

@@ -919,8 +919,8 @@ namespace extension.窗体
                 // receives the delete.
                 nowDataSet.productBill[0].Delete();
                 _dataLayer.DeleteStyleNoCollectionDataSet(this.nowDataSet);
-                this.DialogResult = true;
                 IsNeedDel = false;
+                this.DialogResult = true;
                 Close();
             }
         }

@@ -296,6 +296,7 @@ namespace extension.窗体
                 MessageBox.Show("请先选择一条工序!");
                 return;
             }
+            StyleNoCollection.productBillProcessRow selRow = (StyleNoCollection.productBillProcessRow)nowDataSet.productBillProcess.DefaultView[Grid_Main_工序全部.SelectedIndex].Row;
             StyleNoCollection.PreOptionProcessDataTable dt = new StyleNoCollection.PreOptionProcessDataTable();
             if (nowDataSet.productBillSize.Count > 0)
             {
@@ -306,7 +307,7 @@ namespace extension.窗体
                         StyleNoCollection.PreOptionProcessRow TempRow = dt.NewPreOptionProcessRow();
                         TempRow.OptionID = dr.sizeID;
                         TempRow.name = dr.sizeName;
-                        TempRow.processID = nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID;
+                        TempRow.processID = selRow.processID;
                         TempRow.TypeID = 1;
                         dt.AddPreOptionProcessRow(TempRow);
                     }
@@ -320,14 +321,14 @@ namespace extension.窗体
                     {
                         StyleNoCollection.PreOptionProcessRow TempRow = dt.NewPreOptionProcessRow();
                         TempRow.OptionID = dr.colorID;
-                        TempRow.processID = nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID;
+                        TempRow.processID = selRow.processID;
                         TempRow.name = dr.colorName;
                         TempRow.TypeID = 2;
                         dt.AddPreOptionProcessRow(TempRow);
                     }
                 }
             }
-            StyleNo_可选工序设置 selectPageWin = new StyleNo_可选工序设置(dt, GetOptionProcessIDByProcessID(nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID));
+            StyleNo_可选工序设置 selectPageWin = new StyleNo_可选工序设置(dt, GetOptionProcessIDByProcessID(selRow.processID));
             if (selectPageWin.ShowDialog().Value)
             {
                 // As with prerequisites, existing option rows for the step are deleted and
@@ -337,14 +338,14 @@ namespace extension.窗体
                     for (int i = nowDataSet.PreOptionProcess.Count - 1; i >= 0; i--)
                     {
                         StyleNoCollection.PreOptionProcessRow tempDataRow = nowDataSet.PreOptionProcess[i];
-                        if (tempDataRow.RowState != DataRowState.Deleted && tempDataRow.processID == nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID)
+                        if (tempDataRow.RowState != DataRowState.Deleted && tempDataRow.processID == selRow.processID)
                         {
                             tempDataRow.Delete();
                         }
                     }
                 }
                 selectPageWin.InsertOptionRow(nowDataSet.PreOptionProcess);
-                BindOptionProcessData(nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex]);
+                BindOptionProcessData(selRow);
             }
         }
 
@@ -376,7 +377,7 @@ namespace extension.窗体
                 BindOptionProcessTable.Clear();
                 return;
             }
-            BindOptionProcessData(nowDataSet.productBillProcess[Grid_Main_工序全部SelectedIndex]);
+            BindOptionProcessData((StyleNoCollection.productBillProcessRow)nowDataSet.productBillProcess.DefaultView[Grid_Main_工序全部SelectedIndex].Row);
         }
 
         /// <summary>
@@ -566,16 +567,17 @@ namespace extension.窗体
             }
             if (nowDataSet.前提工序.Count > 0)
             {
+                Int32 nowId = (Int32)nowDataSet.productBillProcess.DefaultView[Grid_Main_工序全部.SelectedIndex][nowDataSet.productBillProcess.processIDColumn.ColumnName];
                 foreach (StyleNoCollection.前提工序Row dr in nowDataSet.前提工序)
                 {
                     // BindPreconditionTable holds copies of the prerequisite steps, so its
                     // processID identifies the BasePreBillID to remove.
-                    if (dr.RowState != DataRowState.Deleted && dr.PreBillID == nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID && dr.BasePreBillID    == BindPreconditionTable[Grid_前提工序表.SelectedIndex].processID)
+                    if (dr.RowState != DataRowState.Deleted && dr.PreBillID == nowId && dr.BasePreBillID    == BindPreconditionTable[Grid_前提工序表.SelectedIndex].processID)
                     {
                         dr.Delete();
                         // Rebinding inside the loop is followed by break because the enumeration
                         // continues over a table whose rows were just changed.
-                        BindPreconditionData(nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID);
+                        BindPreconditionData(nowId);
                         break;
                     }
                 }

@@ -400,7 +400,7 @@ namespace extension.窗体
                 this.BindOptionProcessTable.Clear();
                 return;
             }
-            BindOptionProcessData(nowDataSet.productBillProcess[Grid_Main_工序全部SelectedIndex]);
+            BindOptionProcessData(GetViewProcessRow(Grid_Main_工序全部SelectedIndex));
         }
 
         /// <summary>

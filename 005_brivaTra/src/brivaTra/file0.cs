@@ -825,7 +825,7 @@ namespace brivaTra
             {
                 if (nowDataSet.PreOptionProcess.Count > 0)
                 {
-                    for (int i = 0; i < nowDataSet.PreOptionProcess.Count; i++)
+                    for (int i = nowDataSet.PreOptionProcess.Count - 1; i >= 0; i--)
                     {
                         ds生产订单生产功能.PreOptionProcessRow preOptionProcessRow = nowDataSet.PreOptionProcess[i];
                         if (preOptionProcessRow.RowState != DataRowState.Deleted && preOptionProcessRow.processID == nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID)
@@ -972,7 +972,7 @@ namespace brivaTra
             {
                 // The old prerequisites of this process are deleted before the chosen ones are
                 // added, so the dialog result fully replaces them.
-                for (int j = 0; j < nowDataSet.前提工序.Count; j++)
+                for (int j = nowDataSet.前提工序.Count - 1; j >= 0; j--)
                 {
                     if (nowDataSet.前提工序[j].RowState != DataRowState.Deleted && nowDataSet.前提工序[j].PreBillID == num)
                     {

@@ -1717,8 +1717,8 @@ namespace brivaTra
                 if (num > 0)
                 {
                     MessageBox.Show("删除成功!");
-                    DialogResult = true;
                     IsNeedDel = false;
+                    DialogResult = true;
                     Close();
                 }
                 else

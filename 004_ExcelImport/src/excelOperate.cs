@@ -52,13 +52,13 @@ namespace ExcelImport
 
         public excelOperate(string excelPath)
         {
-            // Every running process named EXCEL is ended before a new instance starts, including
-            // workbooks the user opened elsewhere, so any unsaved work in them is lost.
+            // Running processes named EXCEL that have no main window are ended before a new
+            // instance starts; instances showing a window to the user are left running.
             Process[] processes = Process.GetProcesses();
             for (int i = 0; i < processes.Length; i++)
             {
                 Process process = processes[i];
-                if (process.ProcessName == "EXCEL")
+                if (process.ProcessName == "EXCEL" && process.MainWindowHandle == IntPtr.Zero)
                 {
                     process.Kill();
                 }
@@ -343,6 +343,8 @@ namespace ExcelImport
                 return false;
             }
             this.m_workbook = this.m_excel.Application.Workbooks.Add(true);
+            try
+            {
             // Sheets.Add makes the new sheet active, which is why the application-level Cells
             // writes below land on it.
             this.AddSheet(titleText);
@@ -379,11 +381,15 @@ namespace ExcelImport
             ((Excel._Workbook)this.m_workbook).SaveAs(strExcelFilePath,Missing.Value,Missing.Value,
                                      Missing.Value, Missing.Value, Missing.Value, 
                                      Excel.XlSaveAsAccessMode.xlNoChange, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value);
+            }
+            finally
+            {
             ((Excel._Workbook)this.m_workbook).Close(Missing.Value, Missing.Value, Missing.Value);
             // After export the application is quit and released, so this instance can no longer
             // read or add sheets. excelClose then finds m_excel null and does nothing.
             this.m_excel.Quit();
             this.m_excel = null;
+            }
             // Opens the saved file with whatever program the system associates with it.
             Process.Start(strExcelFilePath);
             return true;

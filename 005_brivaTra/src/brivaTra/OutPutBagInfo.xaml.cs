@@ -292,12 +292,24 @@ namespace brivaTra
                 if (_ProductBillRow == null)
                 {
                     txt_ProductBillNo.Text = bag.bag[0].lotNo;
+                    if (_ProductBillRow == null)
+                    {
+                        return;
+                    }
                 }
                 // A bag from a different order than the loaded one is rejected.
                 if (_ProductBillRow.productBillID != bag.bag[0].productBillID)
                 {
                     MessageBox.Show("生产制单不一致");
                     return;
+                }
+                // A bag already on the grid adds no second row.
+                foreach (LocalDataSet.dsOutPutItem.dtOutPutItemRow row in this.al_MainLst.dtOutPutItem)
+                {
+                    if (row.RowState != DataRowState.Deleted && row[this.al_MainLst.dtOutPutItem.扎IDColumn].ToString() == bag.bag[0].bagID.ToString())
+                    {
+                        return;
+                    }
                 }
                 var tb = _PDADataAccessDataLayer.getWorkRecordsByConditionDataSet(bag.bag[0].bagID);
                 // In "指定工序" mode a bag must have been started and its latest process must match.

@@ -1628,7 +1628,7 @@ namespace brivaTra
         {
             if (Grid_Main_类别信息.SelectedIndex >= 0)
             {
-                nowDataSet.makeBOM.Rows[Grid_Main_类别信息.SelectedIndex].Delete();
+                nowDataSet.makeBOM.DefaultView[Grid_Main_类别信息.SelectedIndex].Row.Delete();
             }
         }
 
@@ -1640,6 +1640,7 @@ namespace brivaTra
                 return;
             }
             ds生产订单生产功能.PreOptionProcessDataTable newData = new ds生产订单生产功能.PreOptionProcessDataTable();
+            ds生产订单生产功能.productBillProcessRow selProcess = (ds生产订单生产功能.productBillProcessRow)nowDataSet.productBillProcess.DefaultView[Grid_Main_工序全部.SelectedIndex].Row;
             //尺寸添加
             if (nowDataSet.productBillSize.Count > 0)
             {
@@ -1649,7 +1650,7 @@ namespace brivaTra
                     ds生产订单生产功能.PreOptionProcessRow dr = newData.NewPreOptionProcessRow();
                     dr.OptionID = sizeRow.sizeID;
                     dr.name = sizeRow.sizeName;
-                    dr.processID = nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID;
+                    dr.processID = selProcess.processID;
                     dr.TypeID = 1;
                     newData.AddPreOptionProcessRow(dr);
                 }
@@ -1662,29 +1663,29 @@ namespace brivaTra
                     if (ColorRow.RowState == DataRowState.Deleted) continue;
                     ds生产订单生产功能.PreOptionProcessRow dr = newData.NewPreOptionProcessRow();
                     dr.OptionID = ColorRow.colorID;
-                    dr.processID = nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID;
+                    dr.processID = selProcess.processID;
                     dr.name = ColorRow.colorName;
                     dr.TypeID = 2;
                     newData.AddPreOptionProcessRow(dr);
                 }
             }
-            可选工序设置 newApp = new 可选工序设置(newData, GetOptionProcessIDByProcessID(nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID));
+            可选工序设置 newApp = new 可选工序设置(newData, GetOptionProcessIDByProcessID(selProcess.processID));
             if (newApp.ShowDialog().Value)
             {
                 if (nowDataSet.PreOptionProcess.Count > 0)
                 {
-                    for (int i = 0; i < nowDataSet.PreOptionProcess.Count; i++)
+                    for (int i = nowDataSet.PreOptionProcess.Count - 1; i >= 0; i--)
                     {
                         ds生产订单生产功能.PreOptionProcessRow row = nowDataSet.PreOptionProcess[i];
                         if (row.RowState == DataRowState.Deleted) continue;
-                        if (row.processID == nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID)
+                        if (row.processID == selProcess.processID)
                         {
                             row.Delete();
                         }
                     }
                 }
                 newApp.InsertOptionRow(nowDataSet.PreOptionProcess);
-                BindOptionProcessData(nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex]);
+                BindOptionProcessData(selProcess);
             }
             return;
         }
@@ -1736,7 +1737,7 @@ namespace brivaTra
                     }
                 }
             }
-            BindOptionProcessData(nowDataSet.productBillProcess[Grid_Main_工序全部SelectedIndex]);
+            BindOptionProcessData((ds生产订单生产功能.productBillProcessRow)nowDataSet.productBillProcess.DefaultView[Grid_Main_工序全部SelectedIndex].Row);
         }
         private void BindOptionProcessData(ds生产订单生产功能.productBillProcessRow dr)
         {
@@ -1782,7 +1783,7 @@ namespace brivaTra
         {
             if (Grid_Main_生产产品表.SelectedIndex >= 0)
             {
-                nowDataSet.YieldProduct[Grid_Main_生产产品表.SelectedIndex].Delete();
+                nowDataSet.YieldProduct.DefaultView[Grid_Main_生产产品表.SelectedIndex].Row.Delete();
             }
         }
         private void btnPreconditionAdd_Click(object sender, RoutedEventArgs e)
@@ -1826,7 +1827,7 @@ namespace brivaTra
             for (int i = 0; i < nowDataSet.前提工序.Count; i++)
             {
                 if (nowDataSet.前提工序[i].RowState == DataRowState.Deleted) continue;
-                if (nowDataSet.前提工序[i].PreBillID == nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID)
+                if (nowDataSet.前提工序[i].PreBillID == processID)
                 {
                     GetPreProcessID.Add(nowDataSet.前提工序[i].BasePreBillID);
                 }
@@ -1836,10 +1837,10 @@ namespace brivaTra
             if (newApp.ShowDialog().Value)
             {
                 //原来添加的删除
-                for (int i = 0; i < nowDataSet.前提工序.Count; i++)
+                for (int i = nowDataSet.前提工序.Count - 1; i >= 0; i--)
                 {
                     if (nowDataSet.前提工序[i].RowState == DataRowState.Deleted) continue;
-                    if (nowDataSet.前提工序[i].PreBillID == nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID)
+                    if (nowDataSet.前提工序[i].PreBillID == processID)
                     {
                         nowDataSet.前提工序[i].Delete();
                     }
@@ -1851,10 +1852,10 @@ namespace brivaTra
                     ds生产订单生产功能.前提工序Row row = nowDataSet.前提工序.New前提工序Row();
                     row.ID = System.Guid.NewGuid();
                     row.BasePreBillID = NowDelete[i];
-                    row.PreBillID = nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID;
+                    row.PreBillID = processID;
                     nowDataSet.前提工序.Add前提工序Row(row);
                 }
-                BindPreconditionData(nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID);
+                BindPreconditionData(processID);
             }
             return;
         }
@@ -1890,7 +1891,7 @@ namespace brivaTra
                 }
             }
             GetPreProcessName = GetPreProcessName.Trim(',');
-            nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].前提工序 = GetPreProcessName;
+            ((ds生产订单生产功能.productBillProcessRow)nowDataSet.productBillProcess.DefaultView[Grid_Main_工序全部.SelectedIndex].Row).前提工序 = GetPreProcessName;
         }
         private void btnPreconditionDelete_Click(object sender, RoutedEventArgs e)
         {
@@ -1911,10 +1912,10 @@ namespace brivaTra
                 foreach (ds生产订单生产功能.前提工序Row dr in nowDataSet.前提工序)
                 {
                     if (dr.RowState == DataRowState.Deleted) continue;
-                    if (dr.PreBillID == nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID && dr.BasePreBillID == BindPreconditionTable[Grid_前提工序表.SelectedIndex].processID)
+                    if (dr.PreBillID == ((ds生产订单生产功能.productBillProcessRow)nowDataSet.productBillProcess.DefaultView[Grid_Main_工序全部.SelectedIndex].Row).processID && dr.BasePreBillID == BindPreconditionTable[Grid_前提工序表.SelectedIndex].processID)
                     {
                         dr.Delete();
-                        BindPreconditionData(nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID);
+                        BindPreconditionData(((ds生产订单生产功能.productBillProcessRow)nowDataSet.productBillProcess.DefaultView[Grid_Main_工序全部.SelectedIndex].Row).processID);
                         break;
                     }
                 }
@@ -1932,7 +1933,8 @@ namespace brivaTra
                 MessageBox.Show("交货日期不能为空");
                 return;
             }
-            cobCompletedProcess.SelectedIndex = this.nowDataSet.productBillProcess.Count - 1;
+            if (cobCompletedProcess.SelectedIndex < 0)
+                cobCompletedProcess.SelectedIndex = this.nowDataSet.productBillProcess.DefaultView.Count - 1;
             if (this.nowDataSet.productBillProcess.Count == 0)
             {
                 MessageBox.Show("验证不通过,必须要有工序");
@@ -2050,7 +2052,7 @@ namespace brivaTra
             }
             foreach (ds生产订单生产功能.productBillProcessRow item in nowDataSet.productBillProcess)
             {
-                if (item.RowState == DataRowState.Added|| item.RowState == DataRowState.Deleted) break;
+                if (item.RowState == DataRowState.Added|| item.RowState == DataRowState.Deleted) continue;
                 if ((bool)item["是否用户录入记录", DataRowVersion.Current] != (bool)item["是否用户录入记录", DataRowVersion.Original])
                 {
                     DataRow[] nRow = dsBegin.Tables[0].Select("processID=" + item.processID);
@@ -2066,7 +2068,7 @@ namespace brivaTra
             DataTable DelRows = nowDataSet.productBillProcess.GetChanges(System.Data.DataRowState.Deleted);
             if (DelRows != null)
             {
-                if (dsBegin.Tables["dtWorkRecode"].Rows.Count > 0)
+                if (dsBegin.Tables["dtWorkRecode"] != null && dsBegin.Tables["dtWorkRecode"].Rows.Count > 0)
                 {
                     foreach (DataRow item in DelRows.Rows)
                     {
@@ -2116,12 +2118,12 @@ namespace brivaTra
                 }
             }
             DataTable makeBomDelRows = nowDataSet.makeBOM.GetChanges(System.Data.DataRowState.Deleted);
-            if (makeBomDelRows != null && dsBegin != null)
+            if (makeBomDelRows != null && dsBegin != null && dsBegin.Tables["dtMakeBom"] != null)
             {
                 //dtMakeBom表中有相应数据则不能删除
                 foreach (DataRow item in makeBomDelRows.Rows)
                 {
-                    if (item.RowState != DataRowState.Detached && item.RowState != DataRowState.Deleted)
+                    if (item.RowState == DataRowState.Deleted)
                         foreach (DataRow item2 in dsBegin.Tables["dtMakeBom"].Rows)
                         {
                             if (item2.RowState != DataRowState.Detached && item2.RowState != DataRowState.Deleted && item["makeBOMID", DataRowVersion.Original] + "" == item2["makeBOMID"] + "" && item2["qty"] + "" != "0")
@@ -2203,13 +2205,14 @@ namespace brivaTra
             {
                 return;
             }
-            if (nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].RowState == DataRowState.Deleted)
+            ds生产订单生产功能.productBillProcessRow selRow = (ds生产订单生产功能.productBillProcessRow)nowDataSet.productBillProcess.DefaultView[Grid_Main_工序全部.SelectedIndex].Row;
+            if (selRow.RowState == DataRowState.Deleted)
             {
                 return;
             }
             Grid_Main_工序全部SelectedIndex=Grid_Main_工序全部.SelectedIndex;
-            BindPreconditionData(nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID);
-            BindOptionProcessData(nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex]);
+            BindPreconditionData(selRow.processID);
+            BindOptionProcessData(selRow);
 
         }
 
@@ -2376,7 +2379,7 @@ namespace brivaTra
             {
                 foreach (extension.ProductPlanDataAccessSrv.ds生产订单生产功能.前提工序Row item in nowDataSet.前提工序)
                 {
-                    if (item.BasePreBillID == nowDataSet.productBillProcess[e.Row.GetIndex()].processID)
+                    if (item.BasePreBillID == ((ds生产订单生产功能.productBillProcessRow)nowDataSet.productBillProcess.DefaultView[e.Row.GetIndex()].Row).processID)
                     {
                         MessageBox.Show("该工序为前提工序,不能修改成用户记录!");
                         (e.EditingElement as System.Windows.Controls.CheckBox).IsChecked = false;
@@ -2433,9 +2436,9 @@ namespace brivaTra
             if (newStyleNo.SelectRow != null)
             {
                 StyleNoCollection newsty = _dataLayer.StyleNo_ProductionInfo(newStyleNo.SelectRow.productBillID);
-                newsty.EnforceConstraints = false;
                 if (newsty != null)
                 {
+                    newsty.EnforceConstraints = false;
                     int i;
                     ds生产订单生产功能.productBillProcessRow delRow;
                     for (i = nowDataSet.productBillProcess.Count - 1; i >= 0; i--)
@@ -2528,9 +2531,8 @@ namespace brivaTra
                             txt_系列.Text = "";
                         }
                     }
-                    if (!newsty.productBill[0].IsmemoNull())
+                    if (!newsty.productBill[0].IslotNoNull())
                     {
-                        //款号弄错了
                         txt_款号.Text = newsty.productBill[0].lotNo;
                     }
                     else

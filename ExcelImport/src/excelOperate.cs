@@ -178,11 +178,9 @@ namespace ExcelImport
             Excel.Worksheet result = null;
             if (this.m_workbook.Worksheets != null)
             {
-                int sheetsIndex =
+                int count =
                     m_workbook.Worksheets.Count;
-                int num =
-                    sheetsIndex;
-                for (int i = 1; i <= num; i++)
+                for (int i = 1; i <= count; i++)
                 {
                     Excel.Worksheet currentWork = m_workbook.Worksheets[i];
 
@@ -225,18 +223,18 @@ namespace ExcelImport
         /// </summary>
         private string GetName(DataTable dt, string strName)
         {
-            int num = dt.Columns.IndexOf(strName);
-            if (num == -1)
+            int index = dt.Columns.IndexOf(strName);
+            if (index == -1)
             {
                 return strName;
             }
-            int num2 = 1;
-            string text = strName;
-            while (num != -1)
+            int counter = 1;
+            string baseName = strName;
+            while (index != -1)
             {
-                strName = text + num2;
-                num = dt.Columns.IndexOf(strName);
-                num2++;
+                strName = baseName + counter;
+                index = dt.Columns.IndexOf(strName);
+                counter++;
             }
             return strName;
         }
@@ -253,20 +251,20 @@ namespace ExcelImport
             {
                 return dataTable;
             }
-            int num = 0;
-            int num2 = 0;
+            int columnCount = 0;
+            int rowOffset = 0;
             if (isTitleColumn)
             {
                 while (true)
                 {
                     // Appending "" turns a null Text into an empty string, so a missing value ends
                     // the loop just as a blank cell does.
-                    string text = this.currentSheet.Cells[TitleY, TitleX + num].Text + "";
+                    string text = this.currentSheet.Cells[TitleY, TitleX + columnCount].Text + "";
                     if (text == "")
                     {
                         break;
                     }
-                    num++;
+                    columnCount++;
                     string name = this.GetName(dataTable, text);
                     dataTable.Columns.Add(name);
                 }
@@ -277,32 +275,32 @@ namespace ExcelImport
                 // of TitleX and TitleY, and the columns are named Col1, Col2 and so on.
                 while (true)
                 {
-                    string text = this.currentSheet.Cells[1, 1 + num].Text + "";
+                    string text = this.currentSheet.Cells[1, 1 + columnCount].Text + "";
                     if (text == "")
                     {
                         break;
                     }
-                    num++;
-                    string name = this.GetName(dataTable, "Col" + num);
+                    columnCount++;
+                    string name = this.GetName(dataTable, "Col" + columnCount);
                     dataTable.Columns.Add(name);
                 }
             }
             while (true)
             {
-                bool flag = false;
+                bool isData = false;
                 DataRow dataRow = dataTable.NewRow();
                 // Cells are read at offsets from DataX and DataY, not from the header position.
-                for (int i = 0; i < num; i++)
+                for (int i = 0; i < columnCount; i++)
                 {
-                    string text = this.currentSheet.Cells[DataY + num2, DataX + i].Text + "";
+                    string text = this.currentSheet.Cells[DataY + rowOffset, DataX + i].Text + "";
                     dataRow[i] = text;
                     if (text != "")
                     {
-                        flag = true;
+                        isData = true;
                     }
                 }
-                num2++;
-                if (!flag)
+                rowOffset++;
+                if (!isData)
                 {
                     break;
                 }
@@ -348,32 +346,32 @@ namespace ExcelImport
             // Sheets.Add makes the new sheet active, which is why the application-level Cells
             // writes below land on it.
             this.AddSheet(titleText);
-            int num = 0;
-            num++;
+            int headerColumn = 0;
+            headerColumn++;
             foreach (DataGridColumn dataGridColumn in dg.Columns)
             {
                 if (dataGridColumn.Visibility == System.Windows.Visibility.Visible)
                 {
-                    // num starts at 1 because spreadsheet columns are 1-based.
-                    this.m_excel.Cells[1, num] = dataGridColumn.Header;
-                    num++;
+                    // headerColumn starts at 1 because spreadsheet columns are 1-based.
+                    this.m_excel.Cells[1, headerColumn] = dataGridColumn.Header;
+                    headerColumn++;
                 }
             }
-            int num2 = 1;
+            int rowIndex = 1;
             foreach (DataRowView dataRowView in dg.Items)
             {
-                num2++;
-                int num3 = 0;
-                foreach (DataGridColumn dataGridColumn2 in dg.Columns)
+                rowIndex++;
+                int columnIndex = 0;
+                foreach (DataGridColumn dataGridColumn in dg.Columns)
                 {
-                    if (dataGridColumn2.Visibility == System.Windows.Visibility.Visible)
+                    if (dataGridColumn.Visibility == System.Windows.Visibility.Visible)
                     {
                         // string.Concat turns DBNull and null into an empty string instead of
                         // throwing.
                         string value = string.Concat(
-                            dataRowView.Row[dataGridColumn2.SortMemberPath]);
-                        this.m_excel.Cells[num2, num3 + 1] = value;
-                        num3++;
+                            dataRowView.Row[dataGridColumn.SortMemberPath]);
+                        this.m_excel.Cells[rowIndex, columnIndex + 1] = value;
+                        columnIndex++;
                     }
                 }
             }

@@ -2,7 +2,7 @@ using System.IO;
 using DorvoLor;
 using Xunit;
 
-namespace Tests.Part006
+namespace Tests.DorvoLor
 {
     public class DorvoLorTests
     {

@@ -5,7 +5,7 @@ using extension.ProductPlanDataAccessSrv;
 using Tests.ProductPlan;
 using Xunit;
 
-namespace Tests.Brivatra2
+namespace Tests.BrivatraWindows
 {
     // The service calls the windows S–Z and extension.窗体 make, answered by ProductPlan's fake service.
     public class WindowCallsTests : IDisposable

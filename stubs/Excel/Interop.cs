@@ -324,9 +324,9 @@ namespace Microsoft.Office.Interop.Excel
             {
                 horizontalAlignment = value;
                 int v = Convert.ToInt32(value);
-                HorizontalAlignment a = v == -4108 ? NPOI.SS.UserModel.HorizontalAlignment.Center
-                    : v == 7 ? NPOI.SS.UserModel.HorizontalAlignment.CenterSelection
-                    : v == -4152 ? NPOI.SS.UserModel.HorizontalAlignment.Right : NPOI.SS.UserModel.HorizontalAlignment.Left;
+                HorizontalAlignment a = v == (int)XlHAlign.xlHAlignCenter ? NPOI.SS.UserModel.HorizontalAlignment.Center
+                    : v == (int)XlHAlign.xlHAlignCenterAcrossSelection ? NPOI.SS.UserModel.HorizontalAlignment.CenterSelection
+                    : v == (int)XlHAlign.xlHAlignRight ? NPOI.SS.UserModel.HorizontalAlignment.Right : NPOI.SS.UserModel.HorizontalAlignment.Left;
                 Style((s, f) => s.Alignment = a);
             }
         }

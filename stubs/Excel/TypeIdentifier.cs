@@ -1,4 +1,4 @@
-// Part of the Excel interop stand-in. The interop files (011's ExcelInterface.cs here, 005's EXCEL.cs) mark their
+// Part of the Excel interop stand-in. The interop files (CalreBex.ReportControl's ExcelInterface.cs here, brivaTra's EXCEL.cs) mark their
 // types as embedded copies ([TypeIdentifier]) of an interop assembly; compiled here they ARE that assembly,
 // so within their namespaces the mark names this attribute, which carries no meaning, instead.
 // (Excel/TypeIdentifier.cs does the same for the namespace Excel.)

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Tests.ExcelImport
 {
-    // 004 ExcelImport's job: excelOperate (005's extension/excelOperate.cs, built into ExcelImport) reads a sheet into a table.
+    // ExcelImport's job: excelOperate (brivaTra's extension/excelOperate.cs, built into ExcelImport) reads a sheet into a table.
     public class ExcelImportTests
     {
         private static string Temp(string name)

@@ -1,7 +1,7 @@
-// Stand-in for the Excel interop types under the namespace Excel (005's src/Excel/EXCEL.cs holds the rest):
+// Stand-in for the Excel interop types under the namespace Excel (brivaTra's src/Excel/EXCEL.cs holds the rest):
 // Application, Workbook and Worksheet, no COM, built on the stand-in of Microsoft.Office.Interop.Excel.
 // Compiled with EXCEL.cs into ExcelImport, the assembly of their one caller (extension.excelOperate), as
-// embedded interop types are: an assembly holding the namespace Excel clashes with 011's `using Excel = ...`.
+// embedded interop types are: an assembly holding the namespace Excel clashes with CalreBex.ReportControl's `using Excel = ...`.
 using System.Collections;
 using System.Runtime.InteropServices;
 using NPOI.HSSF.UserModel;

@@ -35,7 +35,7 @@ namespace Brilenor.Tools.Update.UpdataWpf
             this.TerminalId_FK=TerminalId_FK;
         }
 
-        // agent (001): the company is registered under no program and no terminal, created by the agent.
+        // agent: the company is registered under no program and no terminal, created by the agent.
         public winCompanyRegister(Guid agentId) : this("") { createdBy = agentId.ToString(); }
 
         private void btnSave_Click(object sender, RoutedEventArgs e)

@@ -106,9 +106,9 @@ namespace Brilenor.TRM.CommonControls
                 using (FileStream fs = new FileStream(fileName, FileMode.Open, FileAccess.Read))
                 {
                     // A SHA1 hash is 20 bytes, so the result is 40 hex characters.
-                    SHA1 md5 = SHA1.Create();
-                    byte[] targetbytes = md5.ComputeHash(fs);
-                    md5.Clear();
+                    SHA1 sha1 = SHA1.Create();
+                    byte[] targetbytes = sha1.ComputeHash(fs);
+                    sha1.Clear();
                     System.Text.StringBuilder sb = new System.Text.StringBuilder();
 
                     for (int i = 0; i < targetbytes.Length; i++)

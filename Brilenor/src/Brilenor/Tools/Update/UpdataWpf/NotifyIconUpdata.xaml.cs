@@ -521,7 +521,7 @@ namespace Brilenor.Tools.Update.UpdataWpf
             using (IDisposable s = (IDisposable)asm.CreateInstance("ICSharpCode.SharpZipLib.Zip.ZipInputStream", false, System.Reflection.BindingFlags.Default, null, args, null,new object[]{}))
             {
                 Type zipEntry = asm.GetType("ICSharpCode.SharpZipLib.Zip.ZipEntry");
-                Object theEntry = (Object)inputType.GetMethod("GetNextEntry").Invoke(s, new Object[] { });
+                Object theEntry = inputType.GetMethod("GetNextEntry").Invoke(s, new Object[] { });
 
                 if (theEntry != null)
                 {

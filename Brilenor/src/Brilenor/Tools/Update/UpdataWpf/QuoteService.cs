@@ -68,9 +68,9 @@ namespace Brilenor.Tools.Update.UpdataWpf
                 // A throwaway client is opened only to read the configured address, so the path,
                 // port and scheme are kept and just the host is swapped.
                 UpdataServiceClient wsTest = new UpdataServiceClient();
-                string tt = wsTest.Endpoint.ListenUri.Host;
+                string host = wsTest.Endpoint.ListenUri.Host;
                 string Address = wsTest.Endpoint.ListenUri.ToString();
-                Address = Address.Replace("http://" + tt, "http://" + IP);
+                Address = Address.Replace("http://" + host, "http://" + IP);
                 wsTest.Close();
                 // The endpoint configuration name must match an entry in the client config, or
                 // construction throws.

@@ -222,7 +222,7 @@ namespace Brilenor.Associator.ControlLibrary{
         }
         private bool Validate(object source, string expression, string path, object value)
         {
-            bool flag = true;
+            bool isValid = true;
             if (expression.Trim() != "")
             {
                 DataTable dataTable = null;
@@ -258,14 +258,14 @@ namespace Brilenor.Associator.ControlLibrary{
                     try
                     {
                         // A result that cannot be converted to a boolean, such as DBNull, keeps
-                        // flag true and lets the edit through.
-                        flag = Convert.ToBoolean(cTb.Rows[0][newColumnName]);
+                        // isValid true and lets the edit through.
+                        isValid = Convert.ToBoolean(cTb.Rows[0][newColumnName]);
                     }
                     catch { }
                 }
 
             }
-            return flag;
+            return isValid;
         }
         private void inputLimit_ValueChanged(object sender, ValueChangedEventArgs e)
         {

@@ -293,8 +293,7 @@ namespace Brilenor.Associator.ControlLibrary
         /// </summary>
         protected override void OnGotKeyboardFocus(KeyboardFocusChangedEventArgs e)
         {
-            object db = e.NewFocus;
-            TreeViewItem tItem=FindTopTreeViewItem(db);
+            TreeViewItem tItem=FindTopTreeViewItem(e.NewFocus);
             if (tItem != null && !tItem.IsSelected)
             {
                 tItem.IsSelected = true;

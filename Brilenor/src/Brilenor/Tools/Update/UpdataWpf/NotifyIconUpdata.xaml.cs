@@ -1095,10 +1095,10 @@ namespace Brilenor.Tools.Update.UpdataWpf
             {
                 isOpen = File.ReadAllText(txtpath);
 
-                int num = 0;
-                int.TryParse(isOpen, out num);
+                int iIsAutoOpen = 0;
+                int.TryParse(isOpen, out iIsAutoOpen);
 
-                if (num == 0 && !isFirst)
+                if (iIsAutoOpen == 0 && !isFirst)
                     return;
             }
 

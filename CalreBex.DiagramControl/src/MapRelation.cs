@@ -127,29 +127,29 @@ namespace CalreBex.DiagramControl
         {
             add
             {
-                EventHandler handler2;
+                EventHandler expected;
                 // Lock-free subscribe: retries Delegate.Combine until no other thread has swapped
                 // the field in between. The other event accessors follow the same pattern.
-                EventHandler handler = this._ValidateError;
+                EventHandler current = this._ValidateError;
                 do
                 {
-                    handler2 = handler;
-                    EventHandler handler3 = (EventHandler)Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange<EventHandler>(ref this._ValidateError, handler3, handler2);
+                    expected = current;
+                    EventHandler updated = (EventHandler)Delegate.Combine(expected, value);
+                    current = Interlocked.CompareExchange<EventHandler>(ref this._ValidateError, updated, expected);
                 }
-                while (handler != handler2);
+                while (current != expected);
             }
             remove
             {
-                EventHandler handler2;
-                EventHandler handler = this._ValidateError;
+                EventHandler expected;
+                EventHandler current = this._ValidateError;
                 do
                 {
-                    handler2 = handler;
-                    EventHandler handler3 = (EventHandler)Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange<EventHandler>(ref this._ValidateError, handler3, handler2);
+                    expected = current;
+                    EventHandler updated = (EventHandler)Delegate.Remove(expected, value);
+                    current = Interlocked.CompareExchange<EventHandler>(ref this._ValidateError, updated, expected);
                 }
-                while (handler != handler2);
+                while (current != expected);
             }
         }
         /// <summary>
@@ -160,27 +160,27 @@ namespace CalreBex.DiagramControl
         {
             add
             {
-                RequestValidate handler2;
-                RequestValidate handler = this._RequestValidateRelation;
+                RequestValidate expected;
+                RequestValidate current = this._RequestValidateRelation;
                 do
                 {
-                    handler2 = handler;
-                    RequestValidate handler3 = (RequestValidate)Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange<RequestValidate>(ref this._RequestValidateRelation, handler3, handler2);
+                    expected = current;
+                    RequestValidate updated = (RequestValidate)Delegate.Combine(expected, value);
+                    current = Interlocked.CompareExchange<RequestValidate>(ref this._RequestValidateRelation, updated, expected);
                 }
-                while (handler != handler2);
+                while (current != expected);
             }
             remove
             {
-                RequestValidate handler2;
-                RequestValidate handler = this._RequestValidateRelation;
+                RequestValidate expected;
+                RequestValidate current = this._RequestValidateRelation;
                 do
                 {
-                    handler2 = handler;
-                    RequestValidate handler3 = (RequestValidate)Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange<RequestValidate>(ref this._RequestValidateRelation, handler3, handler2);
+                    expected = current;
+                    RequestValidate updated = (RequestValidate)Delegate.Remove(expected, value);
+                    current = Interlocked.CompareExchange<RequestValidate>(ref this._RequestValidateRelation, updated, expected);
                 }
-                while (handler != handler2);
+                while (current != expected);
             }
         }
         #endregion
@@ -1875,27 +1875,27 @@ namespace CalreBex.DiagramControl
         {
             add
             {
-                ElementChangeCondition handler2;
-                ElementChangeCondition handler = this.ChangeCondition;
+                ElementChangeCondition expected;
+                ElementChangeCondition current = this.ChangeCondition;
                 do
                 {
-                    handler2 = handler;
-                    ElementChangeCondition handler3 = (ElementChangeCondition)Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange<ElementChangeCondition>(ref this.ChangeCondition, handler3, handler2);
+                    expected = current;
+                    ElementChangeCondition updated = (ElementChangeCondition)Delegate.Combine(expected, value);
+                    current = Interlocked.CompareExchange<ElementChangeCondition>(ref this.ChangeCondition, updated, expected);
                 }
-                while (handler != handler2);
+                while (current != expected);
             }
             remove
             {
-                ElementChangeCondition handler2;
-                ElementChangeCondition handler = this.ChangeCondition;
+                ElementChangeCondition expected;
+                ElementChangeCondition current = this.ChangeCondition;
                 do
                 {
-                    handler2 = handler;
-                    ElementChangeCondition handler3 = (ElementChangeCondition)Delegate.Remove(handler2,value);
-                    handler = Interlocked.CompareExchange<ElementChangeCondition>(ref this.ChangeCondition, handler3, handler2);
+                    expected = current;
+                    ElementChangeCondition updated = (ElementChangeCondition)Delegate.Remove(expected,value);
+                    current = Interlocked.CompareExchange<ElementChangeCondition>(ref this.ChangeCondition, updated, expected);
                 }
-                while (handler != handler2);
+                while (current != expected);
             }
         }
 
@@ -1906,27 +1906,27 @@ namespace CalreBex.DiagramControl
         {
             add
             {
-                ElementChangeBomId handler2;
-                ElementChangeBomId handler = this._ChangeBomId;
+                ElementChangeBomId expected;
+                ElementChangeBomId current = this._ChangeBomId;
                 do
                 {
-                    handler2 = handler;
-                    ElementChangeBomId handler3 = (ElementChangeBomId)Delegate.Combine(handler2, value);
-                    handler = Interlocked.CompareExchange<ElementChangeBomId>(ref this._ChangeBomId, handler3, handler2);
+                    expected = current;
+                    ElementChangeBomId updated = (ElementChangeBomId)Delegate.Combine(expected, value);
+                    current = Interlocked.CompareExchange<ElementChangeBomId>(ref this._ChangeBomId, updated, expected);
                 }
-                while (handler != handler2);
+                while (current != expected);
             }
             remove
             {
-                ElementChangeBomId handler2;
-                ElementChangeBomId handler = this._ChangeBomId;
+                ElementChangeBomId expected;
+                ElementChangeBomId current = this._ChangeBomId;
                 do
                 {
-                    handler2 = handler;
-                    ElementChangeBomId handler3 = (ElementChangeBomId)Delegate.Remove(handler2, value);
-                    handler = Interlocked.CompareExchange<ElementChangeBomId>(ref this._ChangeBomId, handler3, handler2);
+                    expected = current;
+                    ElementChangeBomId updated = (ElementChangeBomId)Delegate.Remove(expected, value);
+                    current = Interlocked.CompareExchange<ElementChangeBomId>(ref this._ChangeBomId, updated, expected);
                 }
-                while (handler != handler2);
+                while (current != expected);
             }
         }
         #endregion

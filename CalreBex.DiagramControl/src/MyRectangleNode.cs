@@ -10,10 +10,6 @@ namespace CalreBex.DiagramControl
 	[Serializable]
 	public class MyRectangleNode : RectangleNode
 	{
-        /// <summary>
-        /// The constructor chain passes Location.X and Location.Y into the parameters named top and
-        /// left, in that order.
-        /// </summary>
         public MyRectangleNode(
             Rectangle rec
             )
@@ -32,11 +28,11 @@ namespace CalreBex.DiagramControl
         /// <summary>
         /// Constructor.
         /// </summary>
-        public MyRectangleNode(int top, int left, int width, int height) :
-            base(top, left, width, height)
+        public MyRectangleNode(int x, int y, int width, int height) :
+            base(x, y, width, height)
 		{
             // The rectangle is built before SyncContructors is called.
-            rectangle = new RectangleElement(top, left, width, height);
+            rectangle = new RectangleElement(x, y, width, height);
             SyncContructors();
 		}
 

@@ -643,25 +643,25 @@ namespace workFlow
 		private void brow_tree()
 		{
             TV1.Nodes.Clear();
-            System.Data.SqlClient.SqlDataAdapter dsData;
-            DataSet dsData2;
+            System.Data.SqlClient.SqlDataAdapter dsDataW;
+            DataSet dsData;
             int i;
             TreeNode nodes = new TreeNode();
             nodes.Text = Conversions.ToString(cboProdID.SelectedValue);
             TV1.Nodes.Add(nodes);
-            dsData2 = new DataSet();
-            dsData = new System.Data.SqlClient.SqlDataAdapter("select * from stylelst where style=@style and  workno in (select workno from vstylelstp_stylelst where   style=@style) order by workno desc", cn.GetCN());
-            dsData.SelectCommand.Parameters.AddWithValue("@style", cboProdID.SelectedValue + "");
+            dsData = new DataSet();
+            dsDataW = new System.Data.SqlClient.SqlDataAdapter("select * from stylelst where style=@style and  workno in (select workno from vstylelstp_stylelst where   style=@style) order by workno desc", cn.GetCN());
+            dsDataW.SelectCommand.Parameters.AddWithValue("@style", cboProdID.SelectedValue + "");
             //--detail node from list
-            dsData.Fill(dsData2, "tmp");
-            int loopTo = dsData2.Tables[0].Rows.Count - 1;
+            dsDataW.Fill(dsData, "tmp");
+            int loopTo = dsData.Tables[0].Rows.Count - 1;
             for (i = 0; i <= loopTo; i++)
             {
                 System.Data.SqlClient.SqlDataAdapter daselect;
                 DataSet dsselect;
                 daselect = new System.Data.SqlClient.SqlDataAdapter("select * from vstylelstp_stylelst where style=@style and worknop=@workno  order by worknop desc", cn.GetCN());
-                daselect.SelectCommand.Parameters.AddWithValue("@style", dsData2.Tables[0].Rows[i]["style"] + "");
-                daselect.SelectCommand.Parameters.AddWithValue("@workno", dsData2.Tables[0].Rows[i]["workno"] + "");
+                daselect.SelectCommand.Parameters.AddWithValue("@style", dsData.Tables[0].Rows[i]["style"] + "");
+                daselect.SelectCommand.Parameters.AddWithValue("@workno", dsData.Tables[0].Rows[i]["workno"] + "");
                 dsselect = new DataSet();
                 daselect.Fill(dsselect, "1");
                 // No row names this step as a predecessor, so nothing follows it and it is a final
@@ -669,9 +669,9 @@ namespace workFlow
                 if ((dsselect.Tables[0].Rows.Count == 0))
                 {
                     TreeNode nodes2 = new TreeNode();
-                    nodes2.Text = dsData2.Tables[0].Rows[i]["workno"] + "-" + dsData2.Tables[0].Rows[i]["workname"];
+                    nodes2.Text = dsData.Tables[0].Rows[i]["workno"] + "-" + dsData.Tables[0].Rows[i]["workname"];
                     nodes.Nodes.Add(nodes2);
-                    this.browtree1(dsData2.Tables[0].Rows[i]["style"].ToString(), dsData2.Tables[0].Rows[i]["workno"].ToString(), nodes2, iNlevel + 1, iNlevel);
+                    this.browtree1(dsData.Tables[0].Rows[i]["style"].ToString(), dsData.Tables[0].Rows[i]["workno"].ToString(), nodes2, iNlevel + 1, iNlevel);
                 }
             }   
             TV1.ExpandAll();

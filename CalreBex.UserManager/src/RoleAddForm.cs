@@ -20,11 +20,11 @@ namespace CalreBex.UserManager
         protected System.Windows.Forms.Button NoButton;
         private bool canClose = true;
 
-        public RoleAddForm(DataSet strs)
+        public RoleAddForm(DataSet roles)
         {
             mDataLayer = DataLayer.CreateInstance();
             InitializeComponent();
-            Roles = strs;
+            Roles = roles;
         }
 
         private void RoleAddForm_Load(object sender, EventArgs e)

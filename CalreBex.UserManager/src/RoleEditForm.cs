@@ -16,12 +16,12 @@ namespace CalreBex.UserManager
         private DataRowView SeletRole;
         private System.ComponentModel.IContainer components;
 
-        public RoleEditForm(DataRowView str, DataSet strs)
+        public RoleEditForm(DataRowView selectedRole, DataSet roles)
         {
             mDataLayer = DataLayer.CreateInstance();
             InitializeComponent();
-            Roles = strs;
-            SeletRole = str;
+            Roles = roles;
+            SeletRole = selectedRole;
         }
 
         private void RoleEditForm_Load(object sender, EventArgs e)

@@ -241,27 +241,27 @@ namespace CalreBex.UserManager
             clbUser.Items.CopyTo(objUserItems, 0);
             // Clears every Indeterminate mark first. This ensures users of a role that was just
             // unchecked do not keep the mark.
-            foreach (object obj in objUserItems)
+            foreach (object userItem in objUserItems)
             {
-                if(obj== null) break;
-                if (clbUser.GetItemCheckState((clbUser.Items.IndexOf(obj))).ToString() == "Indeterminate")
+                if(userItem== null) break;
+                if (clbUser.GetItemCheckState((clbUser.Items.IndexOf(userItem))).ToString() == "Indeterminate")
                 {
-                    clbUser.SetItemCheckState(clbUser.Items.IndexOf(obj), CheckState.Unchecked);
+                    clbUser.SetItemCheckState(clbUser.Items.IndexOf(userItem), CheckState.Unchecked);
                 }
             }
             object[] objUserName = { "" };
-            foreach (object obj in objRoleCheckItems)
+            foreach (object roleItem in objRoleCheckItems)
             {
-                if (obj == null) break;
-                objUserName = mDataLayer.UsersByRoleGet(obj.ToString());
-                foreach (object obj2 in objUserName)
+                if (roleItem == null) break;
+                objUserName = mDataLayer.UsersByRoleGet(roleItem.ToString());
+                foreach (object userName in objUserName)
                 {
                     // Only users left Unchecked become Indeterminate. Users the administrator
                     // ticked directly keep the Checked state.
-                    if (clbRole.GetItemCheckState((clbRole.Items.IndexOf(obj))).ToString() == "Checked")
-                        if (clbUser.GetItemCheckState((clbUser.Items.IndexOf(obj2))).ToString() == "Unchecked")
+                    if (clbRole.GetItemCheckState((clbRole.Items.IndexOf(roleItem))).ToString() == "Checked")
+                        if (clbUser.GetItemCheckState((clbUser.Items.IndexOf(userName))).ToString() == "Unchecked")
                         {
-                            clbUser.SetItemCheckState(clbUser.Items.IndexOf(obj2), CheckState.Indeterminate);
+                            clbUser.SetItemCheckState(clbUser.Items.IndexOf(userName), CheckState.Indeterminate);
                         }
                 }
             }

@@ -10,8 +10,8 @@ namespace CalreBex.ReportControl.Mirenix
         public void OutputExcel(DataView dv, string str)
         {
             GC.Collect();
-            int num2 = 2;
-            int num3 = 0;
+            int rowIndex = 2;
+            int colIndex = 0;
             _Workbook book;
             _Worksheet sheet;
             Microsoft.Office.Interop.Excel.Application application = (Microsoft.Office.Interop.Excel.Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
@@ -19,52 +19,52 @@ namespace CalreBex.ReportControl.Mirenix
             sheet = (Microsoft.Office.Interop.Excel._Worksheet)book.ActiveSheet;
             foreach (DataColumn column in dv.Table.Columns)
             {
-                num3++;
-                application.Cells[2, num3] = column.ColumnName;
-                sheet.get_Range(application.Cells[2, num3], application.Cells[2, num3]).HorizontalAlignment = XlVAlign.xlVAlignCenter;
+                colIndex++;
+                application.Cells[2, colIndex] = column.ColumnName;
+                sheet.get_Range(application.Cells[2, colIndex], application.Cells[2, colIndex]).HorizontalAlignment = XlVAlign.xlVAlignCenter;
             }
             foreach (DataRowView view in dv)
             {
-                num2++;
-                num3 = 0;
+                rowIndex++;
+                colIndex = 0;
                 foreach (DataColumn column in dv.Table.Columns)
                 {
-                    num3++;
+                    colIndex++;
                     if(view[column.ColumnName] != DBNull.Value)
                     {
                         if (column.DataType == Type.GetType("System.String"))
                         {
-                            application.Cells[num2, num3] = view[column.ColumnName].ToString();
+                            application.Cells[rowIndex, colIndex] = view[column.ColumnName].ToString();
                         }
                         else
                         {
-                            application.Cells[num2, num3] = view[column.ColumnName].ToString();
+                            application.Cells[rowIndex, colIndex] = view[column.ColumnName].ToString();
                         }
                     }
                 }
             }
-            int count = -1, num4 = -1;
+            int count = -1, cols = -1;
             count = dv.Table.Rows.Count + 2;
-            num4 = dv.Table.Columns.Count;
-            if (count > 2 && num4 > 0)
+            cols = dv.Table.Columns.Count;
+            if (count > 2 && cols > 0)
             {
-                sheet.get_Range(application.Cells[count, num4], application.Cells[count, num3]).Select();
+                sheet.get_Range(application.Cells[count, cols], application.Cells[count, colIndex]).Select();
 
-                sheet.get_Range(application.Cells[2, 1], application.Cells[count, num3]).Select();
+                sheet.get_Range(application.Cells[2, 1], application.Cells[count, colIndex]).Select();
 
-                sheet.get_Range(application.Cells[2, 1], application.Cells[count, num3]).Columns.AutoFit();
+                sheet.get_Range(application.Cells[2, 1], application.Cells[count, colIndex]).Columns.AutoFit();
 
-                sheet.get_Range(application.Cells[1, 1], application.Cells[1, num3]).Select();
-                sheet.get_Range(application.Cells[1, 1], application.Cells[1, num3]).HorizontalAlignment = XlHAlign.xlHAlignCenterAcrossSelection;
+                sheet.get_Range(application.Cells[1, 1], application.Cells[1, colIndex]).Select();
+                sheet.get_Range(application.Cells[1, 1], application.Cells[1, colIndex]).HorizontalAlignment = XlHAlign.xlHAlignCenterAcrossSelection;
 
-                sheet.get_Range(application.Cells[2, 1], application.Cells[count, num3]).Borders.LineStyle = 1;
+                sheet.get_Range(application.Cells[2, 1], application.Cells[count, colIndex]).Borders.LineStyle = 1;
                 sheet.get_Range(application.Cells[2, 1], application.Cells[count, 1]).Borders[XlBordersIndex.xlEdgeLeft].Weight = XlBorderWeight.xlThick;
-                sheet.get_Range(application.Cells[2, 1], application.Cells[2, num3]).Borders[XlBordersIndex.xlEdgeTop].Weight = XlBorderWeight.xlThick;
-                sheet.get_Range(application.Cells[2, num3], application.Cells[count, num3]).Borders[XlBordersIndex.xlEdgeRight].Weight = XlBorderWeight.xlThick;
-                sheet.get_Range(application.Cells[count, 1], application.Cells[count, num3]).Borders[XlBordersIndex.xlEdgeBottom].Weight = XlBorderWeight.xlThick;
+                sheet.get_Range(application.Cells[2, 1], application.Cells[2, colIndex]).Borders[XlBordersIndex.xlEdgeTop].Weight = XlBorderWeight.xlThick;
+                sheet.get_Range(application.Cells[2, colIndex], application.Cells[count, colIndex]).Borders[XlBordersIndex.xlEdgeRight].Weight = XlBorderWeight.xlThick;
+                sheet.get_Range(application.Cells[count, 1], application.Cells[count, colIndex]).Borders[XlBordersIndex.xlEdgeBottom].Weight = XlBorderWeight.xlThick;
                 mergCell(sheet, "日期", 3, 1, 4, 1, false);
                 mergCell(sheet, "合计", 3, 2, 3, 6, false);
-                mergCell(sheet, "备注", 3, num4, 4, num4, false);
+                mergCell(sheet, "备注", 3, cols, 4, cols, false);
 
                 mergCell(sheet, sheet.get_Range(application.Cells[count - 1, 2], application.Cells[count - 1, 2]).Value2.ToString(), count - 1, 2, count - 1, 6, true);
                 mergCell(sheet, sheet.get_Range(application.Cells[count, 2], application.Cells[count, 2]).Value2.ToString(), count, 2, count, 6, true);
@@ -79,13 +79,13 @@ namespace CalreBex.ReportControl.Mirenix
                 sheet.get_Range(application.Cells[2, 1], application.Cells[2, 1]).EntireRow.Delete(true);
                 count--;
 
-                sheet.get_Range(application.Cells[2, 1], application.Cells[count, num3]).Borders.LineStyle = 1;
+                sheet.get_Range(application.Cells[2, 1], application.Cells[count, colIndex]).Borders.LineStyle = 1;
                 sheet.get_Range(application.Cells[2, 1], application.Cells[count, 1]).Borders[XlBordersIndex.xlEdgeLeft].Weight = XlBorderWeight.xlThick;
-                sheet.get_Range(application.Cells[2, 1], application.Cells[2, num3]).Borders[XlBordersIndex.xlEdgeTop].Weight = XlBorderWeight.xlThick;
-                sheet.get_Range(application.Cells[2, num3], application.Cells[count, num3]).Borders[XlBordersIndex.xlEdgeRight].Weight = XlBorderWeight.xlThick;
-                sheet.get_Range(application.Cells[count, 1], application.Cells[count, num3]).Borders[XlBordersIndex.xlEdgeBottom].Weight = XlBorderWeight.xlThick;
+                sheet.get_Range(application.Cells[2, 1], application.Cells[2, colIndex]).Borders[XlBordersIndex.xlEdgeTop].Weight = XlBorderWeight.xlThick;
+                sheet.get_Range(application.Cells[2, colIndex], application.Cells[count, colIndex]).Borders[XlBordersIndex.xlEdgeRight].Weight = XlBorderWeight.xlThick;
+                sheet.get_Range(application.Cells[count, 1], application.Cells[count, colIndex]).Borders[XlBordersIndex.xlEdgeBottom].Weight = XlBorderWeight.xlThick;
 
-                sheet.get_Range(application.Cells[2, 1], application.Cells[3, num4]).Font.Bold = true;
+                sheet.get_Range(application.Cells[2, 1], application.Cells[3, cols]).Font.Bold = true;
 
                 sheet.get_Range(application.Cells[2, 1], application.Cells[2, 1]).EntireRow.Insert(null, null);
                 sheet.get_Range(application.Cells[2, 1], application.Cells[2, 1]).EntireRow.Insert(null, null);
@@ -97,7 +97,7 @@ namespace CalreBex.ReportControl.Mirenix
                 sheet.get_Range(application.Cells[3, 1], application.Cells[3, 1]).Value2 = "起始时间：" + dateTimePicker1.Value.Date.ToString("yyyy-MM-dd") + "  至  " + dateTimePicker2.Value.Date.ToString("yyyy-MM-dd");
                 sheet.get_Range(application.Cells[3, 1], application.Cells[3, 1]).HorizontalAlignment = XlHAlign.xlHAlignLeft;
 
-                sheet.get_Range(application.Cells[5, 1], application.Cells[num2, num3]).HorizontalAlignment = XlVAlign.xlVAlignCenter;
+                sheet.get_Range(application.Cells[5, 1], application.Cells[rowIndex, colIndex]).HorizontalAlignment = XlVAlign.xlVAlignCenter;
 
                 Range range = sheet.get_Range(application.Cells[1, 1], application.Cells[1, 1]);
 

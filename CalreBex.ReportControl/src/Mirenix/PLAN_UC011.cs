@@ -194,9 +194,9 @@ namespace CalreBex.ReportControl.Mirenix
 			// Zero-quantity assignment rows stay in the table but are not shown.
 			dtGroupSizeRelation.DefaultView.RowFilter = "quantity >0";
 			dgvSizeTable.DataSource = dtGroupSizeRelation.DefaultView;
-			foreach (DataGridViewColumn column2 in dgvSizeTable.Columns)
+			foreach (DataGridViewColumn column in dgvSizeTable.Columns)
 			{
-				column2.Visible = false;
+				column.Visible = false;
 			}
 			dgvSizeTable.Columns["workGroupNo"].Visible = true;
 			dgvSizeTable.Columns["workGroupNo"].HeaderText = "组别";
@@ -211,26 +211,26 @@ namespace CalreBex.ReportControl.Mirenix
 			// Quotes are doubled so a group name containing an apostrophe cannot break the filter
 			// expression. When the group has no rows the sum is DBNull, so no number is shown.
 			txbSumOfSize.Text = dtGroupSizeRelation.Compute("sum(quantity)", "workGroupNo='" + cmbWorkGroup.Text.Replace("'", "''") + "'").ToString();
-			for (int num = 0; num < dtSizeList.Rows.Count; num++)
+			for (int sizeIndex = 0; sizeIndex < dtSizeList.Rows.Count; sizeIndex++)
 			{
 				// Reset before summing so that repeated refreshes do not accumulate.
-				dtSizeList.Rows[num]["distributedQuantity"] = 0;
+				dtSizeList.Rows[sizeIndex]["distributedQuantity"] = 0;
 				for (int i = 0; i < dtGroupSizeRelation.Rows.Count; i++)
 				{
 					// Matching is on colour and size together, so each colour's sizes are counted
 					// separately.
-					if (dtSizeList.Rows[num]["sizeNo"].ToString() == dtGroupSizeRelation.Rows[i]["sizeNo"].ToString() && dtSizeList.Rows[num]["colorNo"].ToString() == dtGroupSizeRelation.Rows[i]["colorNo"].ToString())
+					if (dtSizeList.Rows[sizeIndex]["sizeNo"].ToString() == dtGroupSizeRelation.Rows[i]["sizeNo"].ToString() && dtSizeList.Rows[sizeIndex]["colorNo"].ToString() == dtGroupSizeRelation.Rows[i]["colorNo"].ToString())
 					{
-						dtSizeList.Rows[num]["distributedQuantity"] = Convert.ToInt32(dtSizeList.Rows[num]["distributedQuantity"].ToString()) + Convert.ToInt32(dtGroupSizeRelation.Rows[i]["quantity"].ToString());
+						dtSizeList.Rows[sizeIndex]["distributedQuantity"] = Convert.ToInt32(dtSizeList.Rows[sizeIndex]["distributedQuantity"].ToString()) + Convert.ToInt32(dtGroupSizeRelation.Rows[i]["quantity"].ToString());
 					}
 				}
-				dtSizeList.Rows[num]["remainedQuantity"] = Convert.ToInt32(dtSizeList.Rows[num]["sizeQuantity"].ToString()) - Convert.ToInt32(dtSizeList.Rows[num]["distributedQuantity"].ToString());
+				dtSizeList.Rows[sizeIndex]["remainedQuantity"] = Convert.ToInt32(dtSizeList.Rows[sizeIndex]["sizeQuantity"].ToString()) - Convert.ToInt32(dtSizeList.Rows[sizeIndex]["distributedQuantity"].ToString());
 			}
 			dtSizeList.DefaultView.RowFilter = "remainedQuantity > 0";
 			dgvSizeList.DataSource = dtSizeList.DefaultView;
-			foreach (DataGridViewColumn column3 in dgvSizeList.Columns)
+			foreach (DataGridViewColumn column in dgvSizeList.Columns)
 			{
-				column3.Visible = false;
+				column.Visible = false;
 			}
 			// When nothing remains, every column stays hidden.
 			if (dgvSizeList.Rows.Count > 0)
@@ -285,18 +285,18 @@ namespace CalreBex.ReportControl.Mirenix
 		{
 			foreach (DataGridViewRow selectedRow in dgvSizeList.SelectedRows)
 			{
-				int num = matchGroup(cmbWorkGroup.Text);
-				int num2 = Convert.ToInt32(selectedRow.Cells["remainedQuantity"].Value.ToString());
-				if (num > 0 && num2 > 0)
+				int workGroupID = matchGroup(cmbWorkGroup.Text);
+				int remainedQuantity = Convert.ToInt32(selectedRow.Cells["remainedQuantity"].Value.ToString());
+				if (workGroupID > 0 && remainedQuantity > 0)
 				{
 					DataRow dataRow = dtGroupSizeRelation.NewRow();
 					dataRow["colorID"] = Convert.ToInt32(selectedRow.Cells["colorID"].Value.ToString());
 					dataRow["colorNo"] = selectedRow.Cells["colorNo"].Value.ToString();
 					dataRow["sizeID"] = Convert.ToInt32(selectedRow.Cells["sizeID"].Value.ToString());
 					dataRow["sizeNo"] = selectedRow.Cells["sizeNo"].Value.ToString();
-					dataRow["workGroupID"] = num;
+					dataRow["workGroupID"] = workGroupID;
 					dataRow["workGroupNo"] = cmbWorkGroup.Text;
-					dataRow["quantity"] = num2;
+					dataRow["quantity"] = remainedQuantity;
 					dtGroupSizeRelation.Rows.Add(dataRow);
 				}
 			}
@@ -331,31 +331,31 @@ namespace CalreBex.ReportControl.Mirenix
 		/// </summary>
 		private void button1_Click(object sender, EventArgs e)
 		{
-			int num = matchGroup(cmbWorkGroup.Text);
-			if (num > 0)
+			int workGroupID = matchGroup(cmbWorkGroup.Text);
+			if (workGroupID > 0)
 			{
 				for (int i = 0; i < dtSizeList.Rows.Count; i++)
 				{
-					int num2 = Convert.ToInt32(dtSizeList.Rows[i]["remainedQuantity"].ToString());
+					int remainedQuantity = Convert.ToInt32(dtSizeList.Rows[i]["remainedQuantity"].ToString());
 					if (dtGroupSizeRelation.Rows.Count > 0)
 					{
-						for (int num3 = 0; num3 < dtGroupSizeRelation.Rows.Count; num3++)
+						for (int relationIndex = 0; relationIndex < dtGroupSizeRelation.Rows.Count; relationIndex++)
 						{
-							if (dtGroupSizeRelation.Rows[num3]["colorNo"].ToString() == dtSizeList.Rows[i]["colorNo"].ToString() && dtGroupSizeRelation.Rows[num3]["sizeNo"].ToString() == dtSizeList.Rows[i]["sizeNo"].ToString() && dtGroupSizeRelation.Rows[num3]["workGroupNo"].ToString() == cmbWorkGroup.Text)
+							if (dtGroupSizeRelation.Rows[relationIndex]["colorNo"].ToString() == dtSizeList.Rows[i]["colorNo"].ToString() && dtGroupSizeRelation.Rows[relationIndex]["sizeNo"].ToString() == dtSizeList.Rows[i]["sizeNo"].ToString() && dtGroupSizeRelation.Rows[relationIndex]["workGroupNo"].ToString() == cmbWorkGroup.Text)
 							{
-								dtGroupSizeRelation.Rows[num3]["quantity"] = Convert.ToInt32(dtGroupSizeRelation.Rows[num3]["quantity"].ToString()) + Convert.ToInt32(dtSizeList.Rows[i]["remainedQuantity"].ToString());
+								dtGroupSizeRelation.Rows[relationIndex]["quantity"] = Convert.ToInt32(dtGroupSizeRelation.Rows[relationIndex]["quantity"].ToString()) + Convert.ToInt32(dtSizeList.Rows[i]["remainedQuantity"].ToString());
 								break;
 							}
-							if (num3 == dtGroupSizeRelation.Rows.Count - 1)
+							if (relationIndex == dtGroupSizeRelation.Rows.Count - 1)
 							{
 								DataRow dataRow = dtGroupSizeRelation.NewRow();
 								dataRow["colorID"] = Convert.ToInt32(dtSizeList.Rows[i]["colorID"].ToString());
 								dataRow["colorNo"] = dtSizeList.Rows[i]["colorNo"].ToString();
 								dataRow["sizeID"] = Convert.ToInt32(dtSizeList.Rows[i]["sizeID"].ToString());
 								dataRow["sizeNo"] = dtSizeList.Rows[i]["sizeNo"].ToString();
-								dataRow["workGroupID"] = num;
+								dataRow["workGroupID"] = workGroupID;
 								dataRow["workGroupNo"] = cmbWorkGroup.Text;
-								dataRow["quantity"] = num2;
+								dataRow["quantity"] = remainedQuantity;
 								dtGroupSizeRelation.Rows.Add(dataRow);
 								break;
 							}
@@ -363,15 +363,15 @@ namespace CalreBex.ReportControl.Mirenix
 					}
 					else
 					{
-						DataRow dataRow2 = dtGroupSizeRelation.NewRow();
-						dataRow2["colorID"] = Convert.ToInt32(dtSizeList.Rows[i]["colorID"].ToString());
-						dataRow2["colorNo"] = dtSizeList.Rows[i]["colorNo"].ToString();
-						dataRow2["sizeID"] = Convert.ToInt32(dtSizeList.Rows[i]["sizeID"].ToString());
-						dataRow2["sizeNo"] = dtSizeList.Rows[i]["sizeNo"].ToString();
-						dataRow2["workGroupID"] = num;
-						dataRow2["workGroupNo"] = cmbWorkGroup.Text;
-						dataRow2["quantity"] = num2;
-						dtGroupSizeRelation.Rows.Add(dataRow2);
+						DataRow dataRow = dtGroupSizeRelation.NewRow();
+						dataRow["colorID"] = Convert.ToInt32(dtSizeList.Rows[i]["colorID"].ToString());
+						dataRow["colorNo"] = dtSizeList.Rows[i]["colorNo"].ToString();
+						dataRow["sizeID"] = Convert.ToInt32(dtSizeList.Rows[i]["sizeID"].ToString());
+						dataRow["sizeNo"] = dtSizeList.Rows[i]["sizeNo"].ToString();
+						dataRow["workGroupID"] = workGroupID;
+						dataRow["workGroupNo"] = cmbWorkGroup.Text;
+						dataRow["quantity"] = remainedQuantity;
+						dtGroupSizeRelation.Rows.Add(dataRow);
 					}
 				}
 			}
@@ -401,20 +401,20 @@ namespace CalreBex.ReportControl.Mirenix
 			}
 			for (int j = 0; j < arrayList.Count; j++)
 			{
-				int num = 0;
+				int total = 0;
 				for (int k = 0; k < dt.Rows.Count; k++)
 				{
 					if (dt.Rows[k][f_a].ToString() == (string)arrayList[j])
 					{
-						num += Convert.ToInt32(dt.Rows[k][f_qty].ToString());
+						total += Convert.ToInt32(dt.Rows[k][f_qty].ToString());
 					}
 				}
-				if (num > 0)
+				if (total > 0)
 				{
 					object[] values = new object[2]
 					{
 						(string)arrayList[j],
-						num
+						total
 					};
 					dataTable.Rows.Add(values);
 				}

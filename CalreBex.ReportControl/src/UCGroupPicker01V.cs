@@ -21,27 +21,27 @@ namespace CalreBex.ReportControl
         {
             add
             {
-                EventHandler handler2;
+                EventHandler expected;
                 EventHandler current = this.selectedIndexChangedHandler;
                 do
                 {
-                    handler2 = current;
-                    EventHandler handler3 = (EventHandler)Delegate.Combine(handler2, value);
-                    current = Interlocked.CompareExchange<EventHandler>(ref this.selectedIndexChangedHandler, handler3, handler2);
+                    expected = current;
+                    EventHandler updated = (EventHandler)Delegate.Combine(expected, value);
+                    current = Interlocked.CompareExchange<EventHandler>(ref this.selectedIndexChangedHandler, updated, expected);
                 }
-                while (current != handler2);
+                while (current != expected);
             }
             remove
             {
-                EventHandler handler2;
+                EventHandler expected;
                 EventHandler current = this.selectedIndexChangedHandler;
                 do
                 {
-                    handler2 = current;
-                    EventHandler handler3 = (EventHandler)Delegate.Remove(handler2, value);
-                    current = Interlocked.CompareExchange<EventHandler>(ref this.selectedIndexChangedHandler, handler3, handler2);
+                    expected = current;
+                    EventHandler updated = (EventHandler)Delegate.Remove(expected, value);
+                    current = Interlocked.CompareExchange<EventHandler>(ref this.selectedIndexChangedHandler, updated, expected);
                 }
-                while (current != handler2);
+                while (current != expected);
             }
         }
 

@@ -229,7 +229,7 @@ namespace CalreBex.ReportControl.Mirenix
 				catch { }
 				for (int j = 0; j < dtMainData_detail.Rows.Count; j++)
 				{
-					bool flag = false;
+					bool rowFlag = false;
 					int sizeIDValue = 0;
 					try
 					{
@@ -249,12 +249,12 @@ namespace CalreBex.ReportControl.Mirenix
 							if (pointIDValue == pointID)
 							{
 								dtMainData_detail.Rows[j][k] = Convert.ToInt32(dtworkGroupData_detail.Rows[i]["sumQty"].ToString());
-								flag = true;
+								rowFlag = true;
 								break;
 							}
 						}
 						// Only the first row with a matching sizeID receives the quantity.
-						if (flag) { break; }
+						if (rowFlag) { break; }
 					}
 				}
 			}

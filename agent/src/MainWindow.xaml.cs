@@ -52,7 +52,7 @@ namespace agent
                 if (!row.IscreatedByNull())       {  _newRow.createdBy =       row.createdBy;       }
                 if (!row.IsmemoNull())            {  _newRow.memo =            row.memo;            }
                 if (!row.IsmobilePhoneNull())     {  _newRow.mobilePhone =     row.mobilePhone;     }
-                if (!row.IsphoneChargeNull())     {  _newRow.phoneCharge =     (decimal)row.phoneCharge; }
+                if (!row.IsphoneChargeNull())     {  _newRow.phoneCharge =     row.phoneCharge; }
                 if (!row.IspostNoNull())          {  _newRow.postNo =          row.postNo;          }
                 if (!row.IsshortNameNull())       {  _newRow.shortName =       row.shortName;       }
                 if (!row.IstelPhoneNull())        {  _newRow.telPhone =        row.telPhone;        }

@@ -55,7 +55,7 @@ namespace agent
 
         public bool ReflashSerive()
         {
-            bool blus = false;
+            bool isReflash = false;
             string ip=Global.IPConnect.ConnetIP.Trim();
             if (ip != "")
             {
@@ -72,9 +72,9 @@ namespace agent
                 this.m_ws = new agent.UpDownLoadDataAccessSrv.UpDownLoadServiceClient("ImportAssociatorSrv.IAssociatorSrv",
                    uri);
                 this.m_ws.Endpoint.Behaviors.Add(new CalreBex.CommonControls.CredentialValidationBehavior());
-                blus = true;
+                isReflash = true;
             }
-            return blus;
+            return isReflash;
         
         }
 
@@ -93,16 +93,16 @@ namespace agent
 
             // An empty DataSet is returned when the call fails, after HandleServicesException
             // reports the error.
-            DataSet ds1 = new DataSet();
+            DataSet returnDs = new DataSet();
             try
             {
-                ds1 = this.MyWs.SaveCompanyByIdDataSet(ds);
+                returnDs = this.MyWs.SaveCompanyByIdDataSet(ds);
             }
             catch (System.Exception e) //服务器返回的错误/异常
             {
                 HandleServicesException.Handle(e);
             }
-            return ds1;
+            return returnDs;
 
         }
 

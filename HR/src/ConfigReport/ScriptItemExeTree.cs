@@ -35,8 +35,8 @@ namespace HR.ConfigReport
 				ExeScriptResult ewr = ExeScriptResult.无数据返回;
                 if (vsi.Equals(header) || (vsi.TriggerKind == TriggerKind.自动))
 				{ ewr = vsi.Execute(); }
-				// A result whose value is 0 counts as failure and stops the whole tree.
-				if ((int)ewr == 0)
+				// A failed (失败) result stops the whole tree.
+				if (ewr == ExeScriptResult.失败)
 				{ r = false; break; }
 				else if ((vsi.Child != null) && ((ewr == ExeScriptResult.有数据返回) || (vsi.CommandText.Trim() == "")))
 				{

@@ -27,13 +27,13 @@ namespace HR.ConfigReport
             if (pvalue != null && pvalue != DBNull.Value)
             {
                 t = pvalue.GetType();
-                string str1 = t.Name.ToLower();
-                string str2 = pvalue.ToString().Trim();
+                string valueTypeName = t.Name.ToLower();
+                string valueText = pvalue.ToString().Trim();
 
                 // A string holding a dot is treated as a reference only when its first character
                 // is not a digit or operator in numberStr, so "3.5" stays a constant while
                 // "ds.t.col" is a reference.
-                if (str1.IndexOf("string") >= 0 && str2.IndexOf(".") >= 0 && numberStr.IndexOf(str2[0])==-1 )
+                if (valueTypeName.IndexOf("string") >= 0 && valueText.IndexOf(".") >= 0 && numberStr.IndexOf(valueText[0])==-1 )
                 {
                     //参数值是"datasetname.tablename.ColumnName"格式
                     parameterValue = pvalue.ToString();
@@ -49,13 +49,13 @@ namespace HR.ConfigReport
                 // The lowered, trimmed type name is used only for the checks below; the stored
                 // parameterTypeName keeps the text as passed in.
                 parameterTypeName = parameterTypeName.ToLower().Trim();
-                if (str1.IndexOf("string") >= 0)
+                if (valueTypeName.IndexOf("string") >= 0)
                 {
                     // For a non-string parameter, an empty string or the text "null" becomes a
                     // null value; the conversions that follow then fail on the empty text and
                     // leave it null.
                     if (parameterTypeName.IndexOf("string") == -1)
-                        if (str2 == "" || str2 == string.Empty || str2 == null || str2.ToLower() == "null")
+                        if (valueText == "" || valueText == string.Empty || valueText == null || valueText.ToLower() == "null")
                         {
                             //在sql2005环境下，如果参数类型是非字符串，但却给个空值为字符串类型时，传返回值就会出问题。
                             this.pValue = null;
@@ -67,7 +67,7 @@ namespace HR.ConfigReport
                         // above), not a typed value.
                         try
                         {
-                            this.pValue = Convert.ToByte(str2);
+                            this.pValue = Convert.ToByte(valueText);
 
                         }
                         catch { }
@@ -76,7 +76,7 @@ namespace HR.ConfigReport
                     {
                         try
                         {
-                            this.pValue = Convert.ToInt32(str2);
+                            this.pValue = Convert.ToInt32(valueText);
 
                         }
                         catch { }
@@ -86,7 +86,7 @@ namespace HR.ConfigReport
                     {
                         try
                         {
-                            this.pValue = Convert.ToDecimal(str2);
+                            this.pValue = Convert.ToDecimal(valueText);
 
                         }
                         catch { }
@@ -95,7 +95,7 @@ namespace HR.ConfigReport
                     {
                         try
                         {
-                            this.pValue = Convert.ToDouble(str2);
+                            this.pValue = Convert.ToDouble(valueText);
 
                         }
                         catch { }
@@ -104,7 +104,7 @@ namespace HR.ConfigReport
                     {
                         try
                         {
-                            this.pValue = Convert.ToBoolean(str2);
+                            this.pValue = Convert.ToBoolean(valueText);
 
                         }
                         catch
@@ -118,7 +118,7 @@ namespace HR.ConfigReport
                     {
                         try
                         {
-                            this.pValue = Convert.ToDateTime(str2);
+                            this.pValue = Convert.ToDateTime(valueText);
 
                         }
                         catch
@@ -132,7 +132,7 @@ namespace HR.ConfigReport
                         try
                         {
 
-                            this.pValue = new Guid(str2);
+                            this.pValue = new Guid(valueText);
                         }
                         catch { }
                     }

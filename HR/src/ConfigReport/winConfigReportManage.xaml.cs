@@ -236,8 +236,7 @@ namespace HR.ConfigReport
             }
             foreach (DataRow r in rs)
             {
-                dsSyncManageByID.syncErpMangeScriptItemParameterRow pr1 = (dsSyncManageByID.syncErpMangeScriptItemParameterRow)r;
-                pr.Add(pr1);
+                pr.Add((dsSyncManageByID.syncErpMangeScriptItemParameterRow)r);
             }
             return pr;
         }
@@ -322,8 +321,7 @@ namespace HR.ConfigReport
                 string parentID = "";
                 if (!r.IsparentScriptIDNull())
                 {
-                    Guid rr = r.parentScriptID;
-                    parentID = rr.ToString();
+                    parentID = r.parentScriptID.ToString();
                 }
                 ScriptItem pIS = null;
                 // A parent is looked up only among scripts already added. So a parent row must

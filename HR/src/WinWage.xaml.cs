@@ -146,10 +146,10 @@ namespace HR
 
             EmployeeGetByConditionDs.Clear();
             // Rebuilds the membership list used by EmpQueryForm from the employees in this period.
-            foreach (MyDataSet.dsWage.dtWage_EmployeeWageRow row2 in ById.dtWage_EmployeeWage)
+            foreach (MyDataSet.dsWage.dtWage_EmployeeWageRow wageRow in ById.dtWage_EmployeeWage)
             {
                 YFEmployeeDataSetByCondition.employeesRow drTo = this.EmployeeGetByConditionDs.employees.NewemployeesRow();
-                drTo.employeeID = row2.EmployeeId;
+                drTo.employeeID = wageRow.EmployeeId;
                 this.EmployeeGetByConditionDs.employees.AddemployeesRow(drTo);
             }
             this.pn_CanVisible.Visibility = System.Windows.Visibility.Collapsed;
@@ -1018,9 +1018,9 @@ namespace HR
             // All per-employee files are merged into the chosen file, and then the temporary files
             // are deleted.
             merge.Merge(msrcfilename, filename);
-            foreach (string string1 in msrcfilename)
+            foreach (string srcFilename in msrcfilename)
             {
-                File.Delete(string1);
+                File.Delete(srcFilename);
             }
 
         }

@@ -1249,11 +1249,11 @@ namespace extension.窗体
         private void btnProcess_Down_Click(object sender, RoutedEventArgs e)
         {
             Int32 LineNumber = Grid_Main_工序全部.SelectedIndex;
-            Int32 LineNumberUp = LineNumber + 1;
-            if (LineNumber >= 0 && LineNumberUp < nowDataSet.productBillProcess.DefaultView.Count)
+            Int32 LineNumberDown = LineNumber + 1;
+            if (LineNumber >= 0 && LineNumberDown < nowDataSet.productBillProcess.DefaultView.Count)
             {
                 DataRow dr1 = nowDataSet.productBillProcess.DefaultView[LineNumber].Row;
-                DataRow dr2 = nowDataSet.productBillProcess.DefaultView[LineNumberUp].Row;
+                DataRow dr2 = nowDataSet.productBillProcess.DefaultView[LineNumberDown].Row;
                 ProcessRowUpDown(dr1, dr2);
             }
         }

@@ -654,8 +654,8 @@ namespace extension.窗体
             }
             // Only the inspection count is enforced; the end-step count is gathered but not
             // checked.
-            Int32 isOnlyOne = 0;
-            Int32 isOnlyOne2 = 0;
+            Int32 checkProcessCount = 0;
+            Int32 endProcessCount = 0;
             foreach (StyleNoCollection.productBillProcessRow drTemp in nowDataSet.productBillProcess)
             {
                 if (drTemp.RowState != DataRowState.Deleted)
@@ -663,16 +663,16 @@ namespace extension.窗体
                     if (!drTemp.Is是否只检工序Null() && drTemp.是否只检工序)
                     {
                         Int32 processID = drTemp.processID;
-                        isOnlyOne++;
+                        checkProcessCount++;
                     }
                     if (!drTemp.Is是否结束工序Null() && drTemp.是否结束工序)
                     {
                         Int32 processID = drTemp.processID;
-                        isOnlyOne2++;
+                        endProcessCount++;
                     }
                 }
             }
-            if (isOnlyOne > 1)
+            if (checkProcessCount > 1)
             {
                 MessageBox.Show("只能有一个质检工序!");
                 return;

@@ -830,8 +830,7 @@ namespace extension.窗体
         /// </summary>
         private void 视图13_btnAdd_Click(object sender, RoutedEventArgs e)
         {
-            Int32 addid = _dataLayer.InsertNewStyleNo_ProductBill();
-            productBillID = addid;
+            productBillID = _dataLayer.InsertNewStyleNo_ProductBill();
             SetReadOnlyControl(true);
             InitPageData();
             BindPageData();
@@ -867,8 +866,7 @@ namespace extension.窗体
         /// </summary>
         private void 视图13_btnDel_Click(object sender, RoutedEventArgs e)
         {
-            bool bln = _dataLayer.isHaveBagInfo(productBillID);
-            if (bln)
+            if (_dataLayer.isHaveBagInfo(productBillID))
             {
                 MessageBox.Show("已拍卡不能删除！");
                 return;

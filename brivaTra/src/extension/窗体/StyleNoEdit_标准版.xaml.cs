@@ -462,7 +462,7 @@ namespace extension.窗体
             List<int> list = new List<int>();
             list.Add(processID);
 
-            List<int> list2 = new List<int>();//已删掉的工序;
+            List<int> removedIDs = new List<int>();//已删掉的工序;
 
             //把当前工序生成的子节点移除,因为前提工序把自己的子节点当做前提工序了会引起死循环;
             #region 移除子节点工序
@@ -470,7 +470,7 @@ namespace extension.窗体
             {
                 int pID = list[0];
                 list.RemoveAt(0);
-                list2.Add(pID);
+                removedIDs.Add(pID);
                 // In 前提工序, PreBillID is the dependent process and BasePreBillID is the process it
                 // requires, so this finds the processes that depend on pID.
                 var drs = this.nowDataSet.前提工序.Select(this.nowDataSet.前提工序.BasePreBillIDColumn.ColumnName + " = " + pID.ToString());
@@ -491,7 +491,7 @@ namespace extension.窗体
             // rows flagged as hand-entered (是否用户录入记录), which may not act as prerequisites.
             foreach (var row in nowDataSet.productBillProcess)
             {
-                if (row.RowState != DataRowState.Deleted && list2.IndexOf(row.processID) < 0)
+                if (row.RowState != DataRowState.Deleted && removedIDs.IndexOf(row.processID) < 0)
                 {
                     if (row.Is是否用户录入记录Null() || row.是否用户录入记录 == false)
                     {
@@ -501,19 +501,19 @@ namespace extension.窗体
 
             }
             {
-                // list3 holds the prerequisites already set for the selected process, so the
-                // dialog can show them as pre-checked.
-                List<int> list3 = new List<int>();
+                // preconditionIDs holds the prerequisites already set for the selected process, so
+                // the dialog can show them as pre-checked.
+                List<int> preconditionIDs = new List<int>();
                 for (int i = 0; i < this.nowDataSet.前提工序.Count; i++)
                 {
                     if (this.nowDataSet.前提工序[i].RowState != DataRowState.Deleted && nowDataSet.前提工序[i].PreBillID == processID)
                     {
-                        list3.Add(nowDataSet.前提工序[i].BasePreBillID);
+                        preconditionIDs.Add(nowDataSet.前提工序[i].BasePreBillID);
                     }
                 }
 
 
-                brivaTra.StyleNo_前提工序设置 win = new brivaTra.StyleNo_前提工序设置(dt, list3.ToArray());
+                brivaTra.StyleNo_前提工序设置 win = new brivaTra.StyleNo_前提工序设置(dt, preconditionIDs.ToArray());
 
                 if ((bool)win.ShowDialog())
                 {

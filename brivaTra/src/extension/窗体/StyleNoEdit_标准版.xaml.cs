@@ -811,12 +811,12 @@ namespace extension.窗体
         private void SetDataSort(int val)
         {
 
-            int val2 = 0;
+            int position = 0;
             foreach (DataRowView dataRowView in this.nowDataSet.productBillProcess.DefaultView)
             {
                 StyleNoCollection.productBillProcessRow dr = dataRowView.Row as StyleNoCollection.productBillProcessRow;
-                val2++;
-                if (val2 >= val)
+                position++;
+                if (position >= val)
                 {
                     dr.sequenceNO = val;
                     val++;

@@ -1962,17 +1962,17 @@ namespace extension
         /// <returns></returns>
         public int ThisNameUseQty(string processesName)
         {
-            int isCheck = 0;
+            int useQty = 0;
             try
             {
                 // 0 on failure, the same as a service count of 0.
-                isCheck = MyWs.ThisNameUseQty(processesName);
+                useQty = MyWs.ThisNameUseQty(processesName);
             }
             catch (Exception exec)
             {
                 HandleServicesException.Handle(exec);
             }
-            return isCheck;
+            return useQty;
         }
 
         /// <summary>

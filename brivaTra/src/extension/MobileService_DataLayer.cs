@@ -42,22 +42,22 @@ namespace extension
         /// </summary>
         public bool ReflashSerive()
         {
-            bool b = false;
+            bool isReflash = false;
             string ipText = IPConnect.ConnetIP.Trim();
             if (ipText != "")
             {
                 // This client is created only to read its configured address as a template, then
                 // closed.
-                var k = new MobileServiceSrv.MobileServiceClient();
-                string host = k.Endpoint.ListenUri.Host.ToString();
-                string hostpara = k.Endpoint.ListenUri.ToString();
+                var tempClient = new MobileServiceSrv.MobileServiceClient();
+                string host = tempClient.Endpoint.ListenUri.Host.ToString();
+                string hostpara = tempClient.Endpoint.ListenUri.ToString();
                 hostpara = hostpara.Replace("http://" + host, "http://" + ipText);
-                k.Close();
+                tempClient.Close();
                 m_ws = new MobileServiceSrv.MobileServiceClient("ImportAssociatorSrv.IAssociatorSrv", hostpara);
                 m_ws.Endpoint.Behaviors.Add(new CalreBex.CommonControls.CredentialValidationBehavior());
-                b = true;
+                isReflash = true;
             }
-            return b;
+            return isReflash;
         }
 
         /// <summary>

@@ -49,7 +49,7 @@ namespace extension
                 // This client is created only to read its configured address as a template, then
                 // closed.
                 var tempClient = new MobileServiceSrv.MobileServiceClient();
-                string host = tempClient.Endpoint.ListenUri.Host.ToString();
+                string host = tempClient.Endpoint.ListenUri.Host;
                 string hostpara = tempClient.Endpoint.ListenUri.ToString();
                 hostpara = hostpara.Replace("http://" + host, "http://" + ipText);
                 tempClient.Close();

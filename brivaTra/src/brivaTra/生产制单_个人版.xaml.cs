@@ -60,29 +60,29 @@ namespace brivaTra
                 {
                     // Products without a SeqNo are numbered after the highest existing one.
                     // Example: existing numbers 1..3 and two empty ones give 4 and 5.
-                    int num = 0;
+                    int maxSeqNo = 0;
                     foreach (DataRow row in ds生产订单生产功能.YieldProduct.Rows)
                     {
-                        ds生产订单生产功能.YieldProductRow yieldProductRow2 = (ds生产订单生产功能.YieldProductRow)row;
-                        if (yieldProductRow2.RowState != DataRowState.Detached && yieldProductRow2.RowState != DataRowState.Deleted && !yieldProductRow2.IsSeqNoNull() && yieldProductRow2.SeqNo > num)
+                        ds生产订单生产功能.YieldProductRow productRow = (ds生产订单生产功能.YieldProductRow)row;
+                        if (productRow.RowState != DataRowState.Detached && productRow.RowState != DataRowState.Deleted && !productRow.IsSeqNoNull() && productRow.SeqNo > maxSeqNo)
                         {
-                            num = yieldProductRow2.SeqNo;
+                            maxSeqNo = productRow.SeqNo;
                         }
                     }
-                    foreach (DataRow row2 in ds生产订单生产功能.YieldProduct.Rows)
+                    foreach (DataRow row in ds生产订单生产功能.YieldProduct.Rows)
                     {
-                        ds生产订单生产功能.YieldProductRow yieldProductRow3 = (ds生产订单生产功能.YieldProductRow)row2;
-                        if (yieldProductRow3.RowState != DataRowState.Detached && yieldProductRow3.RowState != DataRowState.Deleted)
+                        ds生产订单生产功能.YieldProductRow productRow = (ds生产订单生产功能.YieldProductRow)row;
+                        if (productRow.RowState != DataRowState.Detached && productRow.RowState != DataRowState.Deleted)
                         {
-                            if (yieldProductRow3.IsSeqNoNull())
+                            if (productRow.IsSeqNoNull())
                             {
-                                num++;
-                                yieldProductRow3.SeqNo = num;
+                                maxSeqNo++;
+                                productRow.SeqNo = maxSeqNo;
                             }
                             // Quantities are reset to 0 because they are rebuilt from the bag
                             // rows, which are summed in DtBagInfo_RowChanged and copied back at
                             // save.
-                            yieldProductRow3.qty = 0;
+                            productRow.qty = 0;
                         }
                     }
                     nowDataSet.Merge(ds生产订单生产功能);
@@ -303,45 +303,45 @@ namespace brivaTra
                 SaleOrderID = saleSSelect.SaleOrderID;
                 ds销售订单表头.dt销售订单表头Row currentRowData = saleSSelect.GetCurrentRowData();
                 ds销售订单 ds销售订单 = new ds销售订单();
-                List<string[]> list = new List<string[]>();
-                list.Add(new string[2]);
-                list[0][0] = ds销售订单.dt订单项.TableName;
-                list[0][1] = ds销售订单.dt订单项.销售订单ID_FKColumn.ColumnName + "='" + SaleOrderID + "'";
-                ds销售订单 = _dataLayer.SelectdsOrderDataSet(list.ToArray());
+                List<string[]> conditionList = new List<string[]>();
+                conditionList.Add(new string[2]);
+                conditionList[0][0] = ds销售订单.dt订单项.TableName;
+                conditionList[0][1] = ds销售订单.dt订单项.销售订单ID_FKColumn.ColumnName + "='" + SaleOrderID + "'";
+                ds销售订单 = _dataLayer.SelectdsOrderDataSet(conditionList.ToArray());
                 if (ds销售订单 != null)
                 {
-                    foreach (ds销售订单.dt订单项Row item in ds销售订单.dt订单项)
+                    foreach (ds销售订单.dt订单项Row orderItem in ds销售订单.dt订单项)
                     {
-                        if (item.RowState != DataRowState.Detached && item.RowState != DataRowState.Deleted)
+                        if (orderItem.RowState != DataRowState.Detached && orderItem.RowState != DataRowState.Deleted)
                         {
                             Guid[] selectedId = saleSSelect.SelectedId;
-                            bool flag = false;
+                            bool isSelected = false;
                             Guid[] array = selectedId;
-                            foreach (Guid guid in array)
+                            foreach (Guid selectedGuid in array)
                             {
-                                if (guid == item.ID)
+                                if (selectedGuid == orderItem.ID)
                                 {
-                                    flag = true;
+                                    isSelected = true;
                                     break;
                                 }
                             }
-                            if (flag)
+                            if (isSelected)
                             {
-                                ds生产订单生产功能.YieldProductRow yieldProductRow = nowDataSet.YieldProduct.NewYieldProductRow();
-                                DataRow[] array2 = nowDataSet.color.Select(nowDataSet.color.colorNameColumn.ColumnName + "='" + item.颜色 + "'");
-                                if (array2.Length != 0)
+                                ds生产订单生产功能.YieldProductRow newProductRow = nowDataSet.YieldProduct.NewYieldProductRow();
+                                DataRow[] matchingRows = nowDataSet.color.Select(nowDataSet.color.colorNameColumn.ColumnName + "='" + orderItem.颜色 + "'");
+                                if (matchingRows.Length != 0)
                                 {
-                                    yieldProductRow.color = ((ds生产订单生产功能.colorRow)array2[0]).colorID;
+                                    newProductRow.color = ((ds生产订单生产功能.colorRow)matchingRows[0]).colorID;
                                 }
-                                array2 = nowDataSet.productBillSize.Select(nowDataSet.productBillSize.sizeNameColumn.ColumnName + "='" + item.尺寸 + "'");
-                                if (array2.Length != 0)
+                                matchingRows = nowDataSet.productBillSize.Select(nowDataSet.productBillSize.sizeNameColumn.ColumnName + "='" + orderItem.尺寸 + "'");
+                                if (matchingRows.Length != 0)
                                 {
-                                    yieldProductRow.size = ((ds生产订单生产功能.productBillSizeRow)array2[0]).sizeID;
+                                    newProductRow.size = ((ds生产订单生产功能.productBillSizeRow)matchingRows[0]).sizeID;
                                 }
-                                yieldProductRow.id = Guid.NewGuid();
-                                yieldProductRow.productbillid = productBillID;
-                                yieldProductRow.qty = (int)item.数量;
-                                nowDataSet.YieldProduct.AddYieldProductRow(yieldProductRow);
+                                newProductRow.id = Guid.NewGuid();
+                                newProductRow.productbillid = productBillID;
+                                newProductRow.qty = (int)orderItem.数量;
+                                nowDataSet.YieldProduct.AddYieldProductRow(newProductRow);
                             }
                         }
                     }
@@ -378,16 +378,16 @@ namespace brivaTra
         /// </summary>
         private void DtBagInfo_TableNewRow(object sender, DataTableNewRowEventArgs e)
         {
-            dsBagInfo.dtBagInfoRow dtBagInfoRow = (dsBagInfo.dtBagInfoRow)e.Row;
-            int num = 0;
+            dsBagInfo.dtBagInfoRow newBagRow = (dsBagInfo.dtBagInfoRow)e.Row;
+            int maxBagNo = 0;
             foreach (dsBagInfo.dtBagInfoRow row in BagInfoList.dtBagInfo.Rows)
             {
-                if (row.RowState != DataRowState.Deleted && row.RowState != DataRowState.Detached && row.BagNo > num)
+                if (row.RowState != DataRowState.Deleted && row.RowState != DataRowState.Detached && row.BagNo > maxBagNo)
                 {
-                    num = row.BagNo;
+                    maxBagNo = row.BagNo;
                 }
             }
-            dtBagInfoRow.BagNo = num + 1;
+            newBagRow.BagNo = maxBagNo + 1;
         }
 
         private bool isRuning;
@@ -407,106 +407,106 @@ namespace brivaTra
             {
                 if (e.Row["colorId"] != DBNull.Value && e.Row["colorName"] == DBNull.Value)
                 {
-                    int num = (int)e.Row["colorId"];
-                    DataRow[] array = nowDataSet.color.Select(nowDataSet.color.colorIDColumn.ColumnName + "=" + num);
-                    if (array.Length > 0)
+                    int colorId = (int)e.Row["colorId"];
+                    DataRow[] colorRows = nowDataSet.color.Select(nowDataSet.color.colorIDColumn.ColumnName + "=" + colorId);
+                    if (colorRows.Length > 0)
                     {
-                        ds生产订单生产功能.colorRow colorRow = (ds生产订单生产功能.colorRow)array[0];
+                        ds生产订单生产功能.colorRow colorRow = (ds生产订单生产功能.colorRow)colorRows[0];
                         e.Row["colorName"] = colorRow.colorName;
                     }
                 }
                 if (e.Row["sizeId"] != DBNull.Value && e.Row["sizeName"] == DBNull.Value)
                 {
-                    int num2 = (int)e.Row["sizeId"];
-                    DataRow[] array2 = nowDataSet.productBillSize.Select(nowDataSet.productBillSize.sizeIDColumn.ColumnName + "=" + num2);
-                    if (array2.Length > 0)
+                    int sizeId = (int)e.Row["sizeId"];
+                    DataRow[] sizeRows = nowDataSet.productBillSize.Select(nowDataSet.productBillSize.sizeIDColumn.ColumnName + "=" + sizeId);
+                    if (sizeRows.Length > 0)
                     {
-                        ds生产订单生产功能.productBillSizeRow productBillSizeRow = (ds生产订单生产功能.productBillSizeRow)array2[0];
+                        ds生产订单生产功能.productBillSizeRow productBillSizeRow = (ds生产订单生产功能.productBillSizeRow)sizeRows[0];
                         e.Row["sizeName"] = productBillSizeRow.sizeName;
                     }
                 }
             }
-            DataTable dataTable = new DataTable();
+            DataTable bagTable = new DataTable();
             // The save button calls this with the table as sender and no event args, to force a
             // full recompute before validation.
             if (sender is DataTable && e == null)
             {
-                dataTable.Merge((DataTable)sender);
+                bagTable.Merge((DataTable)sender);
             }
             else
             {
-                dataTable.Merge(e.Row.Table);
+                bagTable.Merge(e.Row.Table);
             }
             // Groups the bags by colour and size into Qty = Sum and BagQty = Count. Example: bags
             // Red/M 10, Red/M 12 and Blue/S 5 give Red/M Qty 22, BagQty 2, and Blue/S Qty 5,
             // BagQty 1.
-            DataTable groupedBy = GetGroupedBy(dataTable, "Qty,BagQty", "colorName,sizeName", "Sum,Count");
-            int num3 = 0;
-            foreach (DataRow row in dataTable.Rows)
+            DataTable groupedBy = GetGroupedBy(bagTable, "Qty,BagQty", "colorName,sizeName", "Sum,Count");
+            int totalQty = 0;
+            foreach (DataRow row in bagTable.Rows)
             {
-                int result = 0;
-                if (row.RowState != DataRowState.Deleted && row.RowState != DataRowState.Detached && int.TryParse(row["Qty"] + "", out result))
+                int bagQty = 0;
+                if (row.RowState != DataRowState.Deleted && row.RowState != DataRowState.Detached && int.TryParse(row["Qty"] + "", out bagQty))
                 {
-                    num3 += result;
-                    DataRow[] array3 = nowDataSet.YieldProduct.Select(nowDataSet.YieldProduct.ColorNameColumn.ColumnName + "='" + row["colorName"] + "' and " + nowDataSet.YieldProduct.SizeNameColumn.ColumnName + " ='" + row["sizeName"] + "' ");
-                    if (array3.Length == 0)
+                    totalQty += bagQty;
+                    DataRow[] productRows = nowDataSet.YieldProduct.Select(nowDataSet.YieldProduct.ColorNameColumn.ColumnName + "='" + row["colorName"] + "' and " + nowDataSet.YieldProduct.SizeNameColumn.ColumnName + " ='" + row["sizeName"] + "' ");
+                    if (productRows.Length == 0)
                     {
-                        ds生产订单生产功能.YieldProductRow yieldProductRow = nowDataSet.YieldProduct.NewYieldProductRow();
-                        yieldProductRow.id = Guid.NewGuid();
-                        yieldProductRow.ColorName = row["colorName"] + "";
+                        ds生产订单生产功能.YieldProductRow newProductRow = nowDataSet.YieldProduct.NewYieldProductRow();
+                        newProductRow.id = Guid.NewGuid();
+                        newProductRow.ColorName = row["colorName"] + "";
                         if (row["colorId"] != DBNull.Value)
                         {
-                            yieldProductRow.color = (int)row["colorId"];
+                            newProductRow.color = (int)row["colorId"];
                         }
                         if (row["sizeId"] != DBNull.Value)
                         {
-                            yieldProductRow.size = (int)row["sizeId"];
+                            newProductRow.size = (int)row["sizeId"];
                         }
-                        yieldProductRow.SizeName = row["sizeName"] + "";
-                        yieldProductRow.productbillid = productBillID;
-                        yieldProductRow.qty = result;
+                        newProductRow.SizeName = row["sizeName"] + "";
+                        newProductRow.productbillid = productBillID;
+                        newProductRow.qty = bagQty;
                         // A new row's SeqNo is the table's row count before it is added. Deleted
                         // rows that are still held in the table are included in that count.
-                        yieldProductRow.SeqNo = nowDataSet.YieldProduct.Count;
-                        nowDataSet.YieldProduct.AddYieldProductRow(yieldProductRow);
+                        newProductRow.SeqNo = nowDataSet.YieldProduct.Count;
+                        nowDataSet.YieldProduct.AddYieldProductRow(newProductRow);
                     }
                     else
                     {
-                        ds生产订单生产功能.YieldProductRow yieldProductRow2 = (ds生产订单生产功能.YieldProductRow)array3[0];
-                        yieldProductRow2.qty += result;
+                        ds生产订单生产功能.YieldProductRow productRow = (ds生产订单生产功能.YieldProductRow)productRows[0];
+                        productRow.qty += bagQty;
                         if (row["colorId"] != DBNull.Value)
                         {
-                            yieldProductRow2.color = (int)row["colorId"];
+                            productRow.color = (int)row["colorId"];
                         }
                         if (row["sizeId"] != DBNull.Value)
                         {
-                            yieldProductRow2.size = (int)row["sizeId"];
+                            productRow.size = (int)row["sizeId"];
                         }
                     }
                     if (row.RowState == DataRowState.Deleted || row.RowState == DataRowState.Modified)
                     {
-                        DataRow[] array4 = nowDataSet.YieldProduct.Select(nowDataSet.YieldProduct.ColorNameColumn.ColumnName + "='" + row["colorName", DataRowVersion.Original] + "' and " + nowDataSet.YieldProduct.SizeNameColumn.ColumnName + " ='" + row["sizeName", DataRowVersion.Original] + "' ");
-                        if (array3.Length == 0 && array4.Length != 0)
+                        DataRow[] originalProductRows = nowDataSet.YieldProduct.Select(nowDataSet.YieldProduct.ColorNameColumn.ColumnName + "='" + row["colorName", DataRowVersion.Original] + "' and " + nowDataSet.YieldProduct.SizeNameColumn.ColumnName + " ='" + row["sizeName", DataRowVersion.Original] + "' ");
+                        if (productRows.Length == 0 && originalProductRows.Length != 0)
                         {
-                            ds生产订单生产功能.YieldProductRow yieldProductRow3 = (ds生产订单生产功能.YieldProductRow)array4[0];
-                            yieldProductRow3.Delete();
+                            ds生产订单生产功能.YieldProductRow originalProductRow = (ds生产订单生产功能.YieldProductRow)originalProductRows[0];
+                            originalProductRow.Delete();
                         }
                     }
                 }
             }
             // The production quantity text box always shows the sum of all bag quantities, and any
             // value typed earlier is replaced.
-            txt_生产数量.Text = num3 + "";
-            for (int num4 = dsItemQty.Rows.Count - 1; num4 >= 0; num4--)
+            txt_生产数量.Text = totalQty + "";
+            for (int i = dsItemQty.Rows.Count - 1; i >= 0; i--)
             {
-                DataRow dataRow = dsItemQty.Rows[num4];
-                if (dataRow.RowState != DataRowState.Deleted && dataRow.RowState != DataRowState.Detached && dsItemQty.Select("sizeName='" + dataRow["sizeName"] + "' and colorName='" + dataRow["colorName"] + "'").Length == 0)
+                DataRow itemQtyRow = dsItemQty.Rows[i];
+                if (itemQtyRow.RowState != DataRowState.Deleted && itemQtyRow.RowState != DataRowState.Detached && dsItemQty.Select("sizeName='" + itemQtyRow["sizeName"] + "' and colorName='" + itemQtyRow["colorName"] + "'").Length == 0)
                 {
-                    DataRow[] array5 = nowDataSet.YieldProduct.Select(nowDataSet.YieldProduct.ColorNameColumn.ColumnName + "='" + dataRow["colorName"] + "' and " + nowDataSet.YieldProduct.SizeNameColumn.ColumnName + " ='" + dataRow["sizeName"] + "' ");
-                    if (array5.Length > 0)
+                    DataRow[] staleProductRows = nowDataSet.YieldProduct.Select(nowDataSet.YieldProduct.ColorNameColumn.ColumnName + "='" + itemQtyRow["colorName"] + "' and " + nowDataSet.YieldProduct.SizeNameColumn.ColumnName + " ='" + itemQtyRow["sizeName"] + "' ");
+                    if (staleProductRows.Length > 0)
                     {
-                        ds生产订单生产功能.YieldProductRow yieldProductRow4 = (ds生产订单生产功能.YieldProductRow)array5[0];
-                        yieldProductRow4.Delete();
+                        ds生产订单生产功能.YieldProductRow staleProductRow = (ds生产订单生产功能.YieldProductRow)staleProductRows[0];
+                        staleProductRow.Delete();
                     }
                 }
             }
@@ -524,35 +524,35 @@ namespace brivaTra
         /// </summary>
         private DataTable GetGroupedBy(DataTable dt, string columnNamesInDt, string groupByColumnNames, string typeOfCalculation)
         {
-            string[] array = groupByColumnNames.Split(',');
-            string[] array2 = typeOfCalculation.Split(',');
-            DataTable dataTable = dt.DefaultView.ToTable(true, array);
-            string[] array3 = columnNamesInDt.Split(',');
-            for (int i = 0; i < array3.Length; i++)
+            string[] groupByColumns = groupByColumnNames.Split(',');
+            string[] calculations = typeOfCalculation.Split(',');
+            DataTable groupedTable = dt.DefaultView.ToTable(true, groupByColumns);
+            string[] valueColumns = columnNamesInDt.Split(',');
+            for (int i = 0; i < valueColumns.Length; i++)
             {
-                if (array3[i] != groupByColumnNames)
+                if (valueColumns[i] != groupByColumnNames)
                 {
-                    dataTable.Columns.Add(array3[i]);
+                    groupedTable.Columns.Add(valueColumns[i]);
                 }
             }
-            for (int j = 0; j < dataTable.Rows.Count; j++)
+            for (int j = 0; j < groupedTable.Rows.Count; j++)
             {
-                for (int k = 0; k < array3.Length; k++)
+                for (int k = 0; k < valueColumns.Length; k++)
                 {
-                    if (array3[k] != groupByColumnNames)
+                    if (valueColumns[k] != groupByColumnNames)
                     {
                         string filterExpression = "1=1 ";
-                        for (int l = 0; l < array.Length; l++)
+                        for (int l = 0; l < groupByColumns.Length; l++)
                         {
                             // Builds a filter such as "1=1 AND colorName='Red' AND sizeName='M'"
                             // to select the rows of one group.
-                            filterExpression = filterExpression + " AND " + array[l] + "='" + dataTable.Rows[j][array[l]] + "' ";
+                            filterExpression = filterExpression + " AND " + groupByColumns[l] + "='" + groupedTable.Rows[j][groupByColumns[l]] + "' ";
                         }
-                        dataTable.Rows[j][array3[k]] = dt.Compute(array2[k] + "(Qty)", filterExpression);
+                        groupedTable.Rows[j][valueColumns[k]] = dt.Compute(calculations[k] + "(Qty)", filterExpression);
                     }
                 }
             }
-            return dataTable;
+            return groupedTable;
         }
 
         /// <summary>
@@ -611,15 +611,15 @@ namespace brivaTra
         /// </summary>
         private void ShowTotalPrice()
         {
-            float num = 0f;
+            float totalPrice = 0f;
             foreach (ds生产订单生产功能.productBillProcessRow item in nowDataSet.productBillProcess)
             {
                 if (item.RowState != DataRowState.Deleted && item.RowState != DataRowState.Detached && !item.Is单价Null())
                 {
-                    num += (float)item.单价;
+                    totalPrice += (float)item.单价;
                 }
             }
-            lb_TotalPrice.Content = "总价：" + num.ToString("0.0000");
+            lb_TotalPrice.Content = "总价：" + totalPrice.ToString("0.0000");
         }
 
         private void SetAddControlRead(bool val)
@@ -789,70 +789,70 @@ namespace brivaTra
                 MessageBox.Show("请先选择一条工序!");
                 return;
             }
-            ds生产订单生产功能.PreOptionProcessDataTable preOptionProcessDataTable = new ds生产订单生产功能.PreOptionProcessDataTable();
+            ds生产订单生产功能.PreOptionProcessDataTable optionTable = new ds生产订单生产功能.PreOptionProcessDataTable();
             if (nowDataSet.productBillSize.Count > 0)
             {
-                foreach (ds生产订单生产功能.productBillSizeRow item in nowDataSet.productBillSize)
+                foreach (ds生产订单生产功能.productBillSizeRow sizeRow in nowDataSet.productBillSize)
                 {
-                    if (item.RowState != DataRowState.Deleted)
+                    if (sizeRow.RowState != DataRowState.Deleted)
                     {
-                        ds生产订单生产功能.PreOptionProcessRow preOptionProcessRow2 = preOptionProcessDataTable.NewPreOptionProcessRow();
-                        preOptionProcessRow2.OptionID = item.sizeID;
-                        preOptionProcessRow2.name = item.sizeName;
-                        preOptionProcessRow2.processID = nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID;
-                        preOptionProcessRow2.TypeID = 1;
-                        preOptionProcessDataTable.AddPreOptionProcessRow(preOptionProcessRow2);
+                        ds生产订单生产功能.PreOptionProcessRow sizeOptionRow = optionTable.NewPreOptionProcessRow();
+                        sizeOptionRow.OptionID = sizeRow.sizeID;
+                        sizeOptionRow.name = sizeRow.sizeName;
+                        sizeOptionRow.processID = nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID;
+                        sizeOptionRow.TypeID = 1;
+                        optionTable.AddPreOptionProcessRow(sizeOptionRow);
                     }
                 }
             }
             if (nowDataSet.color.Count > 0)
             {
-                foreach (ds生产订单生产功能.colorRow item2 in nowDataSet.color)
+                foreach (ds生产订单生产功能.colorRow colorRow in nowDataSet.color)
                 {
-                    if (item2.RowState != DataRowState.Deleted)
+                    if (colorRow.RowState != DataRowState.Deleted)
                     {
-                        ds生产订单生产功能.PreOptionProcessRow preOptionProcessRow3 = preOptionProcessDataTable.NewPreOptionProcessRow();
-                        preOptionProcessRow3.OptionID = item2.colorID;
-                        preOptionProcessRow3.processID = nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID;
-                        preOptionProcessRow3.name = item2.colorName;
-                        preOptionProcessRow3.TypeID = 2;
-                        preOptionProcessDataTable.AddPreOptionProcessRow(preOptionProcessRow3);
+                        ds生产订单生产功能.PreOptionProcessRow colorOptionRow = optionTable.NewPreOptionProcessRow();
+                        colorOptionRow.OptionID = colorRow.colorID;
+                        colorOptionRow.processID = nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID;
+                        colorOptionRow.name = colorRow.colorName;
+                        colorOptionRow.TypeID = 2;
+                        optionTable.AddPreOptionProcessRow(colorOptionRow);
                     }
                 }
             }
-            可选工序设置 obj = new 可选工序设置(preOptionProcessDataTable, GetOptionProcessIDByProcessID(nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID));
-            if (obj.ShowDialog().Value)
+            可选工序设置 dialog = new 可选工序设置(optionTable, GetOptionProcessIDByProcessID(nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID));
+            if (dialog.ShowDialog().Value)
             {
                 if (nowDataSet.PreOptionProcess.Count > 0)
                 {
                     for (int i = nowDataSet.PreOptionProcess.Count - 1; i >= 0; i--)
                     {
-                        ds生产订单生产功能.PreOptionProcessRow preOptionProcessRow = nowDataSet.PreOptionProcess[i];
-                        if (preOptionProcessRow.RowState != DataRowState.Deleted && preOptionProcessRow.processID == nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID)
+                        ds生产订单生产功能.PreOptionProcessRow optionRow = nowDataSet.PreOptionProcess[i];
+                        if (optionRow.RowState != DataRowState.Deleted && optionRow.processID == nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex].processID)
                         {
-                            preOptionProcessRow.Delete();
+                            optionRow.Delete();
                         }
                     }
                 }
-                obj.InsertOptionRow(nowDataSet.PreOptionProcess);
+                dialog.InsertOptionRow(nowDataSet.PreOptionProcess);
                 BindOptionProcessData(nowDataSet.productBillProcess[Grid_Main_工序全部.SelectedIndex]);
             }
         }
 
         private int[] GetOptionProcessIDByProcessID(int processID)
         {
-            List<int> list = new List<int>();
+            List<int> optionIds = new List<int>();
             if (nowDataSet.PreOptionProcess.Count > 0)
             {
                 foreach (ds生产订单生产功能.PreOptionProcessRow item in nowDataSet.PreOptionProcess)
                 {
                     if (item.RowState != DataRowState.Deleted && item.processID == processID)
                     {
-                        list.Add(item.OptionID);
+                        optionIds.Add(item.OptionID);
                     }
                 }
             }
-            return list.ToArray();
+            return optionIds.ToArray();
         }
 
         private void btnProcDelete_Click(object sender, RoutedEventArgs e)
@@ -892,20 +892,20 @@ namespace brivaTra
         /// </summary>
         private void btnTaskAdd_Click(object sender, RoutedEventArgs e)
         {
-            int num = 0;
+            int maxSeqNo = 0;
             foreach (DataRow row in nowDataSet.YieldProduct.Rows)
             {
-                ds生产订单生产功能.YieldProductRow yieldProductRow2 = (ds生产订单生产功能.YieldProductRow)row;
-                if (yieldProductRow2.RowState != DataRowState.Detached && yieldProductRow2.RowState != DataRowState.Deleted && !yieldProductRow2.IsSeqNoNull() && yieldProductRow2.SeqNo > num)
+                ds生产订单生产功能.YieldProductRow productRow = (ds生产订单生产功能.YieldProductRow)row;
+                if (productRow.RowState != DataRowState.Detached && productRow.RowState != DataRowState.Deleted && !productRow.IsSeqNoNull() && productRow.SeqNo > maxSeqNo)
                 {
-                    num = yieldProductRow2.SeqNo;
+                    maxSeqNo = productRow.SeqNo;
                 }
             }
-            ds生产订单生产功能.YieldProductRow yieldProductRow3 = nowDataSet.YieldProduct.NewYieldProductRow();
-            yieldProductRow3.id = Guid.NewGuid();
-            yieldProductRow3.productbillid = productBillID;
-            yieldProductRow3.SeqNo = num + 1;
-            nowDataSet.YieldProduct.AddYieldProductRow(yieldProductRow3);
+            ds生产订单生产功能.YieldProductRow newProductRow = nowDataSet.YieldProduct.NewYieldProductRow();
+            newProductRow.id = Guid.NewGuid();
+            newProductRow.productbillid = productBillID;
+            newProductRow.SeqNo = maxSeqNo + 1;
+            nowDataSet.YieldProduct.AddYieldProductRow(newProductRow);
         }
 
         private void btnTaskDelete_Click(object sender, RoutedEventArgs e)
@@ -928,67 +928,67 @@ namespace brivaTra
                 MessageBox.Show("请选择一条你要添加前提工序的工序!");
                 return;
             }
-            ds生产订单生产功能.productBillProcessDataTable productBillProcessDataTable = new ds生产订单生产功能.productBillProcessDataTable();
-            int num = (int)nowDataSet.productBillProcess.DefaultView[Grid_Main_工序全部.SelectedIndex][nowDataSet.productBillProcess.processIDColumn.ColumnName];
-            List<int> list = new List<int>();
-            list.Add(num);
-            List<int> list2 = new List<int>();
+            ds生产订单生产功能.productBillProcessDataTable candidateTable = new ds生产订单生产功能.productBillProcessDataTable();
+            int selectedProcessID = (int)nowDataSet.productBillProcess.DefaultView[Grid_Main_工序全部.SelectedIndex][nowDataSet.productBillProcess.processIDColumn.ColumnName];
+            List<int> pendingIds = new List<int>();
+            pendingIds.Add(selectedProcessID);
+            List<int> dependentIds = new List<int>();
             // A breadth-first walk over 前提工序. A row means that PreBillID requires BasePreBillID,
             // so each step collects the processes that require the current one.
-            while (list.Count > 0)
+            while (pendingIds.Count > 0)
             {
-                int num2 = list[0];
-                list.RemoveAt(0);
-                list2.Add(num2);
-                DataRow[] array = nowDataSet.前提工序.Select(nowDataSet.前提工序.BasePreBillIDColumn.ColumnName + " = " + num2);
-                if (array != null && array.Length > 0)
+                int currentId = pendingIds[0];
+                pendingIds.RemoveAt(0);
+                dependentIds.Add(currentId);
+                DataRow[] dependentRows = nowDataSet.前提工序.Select(nowDataSet.前提工序.BasePreBillIDColumn.ColumnName + " = " + currentId);
+                if (dependentRows != null && dependentRows.Length > 0)
                 {
-                    DataRow[] array2 = array;
-                    foreach (DataRow dataRow in array2)
+                    DataRow[] array2 = dependentRows;
+                    foreach (DataRow dependentRow in array2)
                     {
-                        ds生产订单生产功能.前提工序Row row = (ds生产订单生产功能.前提工序Row)dataRow;
-                        list.Add(row.PreBillID);
+                        ds生产订单生产功能.前提工序Row preconditionRow = (ds生产订单生产功能.前提工序Row)dependentRow;
+                        pendingIds.Add(preconditionRow.PreBillID);
                     }
                 }
             }
             foreach (ds生产订单生产功能.productBillProcessRow item in nowDataSet.productBillProcess)
             {
                 // Processes flagged as user-entered records are never offered as prerequisites.
-                if (item.RowState != DataRowState.Deleted && list2.IndexOf(item.processID) < 0 && (item.Is是否用户录入记录Null() || !item.是否用户录入记录))
+                if (item.RowState != DataRowState.Deleted && dependentIds.IndexOf(item.processID) < 0 && (item.Is是否用户录入记录Null() || !item.是否用户录入记录))
                 {
-                    productBillProcessDataTable.ImportRow(item);
+                    candidateTable.ImportRow(item);
                 }
             }
-            List<int> list3 = new List<int>();
+            List<int> preconditionIds = new List<int>();
             for (int j = 0; j < nowDataSet.前提工序.Count; j++)
             {
-                if (nowDataSet.前提工序[j].RowState != DataRowState.Deleted && nowDataSet.前提工序[j].PreBillID == num)
+                if (nowDataSet.前提工序[j].RowState != DataRowState.Deleted && nowDataSet.前提工序[j].PreBillID == selectedProcessID)
                 {
-                    list3.Add(nowDataSet.前提工序[j].BasePreBillID);
+                    preconditionIds.Add(nowDataSet.前提工序[j].BasePreBillID);
                 }
             }
-            前提工序设置 obj = new 前提工序设置(productBillProcessDataTable, list3.ToArray());
-            if (obj.ShowDialog().Value)
+            前提工序设置 dialog = new 前提工序设置(candidateTable, preconditionIds.ToArray());
+            if (dialog.ShowDialog().Value)
             {
                 // The old prerequisites of this process are deleted before the chosen ones are
                 // added, so the dialog result fully replaces them.
                 for (int j = nowDataSet.前提工序.Count - 1; j >= 0; j--)
                 {
-                    if (nowDataSet.前提工序[j].RowState != DataRowState.Deleted && nowDataSet.前提工序[j].PreBillID == num)
+                    if (nowDataSet.前提工序[j].RowState != DataRowState.Deleted && nowDataSet.前提工序[j].PreBillID == selectedProcessID)
                     {
                         nowDataSet.前提工序[j].Delete();
                     }
                 }
-                int[] preconditionID = obj.GetPreconditionID();
+                int[] preconditionID = dialog.GetPreconditionID();
                 for (int j = 0; j < preconditionID.Length; j++)
                 {
-                    ds生产订单生产功能.前提工序Row row2 = nowDataSet.前提工序.New前提工序Row();
-                    row2.ID = Guid.NewGuid();
-                    row2.BasePreBillID = preconditionID[j];
-                    row2.PreBillID = num;
-                    nowDataSet.前提工序.Add前提工序Row(row2);
+                    ds生产订单生产功能.前提工序Row newPreconditionRow = nowDataSet.前提工序.New前提工序Row();
+                    newPreconditionRow.ID = Guid.NewGuid();
+                    newPreconditionRow.BasePreBillID = preconditionID[j];
+                    newPreconditionRow.PreBillID = selectedProcessID;
+                    nowDataSet.前提工序.Add前提工序Row(newPreconditionRow);
                 }
-                BindPreconditionData(num);
+                BindPreconditionData(selectedProcessID);
             }
         }
 
@@ -998,14 +998,14 @@ namespace brivaTra
         /// </summary>
         private void BindPreconditionData(int processID)
         {
-            List<int> list = new List<int>();
-            string text = "";
+            List<int> preconditionIds = new List<int>();
+            string preconditionNames = "";
             BindPreconditionTable.Clear();
             for (int i = 0; i < nowDataSet.前提工序.Count; i++)
             {
                 if (nowDataSet.前提工序[i].RowState != DataRowState.Deleted && nowDataSet.前提工序[i].PreBillID == processID)
                 {
-                    list.Add(nowDataSet.前提工序[i].BasePreBillID);
+                    preconditionIds.Add(nowDataSet.前提工序[i].BasePreBillID);
                 }
             }
             if (nowDataSet.productBillProcess.Count > 0)
@@ -1016,19 +1016,19 @@ namespace brivaTra
                     {
                         continue;
                     }
-                    for (int j = 0; j < list.Count; j++)
+                    for (int j = 0; j < preconditionIds.Count; j++)
                     {
-                        if (list[j] == item.processID)
+                        if (preconditionIds[j] == item.processID)
                         {
-                            text = text + item.工序名称 + ",";
+                            preconditionNames = preconditionNames + item.工序名称 + ",";
                             System.ExtensionHelper.Copy(item, BindPreconditionTable);
                             break;
                         }
                     }
                 }
             }
-            text = text.Trim(',');
-            ((ds生产订单生产功能.productBillProcessRow)nowDataSet.productBillProcess.DefaultView[Grid_Main_工序全部.SelectedIndex].Row).前提工序 = text;
+            preconditionNames = preconditionNames.Trim(',');
+            ((ds生产订单生产功能.productBillProcessRow)nowDataSet.productBillProcess.DefaultView[Grid_Main_工序全部.SelectedIndex].Row).前提工序 = preconditionNames;
         }
 
         /// <summary>
@@ -1069,8 +1069,8 @@ namespace brivaTra
                 }
                 else
                 {
-                    int result = 0;
-                    if (!int.TryParse(txt_生产数量.Text, out result))
+                    int enteredCapacity = 0;
+                    if (!int.TryParse(txt_生产数量.Text, out enteredCapacity))
                     {
                         MessageBox.Show("验证不通过,生产数量格式有误");
                     }
@@ -1078,60 +1078,60 @@ namespace brivaTra
                     {
                         if (nowDataSet.makeBOM.Count > 0)
                         {
-                            foreach (ds生产订单生产功能.makeBOMRow item in nowDataSet.makeBOM)
+                            foreach (ds生产订单生产功能.makeBOMRow bomRow in nowDataSet.makeBOM)
                             {
-                                if (item.RowState != DataRowState.Deleted && item.IsnameNull())
+                                if (bomRow.RowState != DataRowState.Deleted && bomRow.IsnameNull())
                                 {
                                     MessageBox.Show("验证不通过,类别名不能为空");
                                     return;
                                 }
                             }
                         }
-                        int num = 0;
-                        bool flag = false;
+                        int checkProcessCount = 0;
+                        bool hasLongName = false;
                         if (nowDataSet.productBillProcess.Count > 0)
                         {
-                            foreach (ds生产订单生产功能.productBillProcessRow item2 in nowDataSet.productBillProcess)
+                            foreach (ds生产订单生产功能.productBillProcessRow processRow in nowDataSet.productBillProcess)
                             {
-                                if (item2.RowState != DataRowState.Deleted)
+                                if (processRow.RowState != DataRowState.Deleted)
                                 {
-                                    if (item2.Is工序名称Null())
+                                    if (processRow.Is工序名称Null())
                                     {
                                         MessageBox.Show("验证不通过,工序名称不能为空!");
                                         return;
                                     }
                                     // Names longer than 15 characters only raise a warning after
                                     // validation, and they do not block the save.
-                                    if (item2.工序名称.Length > 15)
+                                    if (processRow.工序名称.Length > 15)
                                     {
-                                        flag = true;
+                                        hasLongName = true;
                                     }
-                                    if (item2.Is加工部件Null())
+                                    if (processRow.Is加工部件Null())
                                     {
                                         MessageBox.Show("工序表验证不通过,加工部件不能为空!");
                                         return;
                                     }
-                                    if (item2.Is工序所属工段IDNull())
+                                    if (processRow.Is工序所属工段IDNull())
                                     {
                                         MessageBox.Show("工序表验证不通过,工段不能为空!");
                                         return;
                                     }
                                     // A name that appears more than once in the process table
                                     // fails validation. Deleted rows are matched as well.
-                                    DataRow[] array = nowDataSet.productBillProcess.Select(nowDataSet.productBillProcess.工序名称Column.ColumnName + "='" + item2.工序名称 + "'");
-                                    if (array.Length > 1)
+                                    DataRow[] sameNameRows = nowDataSet.productBillProcess.Select(nowDataSet.productBillProcess.工序名称Column.ColumnName + "='" + processRow.工序名称 + "'");
+                                    if (sameNameRows.Length > 1)
                                     {
                                         MessageBox.Show("工序表验证不通过,工序名称不能重复!");
                                         return;
                                     }
                                     // At most one process may be flagged as quality check only.
                                     // The check fails as soon as a second one is met.
-                                    if (!item2.Is是否只检工序Null() && item2.是否只检工序)
+                                    if (!processRow.Is是否只检工序Null() && processRow.是否只检工序)
                                     {
-                                        int num2 = item2.processID;
-                                        num++;
+                                        int processID = processRow.processID;
+                                        checkProcessCount++;
                                     }
-                                    if (num > 1)
+                                    if (checkProcessCount > 1)
                                     {
                                         MessageBox.Show("只能有一个质检工序!");
                                         return;
@@ -1139,66 +1139,66 @@ namespace brivaTra
                                 }
                             }
                         }
-                        if (flag)
+                        if (hasLongName)
                         {
                             MessageBox.Show("存在超过15个字符的工序，这样可能会导致在手机端的显示出现问题，但不影响使用");
                         }
                         // Colour plus size must be unique among the products. The key is
                         // "ColorName,SizeName".
-                        ArrayList arrayList = new ArrayList();
-                        foreach (ds生产订单生产功能.YieldProductRow item3 in nowDataSet.YieldProduct)
+                        ArrayList colorSizeKeys = new ArrayList();
+                        foreach (ds生产订单生产功能.YieldProductRow productRow in nowDataSet.YieldProduct)
                         {
-                            if (item3.RowState != DataRowState.Detached && item3.RowState != DataRowState.Deleted)
+                            if (productRow.RowState != DataRowState.Detached && productRow.RowState != DataRowState.Deleted)
                             {
-                                string value = item3.ColorName + "," + item3.SizeName;
-                                if (arrayList.IndexOf(value) == -1)
+                                string colorSizeKey = productRow.ColorName + "," + productRow.SizeName;
+                                if (colorSizeKeys.IndexOf(colorSizeKey) == -1)
                                 {
-                                    arrayList.Add(value);
+                                    colorSizeKeys.Add(colorSizeKey);
                                     continue;
                                 }
                                 MessageBox.Show("生产任务表验证不通过,颜色尺码必须唯一!");
                                 return;
                             }
                         }
-                        int num3 = 0;
-                        DataView dataView = new DataView(nowDataSet.productBillProcess);
-                        dataView.Sort = nowDataSet.productBillProcess.工序所属工段IDColumn.ColumnName + " asc ";
-                        Guid guid = default(Guid);
-                        foreach (DataRowView item4 in dataView)
+                        int endProcessCount = 0;
+                        DataView sectionView = new DataView(nowDataSet.productBillProcess);
+                        sectionView.Sort = nowDataSet.productBillProcess.工序所属工段IDColumn.ColumnName + " asc ";
+                        Guid workSectionID = default(Guid);
+                        foreach (DataRowView rowView in sectionView)
                         {
-                            ds生产订单生产功能.productBillProcessRow productBillProcessRow = (ds生产订单生产功能.productBillProcessRow)item4.Row;
-                            if (productBillProcessRow.RowState == DataRowState.Deleted)
+                            ds生产订单生产功能.productBillProcessRow processRow = (ds生产订单生产功能.productBillProcessRow)rowView.Row;
+                            if (processRow.RowState == DataRowState.Deleted)
                             {
                                 continue;
                             }
-                            if (guid != default(Guid) && guid != productBillProcessRow.工序所属工段ID)
+                            if (workSectionID != default(Guid) && workSectionID != processRow.工序所属工段ID)
                             {
-                                num = 0;
+                                checkProcessCount = 0;
                             }
-                            guid = productBillProcessRow.工序所属工段ID;
-                            if (!productBillProcessRow.Is是否结束工序Null() && productBillProcessRow.是否结束工序)
+                            workSectionID = processRow.工序所属工段ID;
+                            if (!processRow.Is是否结束工序Null() && processRow.是否结束工序)
                             {
-                                int num4 = productBillProcessRow.processID;
-                                num3++;
+                                int processID = processRow.processID;
+                                endProcessCount++;
                             }
                         }
                         if (nowDataSet.YieldProduct.Count > 0)
                         {
-                            foreach (ds生产订单生产功能.YieldProductRow item5 in nowDataSet.YieldProduct)
+                            foreach (ds生产订单生产功能.YieldProductRow productRow in nowDataSet.YieldProduct)
                             {
-                                if (item5.RowState != DataRowState.Detached && item5.RowState != DataRowState.Deleted && item5.RowState != DataRowState.Deleted)
+                                if (productRow.RowState != DataRowState.Detached && productRow.RowState != DataRowState.Deleted && productRow.RowState != DataRowState.Deleted)
                                 {
-                                    if (item5.IscolorNull() && item5.IsColorNameNull())
+                                    if (productRow.IscolorNull() && productRow.IsColorNameNull())
                                     {
                                         MessageBox.Show("生产任务表验证不通过,颜色不能为空!");
                                         return;
                                     }
-                                    if (item5.IssizeNull() && item5.IsSizeNameNull())
+                                    if (productRow.IssizeNull() && productRow.IsSizeNameNull())
                                     {
                                         MessageBox.Show("尺寸不能为空");
                                         return;
                                     }
-                                    if (item5.IsqtyNull())
+                                    if (productRow.IsqtyNull())
                                     {
                                         MessageBox.Show("数量不能为空!");
                                         return;
@@ -1214,17 +1214,17 @@ namespace brivaTra
                         }
                         else
                         {
-                            foreach (ds生产订单生产功能.productBillProcessRow item6 in nowDataSet.productBillProcess)
+                            foreach (ds生产订单生产功能.productBillProcessRow processRow in nowDataSet.productBillProcess)
                             {
-                                if (item6.RowState == DataRowState.Added || item6.RowState == DataRowState.Deleted)
+                                if (processRow.RowState == DataRowState.Added || processRow.RowState == DataRowState.Deleted)
                                 {
                                     break;
                                 }
-                                if ((bool)item6["是否用户录入记录", DataRowVersion.Current] != (bool)item6["是否用户录入记录", DataRowVersion.Original])
+                                if ((bool)processRow["是否用户录入记录", DataRowVersion.Current] != (bool)processRow["是否用户录入记录", DataRowVersion.Original])
                                 {
-                                    foreach (DataRow row in dsBegin.Tables["dtWorkRecode"].Rows)
+                                    foreach (DataRow workRecordRow in dsBegin.Tables["dtWorkRecode"].Rows)
                                     {
-                                        if ((int)row["processID"] == item6.processID)
+                                        if ((int)workRecordRow["processID"] == processRow.processID)
                                         {
                                             MessageBox.Show("已开工的制单，不允许改动手工录入工作记录!");
                                             return;
@@ -1236,18 +1236,18 @@ namespace brivaTra
                             // deletion request (TypeID 3). The row is restored with RejectChanges
                             // and the remaining processes are renumbered 1..n, so the process
                             // stays in the bill.
-                            DataTable dataTable = nowDataSet.productBillProcess.GetChanges(DataRowState.Deleted);
-                            if (dataTable != null && dsBegin.Tables["dtWorkRecode"].Rows.Count > 0)
+                            DataTable deletedProcesses = nowDataSet.productBillProcess.GetChanges(DataRowState.Deleted);
+                            if (deletedProcesses != null && dsBegin.Tables["dtWorkRecode"].Rows.Count > 0)
                             {
-                                DataRow[] array2 = null;
-                                foreach (DataRow row2 in dataTable.Rows)
+                                DataRow[] workRecordRows = null;
+                                foreach (DataRow deletedRow in deletedProcesses.Rows)
                                 {
-                                    if (row2.RowState != DataRowState.Deleted)
+                                    if (deletedRow.RowState != DataRowState.Deleted)
                                     {
                                         continue;
                                     }
-                                    array2 = dsBegin.Tables["dtWorkRecode"].Select("ProcessId='" + row2[nowDataSet.productBillProcess.processIDColumn.ColumnName, DataRowVersion.Original] + "'");
-                                    if (array2.Length <= 0)
+                                    workRecordRows = dsBegin.Tables["dtWorkRecode"].Select("ProcessId='" + deletedRow[nowDataSet.productBillProcess.processIDColumn.ColumnName, DataRowVersion.Original] + "'");
+                                    if (workRecordRows.Length <= 0)
                                     {
                                         continue;
                                     }
@@ -1257,48 +1257,48 @@ namespace brivaTra
                                     dtDelWorkRecoderRequestRow.isConfirm = false;
                                     dtDelWorkRecoderRequestRow.isIgnore = false;
                                     dtDelWorkRecoderRequestRow.TypeID = 3;
-                                    dtDelWorkRecoderRequestRow.ObjectId = row2[nowDataSet.productBillProcess.processIDColumn.ColumnName, DataRowVersion.Original] + "";
+                                    dtDelWorkRecoderRequestRow.ObjectId = deletedRow[nowDataSet.productBillProcess.processIDColumn.ColumnName, DataRowVersion.Original] + "";
                                     CalreBex.CommonControls.LoginSvc.EmsUser emsUser = (CalreBex.CommonControls.LoginSvc.EmsUser)Global.GetOject("CurrentUser");
                                     dtDelWorkRecoderRequestRow.SubmitMan = emsUser.Name;
                                     dtDelWorkRecoderRequestRow.SubmitDate = DateTime.Now;
                                     dsDelWorkRecedeRequest.dtDelWorkRecoderRequest.AdddtDelWorkRecoderRequestRow(dtDelWorkRecoderRequestRow);
-                                    DataSet dataSet = _dataLayer.saveDelWorkRecodeRequest(dsDelWorkRecedeRequest);
-                                    DataRow[] array3 = nowDataSet.productBillProcess.Select(nowDataSet.productBillProcess.processIDColumn.ColumnName + "=" + dtDelWorkRecoderRequestRow.ObjectId, " processID asc ", DataViewRowState.Deleted);
-                                    if (array3.Length > 0)
+                                    DataSet requestResult = _dataLayer.saveDelWorkRecodeRequest(dsDelWorkRecedeRequest);
+                                    DataRow[] deletedProcessRows = nowDataSet.productBillProcess.Select(nowDataSet.productBillProcess.processIDColumn.ColumnName + "=" + dtDelWorkRecoderRequestRow.ObjectId, " processID asc ", DataViewRowState.Deleted);
+                                    if (deletedProcessRows.Length > 0)
                                     {
-                                        ds生产订单生产功能.productBillProcessRow productBillProcessRow2 = (ds生产订单生产功能.productBillProcessRow)array3[0];
-                                        productBillProcessRow2.RejectChanges();
+                                        ds生产订单生产功能.productBillProcessRow deletedProcessRow = (ds生产订单生产功能.productBillProcessRow)deletedProcessRows[0];
+                                        deletedProcessRow.RejectChanges();
                                     }
-                                    if (dataSet == null)
+                                    if (requestResult == null)
                                     {
                                         continue;
                                     }
-                                    int num5 = 0;
-                                    foreach (ds生产订单生产功能.productBillProcessRow item7 in nowDataSet.productBillProcess)
+                                    int sequenceNo = 0;
+                                    foreach (ds生产订单生产功能.productBillProcessRow processRow in nowDataSet.productBillProcess)
                                     {
-                                        if (item7.RowState != DataRowState.Deleted && item7.RowState != DataRowState.Detached)
+                                        if (processRow.RowState != DataRowState.Deleted && processRow.RowState != DataRowState.Detached)
                                         {
-                                            num5++;
-                                            item7.sequenceNO = num5;
+                                            sequenceNo++;
+                                            processRow.sequenceNO = sequenceNo;
                                         }
                                     }
-                                    MessageBox.Show("您的删除工序（" + row2[nowDataSet.productBillProcess.工序名称Column.ColumnName, DataRowVersion.Original] + "）请求已提交，但删除已开工的工序须经另一管理员同意");
+                                    MessageBox.Show("您的删除工序（" + deletedRow[nowDataSet.productBillProcess.工序名称Column.ColumnName, DataRowVersion.Original] + "）请求已提交，但删除已开工的工序须经另一管理员同意");
                                 }
                             }
                             // A BOM entry whose started quantity is not "0" cannot be deleted. The
                             // message suggests unticking its "在用" flag instead.
-                            DataTable dataTable2 = nowDataSet.makeBOM.GetChanges(DataRowState.Deleted);
-                            if (dataTable2 != null && dsBegin != null)
+                            DataTable deletedBoms = nowDataSet.makeBOM.GetChanges(DataRowState.Deleted);
+                            if (deletedBoms != null && dsBegin != null)
                             {
-                                foreach (DataRow row3 in dataTable2.Rows)
+                                foreach (DataRow deletedBomRow in deletedBoms.Rows)
                                 {
-                                    if (row3.RowState == DataRowState.Detached)
+                                    if (deletedBomRow.RowState == DataRowState.Detached)
                                     {
                                         continue;
                                     }
-                                    foreach (DataRow row4 in dsBegin.Tables["dtMakeBom"].Rows)
+                                    foreach (DataRow startedBomRow in dsBegin.Tables["dtMakeBom"].Rows)
                                     {
-                                        if (row4.RowState != DataRowState.Detached && row4.RowState != DataRowState.Deleted && row3["makeBOMID", DataRowVersion.Original] + "" == row4["makeBOMID"] + "" && row4["qty"] + "" != "0")
+                                        if (startedBomRow.RowState != DataRowState.Detached && startedBomRow.RowState != DataRowState.Deleted && deletedBomRow["makeBOMID", DataRowVersion.Original] + "" == startedBomRow["makeBOMID"] + "" && startedBomRow["qty"] + "" != "0")
                                         {
                                             MessageBox.Show("不允许删除已开工的类别，如有必要，请取消\"是否可用\"列中的选中状态");
                                             return;
@@ -1321,103 +1321,103 @@ namespace brivaTra
                             nowDataSet.productBill[0].memo = txt_系列.Text;
                             nowDataSet.productBill[0].styleName = txt_款号.Text;
                             nowDataSet.productBill[0].SaleOrderNumber = txt_订单编号.Text;
-                            foreach (dsBagInfo.dtBagInfoRow item8 in BagInfoList.dtBagInfo)
+                            foreach (dsBagInfo.dtBagInfoRow bagRow in BagInfoList.dtBagInfo)
                             {
-                                if (item8.RowState != DataRowState.Deleted && item8.RowState != DataRowState.Detached)
+                                if (bagRow.RowState != DataRowState.Deleted && bagRow.RowState != DataRowState.Detached)
                                 {
-                                    if (item8.IscolorNameNull())
+                                    if (bagRow.IscolorNameNull())
                                     {
-                                        MessageBox.Show("请为扎号为" + item8.BagNo + "的扎输入颜色");
+                                        MessageBox.Show("请为扎号为" + bagRow.BagNo + "的扎输入颜色");
                                         return;
                                     }
-                                    if (item8.IssizeNameNull())
+                                    if (bagRow.IssizeNameNull())
                                     {
-                                        MessageBox.Show("请为扎号为" + item8.BagNo + "的扎输入尺码");
+                                        MessageBox.Show("请为扎号为" + bagRow.BagNo + "的扎输入尺码");
                                         return;
                                     }
                                     // A colour or size used by a bag but missing from the bill is
                                     // added here. The colour and size save that follows then
                                     // assigns them ids.
-                                    DataRow[] array4 = nowDataSet.color.Select(nowDataSet.color.colorNameColumn.ColumnName + "='" + item8.colorName + "'");
-                                    if (array4.Length == 0)
+                                    DataRow[] colorRows = nowDataSet.color.Select(nowDataSet.color.colorNameColumn.ColumnName + "='" + bagRow.colorName + "'");
+                                    if (colorRows.Length == 0)
                                     {
-                                        ds生产订单生产功能.colorRow colorRow2 = nowDataSet.color.NewcolorRow();
-                                        colorRow2.productBillID = nowDataSet.productBill[0].productBillID;
-                                        colorRow2.colorName = item8.colorName;
-                                        colorRow2.colorNo = item8.colorName;
-                                        colorRow2.colorTypeID = "1";
-                                        colorRow2.differSign = "0";
-                                        nowDataSet.color.AddcolorRow(colorRow2);
+                                        ds生产订单生产功能.colorRow newColorRow = nowDataSet.color.NewcolorRow();
+                                        newColorRow.productBillID = nowDataSet.productBill[0].productBillID;
+                                        newColorRow.colorName = bagRow.colorName;
+                                        newColorRow.colorNo = bagRow.colorName;
+                                        newColorRow.colorTypeID = "1";
+                                        newColorRow.differSign = "0";
+                                        nowDataSet.color.AddcolorRow(newColorRow);
                                     }
-                                    DataRow[] array5 = nowDataSet.productBillSize.Select(nowDataSet.productBillSize.sizeNameColumn.ColumnName + "='" + item8.sizeName + "'");
-                                    if (array5.Length == 0)
+                                    DataRow[] sizeRows = nowDataSet.productBillSize.Select(nowDataSet.productBillSize.sizeNameColumn.ColumnName + "='" + bagRow.sizeName + "'");
+                                    if (sizeRows.Length == 0)
                                     {
-                                        ds生产订单生产功能.productBillSizeRow productBillSizeRow2 = nowDataSet.productBillSize.NewproductBillSizeRow();
-                                        productBillSizeRow2.sizeName = item8.sizeName;
-                                        productBillSizeRow2.sizeGroupID = nowDataSet.productBillSizeGroup[0].sizeGroupID;
-                                        nowDataSet.productBillSize.AddproductBillSizeRow(productBillSizeRow2);
+                                        ds生产订单生产功能.productBillSizeRow newSizeRow = nowDataSet.productBillSize.NewproductBillSizeRow();
+                                        newSizeRow.sizeName = bagRow.sizeName;
+                                        newSizeRow.sizeGroupID = nowDataSet.productBillSizeGroup[0].sizeGroupID;
+                                        nowDataSet.productBillSize.AddproductBillSizeRow(newSizeRow);
                                     }
                                 }
                             }
                             // Colours, sizes and the BOM are saved first, so that the ids the
                             // server assigns can be written into the bags, the BOM and the
                             // processes before the main save.
-                            DataSet dataSet2 = _dataLayer.Save生产订单生产功能_ColorAndSize(nowDataSet);
-                            foreach (dsBagInfo.dtBagInfoRow item9 in BagInfoList.dtBagInfo)
+                            DataSet colorAndSizeResult = _dataLayer.Save生产订单生产功能_ColorAndSize(nowDataSet);
+                            foreach (dsBagInfo.dtBagInfoRow bagRow in BagInfoList.dtBagInfo)
                             {
-                                if (item9.RowState != DataRowState.Deleted && item9.RowState != DataRowState.Detached && item9.RowState == DataRowState.Modified)
+                                if (bagRow.RowState != DataRowState.Deleted && bagRow.RowState != DataRowState.Detached && bagRow.RowState == DataRowState.Modified)
                                 {
                                     // Only bags whose colour or size name changed get their id
                                     // remapped. A local id is replaced by the server id when the
                                     // result contains it.
-                                    if (item9.colorName != (string)item9["colorName", DataRowVersion.Original])
+                                    if (bagRow.colorName != (string)bagRow["colorName", DataRowVersion.Original])
                                     {
-                                        DataRow[] array6 = nowDataSet.color.Select(nowDataSet.color.colorNameColumn.ColumnName + "='" + item9.colorName + "'");
-                                        if (array6.Length > 0)
+                                        DataRow[] colorRows = nowDataSet.color.Select(nowDataSet.color.colorNameColumn.ColumnName + "='" + bagRow.colorName + "'");
+                                        if (colorRows.Length > 0)
                                         {
-                                            ds生产订单生产功能.colorRow colorRow3 = (ds生产订单生产功能.colorRow)array6[0];
-                                            DataRow[] array7 = dataSet2.Tables[nowDataSet.color.TableName].Select("local_ID='" + colorRow3.colorID + "'");
-                                            if (array7.Length > 0)
+                                            ds生产订单生产功能.colorRow colorRow = (ds生产订单生产功能.colorRow)colorRows[0];
+                                            DataRow[] savedColorRows = colorAndSizeResult.Tables[nowDataSet.color.TableName].Select("local_ID='" + colorRow.colorID + "'");
+                                            if (savedColorRows.Length > 0)
                                             {
-                                                item9.colorId = (int)array7[0]["ColorId"];
+                                                bagRow.colorId = (int)savedColorRows[0]["ColorId"];
                                             }
                                             else
                                             {
-                                                item9.colorId = colorRow3.colorID;
+                                                bagRow.colorId = colorRow.colorID;
                                             }
                                         }
                                     }
-                                    if (item9.sizeName != (string)item9["sizeName", DataRowVersion.Original])
+                                    if (bagRow.sizeName != (string)bagRow["sizeName", DataRowVersion.Original])
                                     {
-                                        DataRow[] array8 = nowDataSet.productBillSize.Select(nowDataSet.productBillSize.sizeNameColumn.ColumnName + "='" + item9.sizeName + "'");
-                                        if (array8.Length > 0)
+                                        DataRow[] sizeRows = nowDataSet.productBillSize.Select(nowDataSet.productBillSize.sizeNameColumn.ColumnName + "='" + bagRow.sizeName + "'");
+                                        if (sizeRows.Length > 0)
                                         {
-                                            ds生产订单生产功能.productBillSizeRow productBillSizeRow3 = (ds生产订单生产功能.productBillSizeRow)array8[0];
-                                            DataRow[] array9 = dataSet2.Tables[nowDataSet.productBillSize.TableName].Select("local_ID='" + productBillSizeRow3.sizeID + "'");
-                                            if (array9.Length > 0)
+                                            ds生产订单生产功能.productBillSizeRow sizeRow = (ds生产订单生产功能.productBillSizeRow)sizeRows[0];
+                                            DataRow[] savedSizeRows = colorAndSizeResult.Tables[nowDataSet.productBillSize.TableName].Select("local_ID='" + sizeRow.sizeID + "'");
+                                            if (savedSizeRows.Length > 0)
                                             {
-                                                item9.sizeId = (int)array9[0]["sizeId"];
+                                                bagRow.sizeId = (int)savedSizeRows[0]["sizeId"];
                                             }
                                             else
                                             {
-                                                item9.sizeId = productBillSizeRow3.sizeID;
+                                                bagRow.sizeId = sizeRow.sizeID;
                                             }
                                         }
                                     }
                                 }
                             }
-                            if (dataSet2 != null && dataSet2.Tables.IndexOf(nowDataSet.makeBOM.TableName) != -1)
+                            if (colorAndSizeResult != null && colorAndSizeResult.Tables.IndexOf(nowDataSet.makeBOM.TableName) != -1)
                             {
                                 // Only the first BOM row is remapped. Every process then points to
                                 // that BOM id, and the BOM, size and colour tables are accepted so
                                 // that they are not sent a second time.
-                                DataRow[] array10 = dataSet2.Tables[nowDataSet.makeBOM.TableName].Select("local_ID='" + nowDataSet.makeBOM[0].makeBOMID + "'");
-                                if (array10.Length > 0)
+                                DataRow[] savedBomRows = colorAndSizeResult.Tables[nowDataSet.makeBOM.TableName].Select("local_ID='" + nowDataSet.makeBOM[0].makeBOMID + "'");
+                                if (savedBomRows.Length > 0)
                                 {
-                                    nowDataSet.makeBOM[0].makeBOMID = (int)array10[0][nowDataSet.makeBOM.makeBOMIDColumn.ColumnName];
-                                    foreach (ds生产订单生产功能.productBillProcessRow item10 in nowDataSet.productBillProcess)
+                                    nowDataSet.makeBOM[0].makeBOMID = (int)savedBomRows[0][nowDataSet.makeBOM.makeBOMIDColumn.ColumnName];
+                                    foreach (ds生产订单生产功能.productBillProcessRow processRow in nowDataSet.productBillProcess)
                                     {
-                                        item10.加工部件 = (int)array10[0][nowDataSet.makeBOM.makeBOMIDColumn.ColumnName];
+                                        processRow.加工部件 = (int)savedBomRows[0][nowDataSet.makeBOM.makeBOMIDColumn.ColumnName];
                                     }
                                     nowDataSet.makeBOM.AcceptChanges();
                                     nowDataSet.productBillSize.AcceptChanges();
@@ -1428,62 +1428,62 @@ namespace brivaTra
                             // from the grouped bag summary. A colour/size pair that no longer has
                             // any bag is deleted. The loop runs backwards because rows are deleted
                             // inside it.
-                            for (int num6 = nowDataSet.YieldProduct.Count - 1; num6 >= 0; num6--)
+                            for (int i = nowDataSet.YieldProduct.Count - 1; i >= 0; i--)
                             {
-                                ds生产订单生产功能.YieldProductRow yieldProductRow = nowDataSet.YieldProduct[num6];
-                                if (yieldProductRow.RowState != DataRowState.Deleted && yieldProductRow.RowState != DataRowState.Detached && dsItemQty.Columns.Count != 0)
+                                ds生产订单生产功能.YieldProductRow productRow = nowDataSet.YieldProduct[i];
+                                if (productRow.RowState != DataRowState.Deleted && productRow.RowState != DataRowState.Detached && dsItemQty.Columns.Count != 0)
                                 {
-                                    DataRow[] array11 = dsItemQty.Select("colorName='" + yieldProductRow.ColorName + "' and sizeName='" + yieldProductRow.SizeName + "'");
-                                    if (array11.Length > 0)
+                                    DataRow[] itemQtyRows = dsItemQty.Select("colorName='" + productRow.ColorName + "' and sizeName='" + productRow.SizeName + "'");
+                                    if (itemQtyRows.Length > 0)
                                     {
-                                        yieldProductRow.qty = int.Parse(array11[0]["Qty"] + "");
+                                        productRow.qty = int.Parse(itemQtyRows[0]["Qty"] + "");
                                     }
                                     else
                                     {
-                                        yieldProductRow.Delete();
+                                        productRow.Delete();
                                         continue;
                                     }
-                                    if (yieldProductRow.IscolorNull() && !yieldProductRow.IsColorNameNull())
+                                    if (productRow.IscolorNull() && !productRow.IsColorNameNull())
                                     {
-                                        DataRow[] array12 = nowDataSet.color.Select(nowDataSet.color.colorNameColumn.ColumnName + "='" + yieldProductRow.ColorName + "'");
-                                        if (array12.Length > 0)
+                                        DataRow[] colorRows = nowDataSet.color.Select(nowDataSet.color.colorNameColumn.ColumnName + "='" + productRow.ColorName + "'");
+                                        if (colorRows.Length > 0)
                                         {
-                                            ds生产订单生产功能.colorRow colorRow4 = (ds生产订单生产功能.colorRow)array12[0];
+                                            ds生产订单生产功能.colorRow colorRow = (ds生产订单生产功能.colorRow)colorRows[0];
                                             // A negative id is a locally generated one. The real
                                             // id is looked up in the save result through its
                                             // local_ID column, while a non-negative id is used as
                                             // it is.
-                                            if (colorRow4.colorID < 0)
+                                            if (colorRow.colorID < 0)
                                             {
-                                                DataRow[] array13 = dataSet2.Tables[nowDataSet.color.TableName].Select("local_ID='" + colorRow4.colorID + "'");
-                                                if (array13.Length > 0)
+                                                DataRow[] savedColorRows = colorAndSizeResult.Tables[nowDataSet.color.TableName].Select("local_ID='" + colorRow.colorID + "'");
+                                                if (savedColorRows.Length > 0)
                                                 {
-                                                    yieldProductRow.color = (int)array13[0][nowDataSet.color.colorIDColumn.ColumnName];
+                                                    productRow.color = (int)savedColorRows[0][nowDataSet.color.colorIDColumn.ColumnName];
                                                 }
                                             }
                                             else
                                             {
-                                                yieldProductRow.color = colorRow4.colorID;
+                                                productRow.color = colorRow.colorID;
                                             }
                                         }
                                     }
-                                    if (yieldProductRow.IssizeNull() && !yieldProductRow.IsSizeNameNull())
+                                    if (productRow.IssizeNull() && !productRow.IsSizeNameNull())
                                     {
-                                        DataRow[] array14 = nowDataSet.productBillSize.Select(nowDataSet.productBillSize.sizeNameColumn.ColumnName + "='" + yieldProductRow.SizeName + "'");
-                                        if (array14.Length > 0)
+                                        DataRow[] sizeRows = nowDataSet.productBillSize.Select(nowDataSet.productBillSize.sizeNameColumn.ColumnName + "='" + productRow.SizeName + "'");
+                                        if (sizeRows.Length > 0)
                                         {
-                                            ds生产订单生产功能.productBillSizeRow productBillSizeRow4 = (ds生产订单生产功能.productBillSizeRow)array14[0];
-                                            if (productBillSizeRow4.sizeID < 0)
+                                            ds生产订单生产功能.productBillSizeRow sizeRow = (ds生产订单生产功能.productBillSizeRow)sizeRows[0];
+                                            if (sizeRow.sizeID < 0)
                                             {
-                                                DataRow[] array15 = dataSet2.Tables[nowDataSet.productBillSize.TableName].Select("local_ID='" + productBillSizeRow4.sizeID + "'");
-                                                if (array15.Length > 0)
+                                                DataRow[] savedSizeRows = colorAndSizeResult.Tables[nowDataSet.productBillSize.TableName].Select("local_ID='" + sizeRow.sizeID + "'");
+                                                if (savedSizeRows.Length > 0)
                                                 {
-                                                    yieldProductRow.size = (int)array15[0][nowDataSet.productBillSize.sizeIDColumn.ColumnName];
+                                                    productRow.size = (int)savedSizeRows[0][nowDataSet.productBillSize.sizeIDColumn.ColumnName];
                                                 }
                                             }
                                             else
                                             {
-                                                yieldProductRow.size = productBillSizeRow4.sizeID;
+                                                productRow.size = sizeRow.sizeID;
                                             }
                                         }
                                     }
@@ -1500,16 +1500,16 @@ namespace brivaTra
                                 nowDataSet.productBill[0].completedProcessID = ((ds生产订单生产功能.productBillProcessRow)nowDataSet.productBillProcess.DefaultView[nowDataSet.productBillProcess.DefaultView.Count - 1].Row).processID;
                             }
                             // The process chosen as completed is also flagged as an end process.
-                            foreach (DataRowView item11 in nowDataSet.productBillProcess.DefaultView)
+                            foreach (DataRowView rowView in nowDataSet.productBillProcess.DefaultView)
                             {
-                                ds生产订单生产功能.productBillProcessRow productBillProcessRow4 = (ds生产订单生产功能.productBillProcessRow)item11.Row;
-                                if (productBillProcessRow4.processID == Convert.ToInt32(cobCompletedProcess.SelectedValue))
+                                ds生产订单生产功能.productBillProcessRow processRow = (ds生产订单生产功能.productBillProcessRow)rowView.Row;
+                                if (processRow.processID == Convert.ToInt32(cobCompletedProcess.SelectedValue))
                                 {
-                                    productBillProcessRow4.是否结束工序 = true;
+                                    processRow.是否结束工序 = true;
                                 }
                             }
-                            int result2 = 0;
-                            if (!int.TryParse(txt_生产数量.Text, out result2))
+                            int capacity = 0;
+                            if (!int.TryParse(txt_生产数量.Text, out capacity))
                             {
                                 MessageBox.Show("请输入正确的生产数量");
                                 return;
@@ -1525,8 +1525,8 @@ namespace brivaTra
                             // nothing changed, the window just leaves edit mode.
                             if (nowDataSet.HasChanges())
                             {
-                                DataSet dataSet3 = _dataLayer.productBillByIDChanged((ds生产订单生产功能)nowDataSet.GetChanges(), (dsBagInfo)BagInfoList.GetChanges());
-                                if (dataSet3 != null)
+                                DataSet saveResult = _dataLayer.productBillByIDChanged((ds生产订单生产功能)nowDataSet.GetChanges(), (dsBagInfo)BagInfoList.GetChanges());
+                                if (saveResult != null)
                                 {
                                     BindPageData();
                                     MessageBox.Show("保存成功！", "提示");
@@ -1567,30 +1567,30 @@ namespace brivaTra
         /// </summary>
         private void btnProcessAdd_Click(object sender, RoutedEventArgs e)
         {
-            ds生产订单生产功能.productBillProcessRow productBillProcessRow = nowDataSet.productBillProcess.NewproductBillProcessRow();
-            productBillProcessRow.sequenceNO = GetSortID();
-            productBillProcessRow.productBillID = productBillID;
-            productBillProcessRow.是否可选工序 = false;
-            productBillProcessRow["是否只检工序"] = false;
-            productBillProcessRow.是否结束工序 = false;
-            productBillProcessRow.是否用户录入记录 = false;
-            productBillProcessRow.是否结束工序 = false;
-            productBillProcessRow.isUsing = true;
-            productBillProcessRow.加工部件 = OnlyOnemakeBOMID;
+            ds生产订单生产功能.productBillProcessRow newProcessRow = nowDataSet.productBillProcess.NewproductBillProcessRow();
+            newProcessRow.sequenceNO = GetSortID();
+            newProcessRow.productBillID = productBillID;
+            newProcessRow.是否可选工序 = false;
+            newProcessRow["是否只检工序"] = false;
+            newProcessRow.是否结束工序 = false;
+            newProcessRow.是否用户录入记录 = false;
+            newProcessRow.是否结束工序 = false;
+            newProcessRow.isUsing = true;
+            newProcessRow.加工部件 = OnlyOnemakeBOMID;
             if (nowDataSet.WorkSection.Rows.Count > 0)
             {
-                productBillProcessRow.工序所属工段ID = nowDataSet.WorkSection[0].Id;
+                newProcessRow.工序所属工段ID = nowDataSet.WorkSection[0].Id;
             }
-            productBillProcessRow.isUsing = true;
-            ds生产订单生产功能.productBillProcessRow productBillProcessRow2 = null;
+            newProcessRow.isUsing = true;
+            ds生产订单生产功能.productBillProcessRow selectedRow = null;
             if (Grid_Main_工序全部.SelectedIndex != -1)
             {
-                productBillProcessRow2 = (ds生产订单生产功能.productBillProcessRow)nowDataSet.productBillProcess.DefaultView[Grid_Main_工序全部.SelectedIndex].Row;
+                selectedRow = (ds生产订单生产功能.productBillProcessRow)nowDataSet.productBillProcess.DefaultView[Grid_Main_工序全部.SelectedIndex].Row;
             }
-            nowDataSet.productBillProcess.AddproductBillProcessRow(productBillProcessRow);
-            if (productBillProcessRow2 != null)
+            nowDataSet.productBillProcess.AddproductBillProcessRow(newProcessRow);
+            if (selectedRow != null)
             {
-                ProcessSeqMove(productBillProcessRow2.sequenceNO, productBillProcessRow.sequenceNO);
+                ProcessSeqMove(selectedRow.sequenceNO, newProcessRow.sequenceNO);
             }
         }
 
@@ -1612,14 +1612,14 @@ namespace brivaTra
         /// </summary>
         private void SetDataSort(int val)
         {
-            int num = 0;
+            int position = 0;
             foreach (DataRowView item in nowDataSet.productBillProcess.DefaultView)
             {
-                ds生产订单生产功能.productBillProcessRow productBillProcessRow = (ds生产订单生产功能.productBillProcessRow)item.Row;
-                num++;
-                if (num >= val)
+                ds生产订单生产功能.productBillProcessRow processRow = (ds生产订单生产功能.productBillProcessRow)item.Row;
+                position++;
+                if (position >= val)
                 {
-                    productBillProcessRow.sequenceNO = val;
+                    processRow.sequenceNO = val;
                     val++;
                 }
             }
@@ -1637,18 +1637,18 @@ namespace brivaTra
                 return;
             }
             int val = 1;
-            for (int num = Grid_Main_工序全部.SelectedItems.Count - 1; num >= 0; num--)
+            for (int i = Grid_Main_工序全部.SelectedItems.Count - 1; i >= 0; i--)
             {
-                ds生产订单生产功能.productBillProcessRow productBillProcessRow = (ds生产订单生产功能.productBillProcessRow)((DataRowView)Grid_Main_工序全部.SelectedItems[num]).Row;
-                if (productBillProcessRow.RowState == DataRowState.Deleted)
+                ds生产订单生产功能.productBillProcessRow processRow = (ds生产订单生产功能.productBillProcessRow)((DataRowView)Grid_Main_工序全部.SelectedItems[i]).Row;
+                if (processRow.RowState == DataRowState.Deleted)
                 {
                     return;
                 }
-                if (!productBillProcessRow.IssequenceNONull())
+                if (!processRow.IssequenceNONull())
                 {
-                    val = productBillProcessRow.sequenceNO;
+                    val = processRow.sequenceNO;
                 }
-                productBillProcessRow.Delete();
+                processRow.Delete();
             }
             SetDataSort(val);
         }
@@ -1753,17 +1753,17 @@ namespace brivaTra
 
         private void Grid_Main_工序全部_MouseDoubleClick(object sender, System.Windows.Input.MouseButtonEventArgs e)
         {
-            DataRowView dataRowView = (DataRowView)Grid_Main_工序全部.Items[Grid_Main_工序全部SelectedIndex];
-            ds生产订单生产功能.productBillProcessRow productBillProcessRow = (ds生产订单生产功能.productBillProcessRow)dataRowView.Row;
-            if (!productBillProcessRow.Is工序编号Null())
+            DataRowView rowView = (DataRowView)Grid_Main_工序全部.Items[Grid_Main_工序全部SelectedIndex];
+            ds生产订单生产功能.productBillProcessRow processRow = (ds生产订单生产功能.productBillProcessRow)rowView.Row;
+            if (!processRow.Is工序编号Null())
             {
-                winWorkProcessPrice winWorkProcessPrice = new winWorkProcessPrice(productBillProcessRow.工序名称, int.Parse(productBillProcessRow.工序编号), DateTime.Now);
-                winWorkProcessPrice.ShowDialog();
+                winWorkProcessPrice priceWindow = new winWorkProcessPrice(processRow.工序名称, int.Parse(processRow.工序编号), DateTime.Now);
+                priceWindow.ShowDialog();
             }
-            if (!productBillProcessRow.Is工序名称Null())
+            if (!processRow.Is工序名称Null())
             {
-                winWorkProcessPrice winWorkProcessPrice2 = new winWorkProcessPrice(productBillProcessRow.工序名称, productBillProcessRow.processID, DateTime.Now);
-                winWorkProcessPrice2.ShowDialog();
+                winWorkProcessPrice priceWindow = new winWorkProcessPrice(processRow.工序名称, processRow.processID, DateTime.Now);
+                priceWindow.ShowDialog();
             }
         }
 
@@ -1783,72 +1783,72 @@ namespace brivaTra
                 if (styleNoCollection != null)
                 {
                     styleNoCollection.EnforceConstraints = false;
-                    for (int num = nowDataSet.makeBOM.Count - 1; num >= 0; num--)
+                    for (int i = nowDataSet.makeBOM.Count - 1; i >= 0; i--)
                     {
-                        DataRow dataRow = nowDataSet.makeBOM[num];
-                        if (dataRow.RowState != DataRowState.Detached && dataRow.RowState != DataRowState.Deleted)
+                        DataRow bomRow = nowDataSet.makeBOM[i];
+                        if (bomRow.RowState != DataRowState.Detached && bomRow.RowState != DataRowState.Deleted)
                         {
-                            dataRow.Delete();
+                            bomRow.Delete();
                         }
                     }
-                    foreach (StyleNoCollection.makeBOMRow item in styleNoCollection.makeBOM)
+                    foreach (StyleNoCollection.makeBOMRow sourceBomRow in styleNoCollection.makeBOM)
                     {
-                        if (item.RowState != DataRowState.Detached && item.RowState != DataRowState.Deleted)
+                        if (sourceBomRow.RowState != DataRowState.Detached && sourceBomRow.RowState != DataRowState.Deleted)
                         {
                             ds生产订单生产功能.makeBOMRow makeBOMRow = nowDataSet.makeBOM.NewmakeBOMRow();
-                            item.productBillID = productBillID;
-                            makeBOMRow.ItemArray = item.ItemArray;
+                            sourceBomRow.productBillID = productBillID;
+                            makeBOMRow.ItemArray = sourceBomRow.ItemArray;
                             nowDataSet.makeBOM.AddmakeBOMRow(makeBOMRow);
                         }
                     }
-                    for (int num2 = nowDataSet.productBillProcess.Count - 1; num2 >= 0; num2--)
+                    for (int i = nowDataSet.productBillProcess.Count - 1; i >= 0; i--)
                     {
-                        ds生产订单生产功能.productBillProcessRow productBillProcessRow = nowDataSet.productBillProcess[num2];
-                        if (productBillProcessRow.RowState != DataRowState.Detached && productBillProcessRow.RowState != DataRowState.Deleted)
+                        ds生产订单生产功能.productBillProcessRow processRow = nowDataSet.productBillProcess[i];
+                        if (processRow.RowState != DataRowState.Detached && processRow.RowState != DataRowState.Deleted)
                         {
-                            productBillProcessRow.Delete();
+                            processRow.Delete();
                         }
                     }
-                    foreach (StyleNoCollection.productBillProcessRow item2 in styleNoCollection.productBillProcess)
+                    foreach (StyleNoCollection.productBillProcessRow sourceProcessRow in styleNoCollection.productBillProcess)
                     {
-                        ds生产订单生产功能.productBillProcessRow productBillProcessRow2 = nowDataSet.productBillProcess.NewproductBillProcessRow();
-                        if (item2.RowState != DataRowState.Detached && item2.RowState != DataRowState.Deleted)
+                        ds生产订单生产功能.productBillProcessRow newProcessRow = nowDataSet.productBillProcess.NewproductBillProcessRow();
+                        if (sourceProcessRow.RowState != DataRowState.Detached && sourceProcessRow.RowState != DataRowState.Deleted)
                         {
-                            item2.productBillID = nowDataSet.productBill[0].productBillID;
-                            if (!item2.IsworkSectionIDNull())
+                            sourceProcessRow.productBillID = nowDataSet.productBill[0].productBillID;
+                            if (!sourceProcessRow.IsworkSectionIDNull())
                             {
                                 // The source work section is stored as an AutoId. It is translated
                                 // to the section Id before the row is copied.
-                                DataRow[] array = styleNoCollection.WorkSection.Select("AutoId=" + item2.workSectionID);
-                                if (array.Length > 0)
+                                DataRow[] sectionRows = styleNoCollection.WorkSection.Select("AutoId=" + sourceProcessRow.workSectionID);
+                                if (sectionRows.Length > 0)
                                 {
-                                    item2.工序所属工段ID = ((StyleNoCollection.WorkSectionRow)array[0]).Id;
+                                    sourceProcessRow.工序所属工段ID = ((StyleNoCollection.WorkSectionRow)sectionRows[0]).Id;
                                 }
-                                item2.SetworkSectionIDNull();
+                                sourceProcessRow.SetworkSectionIDNull();
                             }
-                            productBillProcessRow2.ItemArray = item2.ItemArray;
-                            productBillProcessRow2.加工部件 = OnlyOnemakeBOMID;
-                            productBillProcessRow2.是否用户录入记录 = false;
-                            productBillProcessRow2.isUsing = true;
-                            nowDataSet.productBillProcess.AddproductBillProcessRow(productBillProcessRow2);
+                            newProcessRow.ItemArray = sourceProcessRow.ItemArray;
+                            newProcessRow.加工部件 = OnlyOnemakeBOMID;
+                            newProcessRow.是否用户录入记录 = false;
+                            newProcessRow.isUsing = true;
+                            nowDataSet.productBillProcess.AddproductBillProcessRow(newProcessRow);
                         }
                     }
-                    for (int num3 = nowDataSet.前提工序.Count - 1; num3 >= 0; num3--)
+                    for (int i = nowDataSet.前提工序.Count - 1; i >= 0; i--)
                     {
-                        ds生产订单生产功能.前提工序Row 前提工序Row = nowDataSet.前提工序[num3];
+                        ds生产订单生产功能.前提工序Row 前提工序Row = nowDataSet.前提工序[i];
                         if (前提工序Row.RowState != DataRowState.Detached && 前提工序Row.RowState != DataRowState.Deleted)
                         {
                             前提工序Row.Delete();
                         }
                     }
-                    foreach (StyleNoCollection.前提工序Row item3 in styleNoCollection.前提工序)
+                    foreach (StyleNoCollection.前提工序Row sourcePreconditionRow in styleNoCollection.前提工序)
                     {
-                        if (item3.RowState != DataRowState.Detached && item3.RowState != DataRowState.Deleted)
+                        if (sourcePreconditionRow.RowState != DataRowState.Detached && sourcePreconditionRow.RowState != DataRowState.Deleted)
                         {
-                            ds生产订单生产功能.前提工序Row row = nowDataSet.前提工序.New前提工序Row();
-                            item3.ID = Guid.NewGuid();
-                            row.ItemArray = item3.ItemArray;
-                            nowDataSet.前提工序.Add前提工序Row(row);
+                            ds生产订单生产功能.前提工序Row newPreconditionRow = nowDataSet.前提工序.New前提工序Row();
+                            sourcePreconditionRow.ID = Guid.NewGuid();
+                            newPreconditionRow.ItemArray = sourcePreconditionRow.ItemArray;
+                            nowDataSet.前提工序.Add前提工序Row(newPreconditionRow);
                         }
                     }
                     if ((txt_交货日期.Text ?? "") == "")
@@ -1940,41 +1940,41 @@ namespace brivaTra
         /// </summary>
         private void RowUpDown(DataRow dr1, DataRow dr2)
         {
-            int num = Grid_Main_生产产品表.SelectedIndex;
+            int firstSeqNo = Grid_Main_生产产品表.SelectedIndex;
             if (dr1["SeqNo"] + "" != "")
             {
-                num = Convert.ToInt32(dr1["SeqNo"]);
+                firstSeqNo = Convert.ToInt32(dr1["SeqNo"]);
             }
-            int num2 = num - 1;
+            int secondSeqNo = firstSeqNo - 1;
             if (dr2["SeqNo"] + "" != "")
             {
-                num2 = Convert.ToInt32(dr2["SeqNo"]);
+                secondSeqNo = Convert.ToInt32(dr2["SeqNo"]);
             }
-            dr1["SeqNo"] = num2;
-            dr2["SeqNo"] = num;
+            dr1["SeqNo"] = secondSeqNo;
+            dr2["SeqNo"] = firstSeqNo;
         }
 
         private void btn_Up_Click(object sender, RoutedEventArgs e)
         {
-            int num = Grid_Main_生产产品表.SelectedIndex;
-            int num2 = num - 1;
-            if (num2 >= 0)
+            int index = Grid_Main_生产产品表.SelectedIndex;
+            int previousIndex = index - 1;
+            if (previousIndex >= 0)
             {
-                DataRow row = nowDataSet.YieldProduct.DefaultView[num].Row;
-                DataRow row2 = nowDataSet.YieldProduct.DefaultView[num2].Row;
-                RowUpDown(row, row2);
+                DataRow selectedRow = nowDataSet.YieldProduct.DefaultView[index].Row;
+                DataRow previousRow = nowDataSet.YieldProduct.DefaultView[previousIndex].Row;
+                RowUpDown(selectedRow, previousRow);
             }
         }
 
         private void btn_Down_Click(object sender, RoutedEventArgs e)
         {
-            int num = Grid_Main_生产产品表.SelectedIndex;
-            int num2 = num + 1;
-            if (num >= 0 && num2 < nowDataSet.YieldProduct.DefaultView.Count)
+            int index = Grid_Main_生产产品表.SelectedIndex;
+            int nextIndex = index + 1;
+            if (index >= 0 && nextIndex < nowDataSet.YieldProduct.DefaultView.Count)
             {
-                DataRow row = nowDataSet.YieldProduct.DefaultView[num].Row;
-                DataRow row2 = nowDataSet.YieldProduct.DefaultView[num2].Row;
-                RowUpDown(row, row2);
+                DataRow selectedRow = nowDataSet.YieldProduct.DefaultView[index].Row;
+                DataRow nextRow = nowDataSet.YieldProduct.DefaultView[nextIndex].Row;
+                RowUpDown(selectedRow, nextRow);
             }
         }
 
@@ -1989,46 +1989,46 @@ namespace brivaTra
             selectBaseProcess.ShowDialog();
             if (selectBaseProcess.SelectRows != null && selectBaseProcess.SelectRows.Length > 0)
             {
-                ds生产订单生产功能.productBillProcessRow productBillProcessRow = null;
+                ds生产订单生产功能.productBillProcessRow previousRow = null;
                 if (Grid_Main_工序全部.SelectedIndex != -1)
                 {
-                    productBillProcessRow = (ds生产订单生产功能.productBillProcessRow)nowDataSet.productBillProcess.DefaultView[Grid_Main_工序全部.SelectedIndex].Row;
+                    previousRow = (ds生产订单生产功能.productBillProcessRow)nowDataSet.productBillProcess.DefaultView[Grid_Main_工序全部.SelectedIndex].Row;
                 }
                 extension.BaseInformationService.BaseProcessesDataSetByCondition.baseProcessesRow[] selectRows = selectBaseProcess.SelectRows;
                 foreach (extension.BaseInformationService.BaseProcessesDataSetByCondition.baseProcessesRow baseProcessesRow in selectRows)
                 {
                     if (baseProcessesRow.RowState != DataRowState.Detached && baseProcessesRow.RowState != DataRowState.Deleted)
                     {
-                        ds生产订单生产功能.productBillProcessRow productBillProcessRow2 = nowDataSet.productBillProcess.NewproductBillProcessRow();
-                        productBillProcessRow2.sequenceNO = GetSortID();
-                        productBillProcessRow2.productBillID = productBillID;
-                        productBillProcessRow2.是否可选工序 = false;
+                        ds生产订单生产功能.productBillProcessRow newProcessRow = nowDataSet.productBillProcess.NewproductBillProcessRow();
+                        newProcessRow.sequenceNO = GetSortID();
+                        newProcessRow.productBillID = productBillID;
+                        newProcessRow.是否可选工序 = false;
                         if (!baseProcessesRow.IsbaseProcessesTypeIDNull() && baseProcessesRow.baseProcessesTypeID == 2)
                         {
-                            productBillProcessRow2["是否只检工序"] = true;
+                            newProcessRow["是否只检工序"] = true;
                         }
                         else
                         {
-                            productBillProcessRow2["是否只检工序"] = false;
+                            newProcessRow["是否只检工序"] = false;
                         }
-                        productBillProcessRow2.是否用户录入记录 = false;
-                        productBillProcessRow2.是否结束工序 = false;
+                        newProcessRow.是否用户录入记录 = false;
+                        newProcessRow.是否结束工序 = false;
                         if (baseProcessesRow["singlePrice"] + "" != "")
                         {
-                            productBillProcessRow2.单价 = Convert.ToDecimal(baseProcessesRow["singlePrice"]);
+                            newProcessRow.单价 = Convert.ToDecimal(baseProcessesRow["singlePrice"]);
                         }
-                        productBillProcessRow2.加工部件 = OnlyOnemakeBOMID;
-                        productBillProcessRow2.工序名称 = baseProcessesRow.processesName;
-                        productBillProcessRow2.isUsing = true;
+                        newProcessRow.加工部件 = OnlyOnemakeBOMID;
+                        newProcessRow.工序名称 = baseProcessesRow.processesName;
+                        newProcessRow.isUsing = true;
                         if (nowDataSet.WorkSection.Rows.Count > 0)
                         {
-                            productBillProcessRow2.工序所属工段ID = nowDataSet.WorkSection[0].Id;
+                            newProcessRow.工序所属工段ID = nowDataSet.WorkSection[0].Id;
                         }
-                        nowDataSet.productBillProcess.AddproductBillProcessRow(productBillProcessRow2);
-                        if (productBillProcessRow != null)
+                        nowDataSet.productBillProcess.AddproductBillProcessRow(newProcessRow);
+                        if (previousRow != null)
                         {
-                            ProcessSeqMove(productBillProcessRow.sequenceNO, productBillProcessRow2.sequenceNO);
-                            productBillProcessRow = productBillProcessRow2;
+                            ProcessSeqMove(previousRow.sequenceNO, newProcessRow.sequenceNO);
+                            previousRow = newProcessRow;
                         }
                     }
                 }
@@ -2055,42 +2055,42 @@ namespace brivaTra
 
         private void btnProcess_Up_Click(object sender, RoutedEventArgs e)
         {
-            int num = Grid_Main_工序全部.SelectedIndex;
-            int num2 = num - 1;
-            if (num2 >= 0)
+            int index = Grid_Main_工序全部.SelectedIndex;
+            int previousIndex = index - 1;
+            if (previousIndex >= 0)
             {
-                DataRow row = nowDataSet.productBillProcess.DefaultView[num].Row;
-                DataRow row2 = nowDataSet.productBillProcess.DefaultView[num2].Row;
-                ProcessRowUpDown(row, row2);
+                DataRow selectedRow = nowDataSet.productBillProcess.DefaultView[index].Row;
+                DataRow previousRow = nowDataSet.productBillProcess.DefaultView[previousIndex].Row;
+                ProcessRowUpDown(selectedRow, previousRow);
             }
         }
 
         private void btnProcess_Down_Click(object sender, RoutedEventArgs e)
         {
-            int num = Grid_Main_工序全部.SelectedIndex;
-            int num2 = num + 1;
-            if (num >= 0 && num2 < nowDataSet.productBillProcess.DefaultView.Count)
+            int index = Grid_Main_工序全部.SelectedIndex;
+            int nextIndex = index + 1;
+            if (index >= 0 && nextIndex < nowDataSet.productBillProcess.DefaultView.Count)
             {
-                DataRow row = nowDataSet.productBillProcess.DefaultView[num].Row;
-                DataRow row2 = nowDataSet.productBillProcess.DefaultView[num2].Row;
-                ProcessRowUpDown(row, row2);
+                DataRow selectedRow = nowDataSet.productBillProcess.DefaultView[index].Row;
+                DataRow nextRow = nowDataSet.productBillProcess.DefaultView[nextIndex].Row;
+                ProcessRowUpDown(selectedRow, nextRow);
             }
         }
 
         private void ProcessRowUpDown(DataRow dr1, DataRow dr2)
         {
-            int num = Grid_Main_工序全部.SelectedIndex;
+            int firstSeqNo = Grid_Main_工序全部.SelectedIndex;
             if (dr1["sequenceNO"] + "" != "")
             {
-                num = Convert.ToInt32(dr1["sequenceNO"]);
+                firstSeqNo = Convert.ToInt32(dr1["sequenceNO"]);
             }
-            int num2 = num - 1;
+            int secondSeqNo = firstSeqNo - 1;
             if (dr2["sequenceNO"] + "" != "")
             {
-                num2 = Convert.ToInt32(dr2["sequenceNO"]);
+                secondSeqNo = Convert.ToInt32(dr2["sequenceNO"]);
             }
-            dr1["sequenceNO"] = num2;
-            dr2["sequenceNO"] = num;
+            dr1["sequenceNO"] = secondSeqNo;
+            dr2["sequenceNO"] = firstSeqNo;
         }
 
         private void _Preset()

@@ -316,8 +316,7 @@ namespace brivaTra
                         {
                             Guid[] selectedId = saleSSelect.SelectedId;
                             bool isSelected = false;
-                            Guid[] array = selectedId;
-                            foreach (Guid selectedGuid in array)
+                            foreach (Guid selectedGuid in selectedId)
                             {
                                 if (selectedGuid == orderItem.ID)
                                 {
@@ -943,8 +942,7 @@ namespace brivaTra
                 DataRow[] dependentRows = nowDataSet.前提工序.Select(nowDataSet.前提工序.BasePreBillIDColumn.ColumnName + " = " + currentId);
                 if (dependentRows != null && dependentRows.Length > 0)
                 {
-                    DataRow[] array2 = dependentRows;
-                    foreach (DataRow dependentRow in array2)
+                    foreach (DataRow dependentRow in dependentRows)
                     {
                         ds生产订单生产功能.前提工序Row preconditionRow = (ds生产订单生产功能.前提工序Row)dependentRow;
                         pendingIds.Add(preconditionRow.PreBillID);
@@ -1309,12 +1307,7 @@ namespace brivaTra
                             nowDataSet.productBill[0].SaleOrdersId = Guid.NewGuid();
                             nowDataSet.productBill[0].editBillDate = DateTime.Now;
                             nowDataSet.productBill[0].SaleOrderNumber = txt_订单编号.Text;
-                            DateTime? selectedDate = txt_交货日期.SelectedDate;
-                            DateTime valueOrDefault = selectedDate.Value;
-                            ds生产订单生产功能.productBillRow productBillRow3 = nowDataSet.productBill[0];
-                            selectedDate = txt_交货日期.SelectedDate;
-                            valueOrDefault = selectedDate.Value;
-                            productBillRow3.shipmentDate = Convert.ToDateTime(valueOrDefault.ToString("yyyy-MM-dd"));
+                            nowDataSet.productBill[0].shipmentDate = Convert.ToDateTime(txt_交货日期.SelectedDate.Value.ToString("yyyy-MM-dd"));
                             nowDataSet.productBill[0].customerName = txt_供应商名称.Text;
                             nowDataSet.productBill[0].lotNo = txt_制单编号.Text;
                             nowDataSet.productBill[0].editBillDate = DateTime.Now;
@@ -1668,8 +1661,7 @@ namespace brivaTra
                 IsNeedDel = false;
             }
             SaleOrderID = Guid.Empty;
-            int productBillId = _dataLayer.InsertNewProductBill();
-            productBillID = productBillId;
+            productBillID = _dataLayer.InsertNewProductBill();
             SetAddControlRead(true);
             InitPageData();
             BindPageData();
@@ -1702,8 +1694,7 @@ namespace brivaTra
         /// </summary>
         private void 视图13_btnDel_Click(object sender, RoutedEventArgs e)
         {
-            bool flag = _dataLayer.isHaveBagInfo(productBillID);
-            if (flag)
+            if (_dataLayer.isHaveBagInfo(productBillID))
             {
                 MessageBox.Show("已拍卡不能删除！");
             }
@@ -1713,8 +1704,7 @@ namespace brivaTra
                 {
                     return;
                 }
-                int num = _dataLayer.DeleteProductBill(productBillID);
-                if (num > 0)
+                if (_dataLayer.DeleteProductBill(productBillID) > 0)
                 {
                     MessageBox.Show("删除成功!");
                     IsNeedDel = false;

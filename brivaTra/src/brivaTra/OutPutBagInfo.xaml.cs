@@ -210,16 +210,16 @@ namespace brivaTra
             if (dspro != null && dspro.productBill.Count > 0)
             {
                 ProductPlanDataAccessSrv.ds生产订单生产功能 da = _ProductLinedatalayer.BindProductionInfo(dspro.productBill[0].productBillID);
-                ArrayList obj = new ArrayList();
+                ArrayList processList = new ArrayList();
                 foreach (ProductPlanDataAccessSrv.ds生产订单生产功能.productBillProcessRow dr in da.productBillProcess)
                 {
                     ProcessSelect pSelect = new ProcessSelect();
                     pSelect.已选 = false;
                     pSelect.工序ID = dr.processID;
                     pSelect.工序名称 = dr.工序名称;
-                    obj.Add(pSelect);
+                    processList.Add(pSelect);
                 }
-                this.dg_Right.ItemsSource = obj;
+                this.dg_Right.ItemsSource = processList;
             }
             if (dspro != null && dspro.productBill.Count > 0)
             {

@@ -171,14 +171,14 @@ namespace brivaTra
 
         private bool validateForm()
         {
-            bool flag = true;
+            bool isValid = true;
             if (txtTemplateName.Text.Trim() == "")
             {
-                flag = false;
+                isValid = false;
                 MessageBox.Show("数据名称必须填写！");
                 txtTemplateName.Focus();
             }
-            if (flag)
+            if (isValid)
             {
                 foreach (StoragePackPrintTemplateDataSetByID.setTableRow r in ByID.setTable)
                 {
@@ -188,14 +188,14 @@ namespace brivaTra
                     {
                         if (r.IstableNameNull() || r.tableName.Trim() == "" || r.IstableDescNull() || r.tableDesc.Trim() == "")
                         {
-                            flag = false;
+                            isValid = false;
                             MessageBox.Show("存在数据表未命名！");
                             break;
                         }
                     }
                 }
             }
-            if (flag)
+            if (isValid)
             {
                 foreach (StoragePackPrintTemplateDataSetByID.tableColumnRow r in ByID.tableColumn)
                 {
@@ -203,7 +203,7 @@ namespace brivaTra
                     {
                         if (r.IsparameterNameNull() || r.parameterName.Trim() == "" || r.IsparameterDescNull() || r.parameterDesc.Trim() == "")
                         {
-                            flag = false;
+                            isValid = false;
                             // Names the owning table's description in the message so the user can
                             // find the unnamed column.
                             MessageBox.Show(r.setTableRow.tableDesc + "存在数据未命名列！");
@@ -212,7 +212,7 @@ namespace brivaTra
                     }
                 }
             }
-            return flag;
+            return isValid;
         }
 
         private void btnNew_Click(object sender, RoutedEventArgs e)

@@ -123,12 +123,12 @@ namespace brivaTra
 
         private bool WriteForm()
         {
-            bool flag = true;
+            bool isValid = true;
             // CurrentImageByte is only set by ShowImagValue after a successful decode. An image
             // that is too large or cannot be read therefore blocks saving.
             if (CurrentImageByte == null || txtImageName.Text.Trim() == "")
             {
-                flag = false;
+                isValid = false;
                 MessageBox.Show("必须输入图片名称，及选择图片！");
                 return false;
             }
@@ -146,12 +146,12 @@ namespace brivaTra
                     item.cellValue = CurrentImageByte;
                 }
             }
-            return flag;
+            return isValid;
         }
 
         private bool ShowImagValue(byte[] value)
         {
-            bool flag = false;
+            bool isShown = false;
             // Closing the previous stream before decoding the next image frees the old buffer. The
             // BitmapImage keeps a reference to its StreamSource, which is why the stream lives in
             // a field.
@@ -183,7 +183,7 @@ namespace brivaTra
                         bitmapTemp.StreamSource = CurrentImageStream;
                         bitmapTemp.EndInit();
                         CurrentImageByte = value;
-                        flag = true;
+                        isShown = true;
                     }
                     catch
                     {
@@ -199,9 +199,9 @@ namespace brivaTra
             {
                 // No bytes means an empty preview, and this counts as success.
                 imagePrintValue.Source = new BitmapImage();
-                flag = true;
+                isShown = true;
             }
-            return flag;
+            return isShown;
         }
 
         private void btnEdit_Click(object sender, RoutedEventArgs e)
@@ -243,9 +243,9 @@ namespace brivaTra
 
         private void btnSaveImage_Click(object sender, RoutedEventArgs e)
         {
-            bool flag = WriteForm();
+            bool isValid = WriteForm();
             // HasChanges is false when nothing differs, and then no service call is made.
-            if (flag && ImgValueByID.HasChanges())
+            if (isValid && ImgValueByID.HasChanges())
             {
                 DataSet result = this.my_DataLayer.StoragePackPrintImgValueByConditionChanged(ImgValueByID);
                 if (result != null && CheckReturnMessage.CheckReturn(result, ImgValueByID))

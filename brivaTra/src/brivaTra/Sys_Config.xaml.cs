@@ -64,8 +64,8 @@ namespace brivaTra
             DataSet modified = ds.GetChanges();
             if (modified != null)
             {
-                bool flag = _datalayer.SetSys_Config(modified);
-                if (flag == true)
+                bool isSaved = _datalayer.SetSys_Config(modified);
+                if (isSaved == true)
                 {
                     ds.AcceptChanges();
                     MessageBox.Show("保存成功");

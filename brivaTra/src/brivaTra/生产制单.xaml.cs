@@ -2168,8 +2168,8 @@ namespace brivaTra
             {
                 nowDataSet.productBill[0].completedProcessID = endProcessID;
             }
-            int num = 0;
-            if (!int.TryParse(txt_生产数量.Text, out num))
+            int capacity = 0;
+            if (!int.TryParse(txt_生产数量.Text, out capacity))
             {
                 MessageBox.Show("请输入正确的生产数量");
             }

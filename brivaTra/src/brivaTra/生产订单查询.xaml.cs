@@ -559,8 +559,8 @@ namespace brivaTra
             } 
             // The local row is removed only when the server reports at least one affected row.
             // Otherwise the grid still shows the order.
-            int num = _dataLayer.DeleteProductBill(id);
-            if (num > 0)
+            int deletedCount = _dataLayer.DeleteProductBill(id);
+            if (deletedCount > 0)
             {
                 GetCurrentRowData().Delete();
             }

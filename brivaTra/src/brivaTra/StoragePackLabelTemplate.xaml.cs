@@ -1169,7 +1169,7 @@ namespace brivaTra
             this.labelTemplateDataGrid.CanUserAddRows = false;
             // The template list reads through a DataView over the condition dataset. Rows that
             // btnSave_Click adds or btnDel_Click deletes show up without rebinding.
-            dv_Left = new System.Data.DataView((System.Data.DataTable)this.StoragePackPrintTemplateByCondition.labelTemplate);
+            dv_Left = new System.Data.DataView(this.StoragePackPrintTemplateByCondition.labelTemplate);
             this.labelTemplateDataGrid.ItemsSource = dv_Left;
 
             // The form opens read-only, and cell editors stay locked until a template is added or
@@ -2973,7 +2973,7 @@ namespace brivaTra
                     {
                         return;
                     }
-                    d.labelTemplate.ImportRow((DataRow)src.labelTemplate[0]);
+                    d.labelTemplate.ImportRow(src.labelTemplate[0]);
                     d.labelTemplate[0].isDel = true;
                     DataSet c = my_DataLayer.StoragePackPrintTemplateChanged(d);
                     if (c != null)

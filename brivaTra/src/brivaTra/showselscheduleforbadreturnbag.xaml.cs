@@ -168,7 +168,7 @@ namespace brivaTra
 					}
 					else if (t.Columns[item.Trim()].DataType == typeof(bool))
 					{
-						bool e1 = (bool)Convert.ToBoolean(rowFilterData[item.Trim()]);
+						bool e1 = Convert.ToBoolean(rowFilterData[item.Trim()]);
 						string bValue = "False";
 						if (e1)
 						{

@@ -949,7 +949,7 @@ namespace brivaTra
         protected virtual void _SetInteractive()
         {
           DataTable dataStruct = SetControlInteractive.GetInteractiveTableStruct();
-          SetControlInteractive.SetInteractive((object)this, dataStruct);
+          SetControlInteractive.SetInteractive(this, dataStruct);
         }
         #endregion
 

@@ -291,7 +291,7 @@ namespace brivaTra
                 return null;
             }
 
-            DataRow RowVar = (DataRow)订单查询网格View_CurrentRow;
+            DataRow RowVar = 订单查询网格View_CurrentRow;
             // The field is cleared before Delete, so handlers that run during the delete see no
             // current row.
             订单查询网格View_CurrentRow = null;

@@ -60,7 +60,7 @@ namespace brivaTra.Module.WindowCollection
             if (e.AddedItems != null && e.AddedItems.Count > 0 && e.AddedItems[0] is DataRowView && ((DataRowView)e.AddedItems[0]).Row is 
                 ds到货.dt到货子对象Row)
             {
-                到货View_CurrentRow = (ds到货.dt到货Row)(object)((DataRowView)e.AddedItems[0]).Row;
+                到货View_CurrentRow = (ds到货.dt到货Row)((DataRowView)e.AddedItems[0]).Row;
             }
             if (e.AddedItems != null && e.AddedItems.Count > 0 && e.AddedItems[0] is DataRowView && ((DataRowView)e.AddedItems[0]).Row is 
                 ds到货.dt到货Row)

@@ -74,35 +74,35 @@ namespace brivaTra
 
             // These Ids are the values stored in the DoState column through SelectedValuePath. The
             // default of 1 selects "不限".
-            ArrayList arrayList = new ArrayList();
-            DoState item = new DoState();
-            item.Name = "不限";
-            item.Id = 1;
-            arrayList.Add(item);
-            DoState doState2 = new DoState();
-            doState2.Name = "已做";
-            doState2.Id = 2;
-            arrayList.Add(doState2);
-            DoState doState3 = new DoState();
-            doState3.Name = "未做";
-            doState3.Id = 3;
-            arrayList.Add(doState3);
+            ArrayList stateList = new ArrayList();
+            DoState anyState = new DoState();
+            anyState.Name = "不限";
+            anyState.Id = 1;
+            stateList.Add(anyState);
+            DoState doneState = new DoState();
+            doneState.Name = "已做";
+            doneState.Id = 2;
+            stateList.Add(doneState);
+            DoState notDoneState = new DoState();
+            notDoneState.Name = "未做";
+            notDoneState.Id = 3;
+            stateList.Add(notDoneState);
 
-            cmb_State.ItemsSource = arrayList;
+            cmb_State.ItemsSource = stateList;
 
             // The Ids are the values stored in DoRelation: 1 puts the row in the AND group and 2
             // puts it in the OR group.
-            ArrayList arrayList2 = new ArrayList();
-            DoState doState4 = new DoState();
-            doState4.Name = "并且";
-            doState4.Id = 1;
-            arrayList2.Add(doState4);
-            DoState doState5 = new DoState();
-            doState5.Name = "或者";
-            doState5.Id = 2;
-            arrayList2.Add(doState5);
+            ArrayList relationList = new ArrayList();
+            DoState andRelation = new DoState();
+            andRelation.Name = "并且";
+            andRelation.Id = 1;
+            relationList.Add(andRelation);
+            DoState orRelation = new DoState();
+            orRelation.Name = "或者";
+            orRelation.Id = 2;
+            relationList.Add(orRelation);
 
-            cmb_Relation.ItemsSource = arrayList2;
+            cmb_Relation.ItemsSource = relationList;
 
 
             dg_Process.ItemsSource = ById.productBillProcess;

@@ -229,10 +229,8 @@ namespace brivaTra
             {
                 arraylist.Add(drv.Row);
             }
-            // The grid shows 销售订单表头 rows but the array type is 订单查询 rows; ArrayList.ToArray throws
-            // InvalidCastException when an element is not of the requested type.
-            Select订单查询View_CurrentRows = (ProductPlanDataAccessSrv.ds订单查询.dt订单查询Row[])arraylist.ToArray(typeof(ProductPlanDataAccessSrv.ds订单查询.dt订单查询Row));
-            this.IsSelected订单查询View_CurrentRow = true;
+            Select销售订单表头View_CurrentRows = (ProductPlanDataAccessSrv.ds销售订单表头.dt销售订单表头Row[])arraylist.ToArray(typeof(ProductPlanDataAccessSrv.ds销售订单表头.dt销售订单表头Row));
+            this.IsSelected销售订单表头View_CurrentRow = true;
         }
 
 

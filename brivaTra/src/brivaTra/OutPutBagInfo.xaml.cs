@@ -465,6 +465,11 @@ namespace brivaTra
 
         private void btn_Print_Click(object sender, RoutedEventArgs e)
         {
+            if (cmbTemplateLabel.SelectedValue == null)
+            {
+                MessageBox.Show("请先选择打印模板");
+                return;
+            }
             CalreBex.CommonControls.StoragePackLabelPrint labelPrint = null;
             ArrayList Selectlist = (ArrayList)dg_Right.ItemsSource;
             BagDataAcess_DataLayer _badDatalayer = BagDataAcess_DataLayer.CreateInstance();

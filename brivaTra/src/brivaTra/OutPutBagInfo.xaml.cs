@@ -324,7 +324,7 @@ namespace brivaTra
                         // is the one chosen in cb_Process.
                         var view = new System.Data.DataView(tb.workRecord) { Sort = tb.workRecord.doneTimeColumn.ColumnName + " DESC " };
                         var rw = (PDADataAccess.WorkRecordsByConditionDataSet.workRecordRow)view[0].Row;
-                        if (rw.processID == (int)cb_Process.SelectedValue)
+                        if (Equals(cb_Process.SelectedValue, rw.processID))
                         {
                             LocalDataSet.dsOutPutItem.dtOutPutItemRow toDR = this.al_MainLst.dtOutPutItem.NewdtOutPutItemRow();
                             toDR.ID = System.Guid.NewGuid();

@@ -45,6 +45,9 @@ namespace brivaTra {
         }
 
         private void btn_RestoreSelect_Click (object sender, RoutedEventArgs e) {
+            if (NowSelect == null) {
+                return;
+            }
             string iRes = _ProductLinedatalayer.RestoreDataBase (NowSelect.备份的文件);
             if (iRes != "") {
                 MessageBox.Show (iRes);

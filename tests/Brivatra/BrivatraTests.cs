@@ -29,19 +29,20 @@ namespace Tests.Brivatra
             var dt = Table();
             dt.Rows.Add("A&B", 1);
             dt.Rows.Add("keep", 2);
-            dt.Rows.Add("gone", 3);
+            dt.Rows.Add("g\"one<", 3);
             dt.AcceptChanges();
             dt.Rows[0]["Qty"] = 5;
             dt.Rows[2].Delete();
-            dt.Rows.Add("new", 4);
+            dt.Rows.Add("\"new\" <4>", 4);
             Guid company = Guid.NewGuid();
 
             string xml = XmlHelper.DataTableToXmlByInsert(dt, company);
 
             Assert.Contains("Name=\"A＆B\"  Qty=\"5\"  CompanyId=\"" + company + "\"  RowState=\"3\"", xml);
-            Assert.Contains("Name=\"new\"  Qty=\"4\"  CompanyId=\"" + company + "\"  RowState=\"1\"", xml);
+            Assert.Contains("Name=\"＂new＂ ＜4＞\"  Qty=\"4\"  CompanyId=\"" + company + "\"  RowState=\"1\"", xml);
             Assert.Contains("<ROW CompanyId=\"" + company + "\"  RowState=\"2\" ></ROW>", xml);
-            Assert.Contains("<ROW Name=\"gone\"  Qty=\"3\"  RowState=\"2\" ></ROW>", xml);
+            Assert.Contains("<ROW Name=\"g＂one＜\"  Qty=\"3\"  RowState=\"2\" ></ROW>", xml);
+            Assert.Equal(5, System.Xml.Linq.XDocument.Parse(xml).Root.Elements("ROW").Count());
             Assert.DoesNotContain("Name=\"keep\"  Qty=\"2\"  CompanyId=\"" + company + "\"  RowState", xml);
         }
 

@@ -38,7 +38,7 @@ namespace extension
                         }
                         else
                         {
-                            xml.Append(" " + dt.Columns[j].ColumnName + "=\"" + dt.Rows[i][j] + "\" ");
+                            xml.Append(" " + dt.Columns[j].ColumnName + "=\"" + dt.Rows[i][j].ToString().Replace('"', '＂').Replace('<', '＜').Replace('>', '＞') + "\" ");
                         }
                     }
                 }
@@ -73,7 +73,7 @@ namespace extension
                     xml.Append("<ROW");
                     for (int j = 0; j < dtDelete.Columns.Count; j++)
                     {
-                        xml.Append(" " + dtDelete.Columns[j].ColumnName + "=\"" + dtDelete.Rows[i][j] + "\" ");
+                        xml.Append(" " + dtDelete.Columns[j].ColumnName + "=\"" + dtDelete.Rows[i][j].ToString().Replace('"', '＂').Replace('<', '＜').Replace('>', '＞') + "\" ");
                     }
                     xml.Append(" RowState=\"2\" ");
                     xml.AppendLine("></ROW>");
@@ -82,7 +82,7 @@ namespace extension
             }
             xml.AppendLine("</ROOT>");
             // The replacement runs on the whole text, including values. For example, "A&B(1)"
-            // becomes "A＆B（1）". Quotes and angle brackets are not replaced.
+            // becomes "A＆B（1）". Quotes and angle brackets in values were made full-width above.
             xml.Replace('?', '？').Replace('#', '＃').Replace('&', '＆').Replace('!', '！').Replace('$', '￥').Replace('(', '（').Replace(')', '）').Replace(',', '，');
             return xml.ToString();
         }

@@ -191,14 +191,14 @@ namespace brivaTra
                         MessageBox.Show("文件不能被识别");
                     }
                 }
-                // Even after a rejected or failed decode, the empty or partial bitmap is assigned,
-                // so the old preview is cleared.
-                imagePrintValue.Source = bitmapTemp;
+                // After a rejected or failed decode no bitmap is assigned, so the old preview is
+                // cleared.
+                imagePrintValue.Source = isShown ? bitmapTemp : null;
             }
             else
             {
                 // No bytes means an empty preview, and this counts as success.
-                imagePrintValue.Source = new BitmapImage();
+                imagePrintValue.Source = null;
                 isShown = true;
             }
             return isShown;

@@ -121,9 +121,9 @@ namespace CalreBex.ReportControl
             productionScheduleDS =
                 mReportDataLayer.getProductionSchedule(lotNo, beginPoint, endPoint, this.ucGroupPicker1.GroupID);
 
-            // The sort is set on the default view before binding, so rows reach the report in
-            // employee order.
-            this.productionScheduleDS.Detail.DefaultView.Sort = "employeeNo";
+            // The binding source reads Detail through the data set's view manager, not the table's
+            // default view, so the sort is set there and rows reach the report in employee order.
+            this.productionScheduleDS.DefaultViewManager.DataViewSettings[this.productionScheduleDS.Detail].Sort = "employeeNo";
             this.DetailBindingSource.DataSource = productionScheduleDS;
             this.reportViewer1.RefreshReport();
         }

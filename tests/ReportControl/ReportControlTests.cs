@@ -276,7 +276,7 @@ namespace Tests.ReportControl
             CtlProdutionSchedule control = new CtlProdutionSchedule();
             Ui.Click(control, "btnQuery_Click");
 
-            Assert.Equal("E2,Li,cut,20,1.5;E1,Wang,sew,30,2", Ui.Rows(control, "ProductionSchedule_Detail"));
+            Assert.Equal("E1,Wang,sew,30,2;E2,Li,cut,20,1.5", Ui.Rows(control, "ProductionSchedule_Detail"));
         }
 
         [Fact]

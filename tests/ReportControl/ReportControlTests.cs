@@ -362,6 +362,32 @@ namespace Tests.ReportControl
     }
 
     [Collection("ReportControl")]
+    public class ProductBillEntranceTests : WithoutFormsContext
+    {
+        [Fact]
+        public void A_style_picked_while_the_series_is_blank_lists_its_lots()
+        {
+            using (var form = new CalreBex.ReportControl.Mirenix.Plan_ProductBillEntrance())
+            {
+                DataTable bills = Ui.Field<DataTable>(form, "dtLoad");
+                foreach (string c in "productBillId memo styleName description colorNo lotNo capacity selected".Split(' ')) bills.Columns.Add(c);
+                bills.Rows.Add(1, "M1", "S1", "", "", "L1", 10, "1");
+                bills.Rows.Add(2, "M2", "S2", "", "", "L2", 20, "1");
+                bills.Rows.Add(3, "M1", "S2", "", "", "L3", 30, "1");
+                Ui.Call(form, "fillComboItem");
+                // Mono binds the designer's ProductBillID column to productBillId and then finds no column of that name.
+                Ui.Find<DataGridView>(form, "dataGridView1").Columns.Clear();
+                System.Windows.Forms.ComboBox style = Ui.Find<System.Windows.Forms.ComboBox>(form, "cmbStyle");
+                style.SelectedIndex = 1;
+
+                Ui.Call(form, "cmbStyle_SelectedValueChanged", style, EventArgs.Empty);
+
+                Assert.Equal("L2,L3", string.Join(",", Ui.Find<System.Windows.Forms.ComboBox>(form, "cmbLotNo").Items.Cast<string>()));
+            }
+        }
+    }
+
+    [Collection("ReportControl")]
     public class PickerTests : WithoutFormsContext
     {
         [Fact]

@@ -162,15 +162,15 @@ namespace CalreBex.ReportControl.Mirenix
         }
 
         /// <summary>
-        /// Lot choices are limited to the current series and style, but the "selected" flag below
-        /// is set by style alone.
+        /// Lot choices are limited to the current series (any series while it is blank) and style,
+        /// but the "selected" flag below is set by style alone.
         /// </summary>
         private void cmbStyle_SelectedValueChanged(object sender, EventArgs e)
         {
             list_lotNo.Clear();
             for (int i = 0; i < dtLoad.Rows.Count; i++)
             {
-                if (!list_lotNo.Contains(dtLoad.Rows[i]["lotNo"].ToString()) && dtLoad.Rows[i]["memo"].ToString() == this.cmbMemo.Text && dtLoad.Rows[i]["styleName"].ToString() == cmbStyle.Text)
+                if (!list_lotNo.Contains(dtLoad.Rows[i]["lotNo"].ToString()) && (this.cmbMemo.Text == "" || dtLoad.Rows[i]["memo"].ToString() == this.cmbMemo.Text) && dtLoad.Rows[i]["styleName"].ToString() == cmbStyle.Text)
                 { list_lotNo.Add(dtLoad.Rows[i]["lotNo"].ToString()); }
             }
             cmbLotNo.Items.Clear();

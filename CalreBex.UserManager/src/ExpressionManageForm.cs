@@ -306,8 +306,9 @@ namespace CalreBex.UserManager
                 }
                 // Removes the trailing " or " (4 characters). For example, "R:A or I:bob or " has
                 // length 16, so 4 characters are removed from index 12, giving "R:A or I:bob".
+                // CheckedItems also counts Indeterminate users, so strRule can stay empty: "I:?".
                 int length = strRule.Length - 4;
-                return strRule.Remove(length, 4);
+                return length < 0 ? "I:?" : strRule.Remove(length, 4);
             }
         }
         /// <summary>

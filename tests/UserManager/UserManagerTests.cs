@@ -139,6 +139,13 @@ namespace Tests.UserManager
                     Driving(() => tabs.SelectedIndex = 0, Enumerable.Repeat(Ok, warnings).ToArray());
                     Assert.Equal(c[0] + " " + (warnings > 0 ? "Unchecked|Unchecked" : c[1]), c[0] + " " + granted());
                 }
+                // A role unchecked with the Space key (no SelectedIndexChanged) leaves its users Indeterminate.
+                tabs.SelectedIndex = 1;
+                text.Text = "R:管理员";
+                tabs.SelectedIndex = 0;
+                roles.SetItemChecked(roles.Items.IndexOf("管理员"), false);
+                tabs.SelectedIndex = 1;
+                Assert.Equal("I:?", text.Text);
             }
         }
 

@@ -65,7 +65,7 @@ namespace agent
                 string host = client.Endpoint.ListenUri.Host;
                 string uri = client.Endpoint.ListenUri.ToString();
                 // Only the scheme and host are swapped, so the port, path and query of the
-                // ProductPlan endpoint are kept; a configured address that lacks a port keeps the
+                // UpDownLoad endpoint are kept; a configured address that lacks a port keeps the
                 // original one.
                 uri = uri.Replace("http://" + host, "http://" + ip);
                 client.Close();

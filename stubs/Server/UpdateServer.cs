@@ -94,15 +94,19 @@ namespace ServerStandIn
             return Directory.GetFiles(Updata, name, SearchOption.AllDirectories).FirstOrDefault(f => HashHelper.ComputeMD5(f) == md5);
         }
 
-        /// <summary>The file as the only entry of a zip, under its own name.</summary>
+        /// <summary>The file as the only entry of a zip, under its own name and time, so the same file zips to the same bytes.</summary>
         private static byte[] Zipped(string file)
         {
             using (MemoryStream zip = new MemoryStream())
             {
                 using (ZipArchive archive = new ZipArchive(zip, ZipArchiveMode.Create, true))
-                using (Stream entry = archive.CreateEntry(Path.GetFileName(file)).Open())
-                using (Stream content = File.OpenRead(file))
-                    content.CopyTo(entry);
+                {
+                    ZipArchiveEntry named = archive.CreateEntry(Path.GetFileName(file));
+                    named.LastWriteTime = File.GetLastWriteTime(file);
+                    using (Stream entry = named.Open())
+                    using (Stream content = File.OpenRead(file))
+                        content.CopyTo(entry);
+                }
                 return zip.ToArray();
             }
         }

@@ -1208,8 +1208,8 @@ namespace workFlow
        
         /// <summary>
         /// Runs on a serial-port worker thread, not the UI thread. It reads one line and closes the
-        /// port. At the end it reopens the port on every event, including events with no characters
-        /// and lines of the wrong length.
+        /// port. At the end it reopens the port if it is closed, also after lines of the wrong length;
+        /// an event with no characters leaves the open port as it is.
         /// </summary>
         private void SerialPort_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {

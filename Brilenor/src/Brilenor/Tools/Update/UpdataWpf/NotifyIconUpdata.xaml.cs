@@ -178,108 +178,114 @@ namespace Brilenor.Tools.Update.UpdataWpf
         private void OnTimedEvent(object source, System.Timers.ElapsedEventArgs e)
         {
             HeartPulseTime.Stop();
-            string ClientMd5 = m_DataLayer.GetMd5(companyCode, programCode, TerminalId);
-
-            UpdataNewFileByNameDataSet_dl ds;
-
-            if (File.Exists(downloadpath + "\\VersionsData.xml") == false)
+            try
             {
-                LastUpdataFile dsMust = new LastUpdataFile();
-                LastUpdataFile dtMust = m_DataLayer.GetUpdataMustFileByIDDataSet(companyCode, programCode, TerminalId);
+                string ClientMd5 = m_DataLayer.GetMd5(companyCode, programCode, TerminalId);
 
-                if (dtMust != null)
+                UpdataNewFileByNameDataSet_dl ds;
+
+                if (File.Exists(downloadpath + "\\VersionsData.xml") == false)
                 {
-                    dsMust.Clear();
-                    dsMust.Merge(dtMust);
-                }
+                    LastUpdataFile dsMust = new LastUpdataFile();
+                    LastUpdataFile dtMust = m_DataLayer.GetUpdataMustFileByIDDataSet(companyCode, programCode, TerminalId);
 
-                CreateXmlFile(dsMust.dtLastUpData, downloadpath);
-            }
-
-
-            ds = ReadXmlFile(downloadpath);
-
-            DataView dv = new DataView(ds.NewFileTable);
-
-            dv.Sort = ds.NewFileTable.FileDirColumn.ColumnName + "," + ds.NewFileTable.FileNamesColumn.ColumnName + " ASC ";
-
-            string serteset = "";
-            foreach (DataRowView drv in dv)
-            {
-                UpdataNewFileByNameDataSet_dl.NewFileTableRow fileDR = drv.Row as UpdataNewFileByNameDataSet_dl.NewFileTableRow;
-
-                if (!fileDR.IsFileDirNull() && fileDR.FileDir.Length>=5 && fileDR.FileDir.ToLower().Substring(0,5)=="\\data")
-                {
-                    continue;
-                }
-                String DownApplyFilePath = downloadpath + fileDR.FileDir + "\\" + fileDR.FileNames;
-
-                if (File.Exists(DownApplyFilePath))
-                {
-
-                    string tempfilemd5 = HashHelper.ComputeMD5(DownApplyFilePath);
-
-                    if (tempfilemd5 == fileDR.Verify)
+                    if (dtMust != null)
                     {
-                        serteset += fileDR.FileNames + "\t" + fileDR.Verify + "\t" + fileDR.FileDir + "\n";
+                        dsMust.Clear();
+                        dsMust.Merge(dtMust);
+                    }
+
+                    CreateXmlFile(dsMust.dtLastUpData, downloadpath);
+                }
+
+
+                ds = ReadXmlFile(downloadpath);
+
+                DataView dv = new DataView(ds.NewFileTable);
+
+                dv.Sort = ds.NewFileTable.FileDirColumn.ColumnName + "," + ds.NewFileTable.FileNamesColumn.ColumnName + " ASC ";
+
+                string serteset = "";
+                foreach (DataRowView drv in dv)
+                {
+                    UpdataNewFileByNameDataSet_dl.NewFileTableRow fileDR = drv.Row as UpdataNewFileByNameDataSet_dl.NewFileTableRow;
+
+                    if (!fileDR.IsFileDirNull() && fileDR.FileDir.Length>=5 && fileDR.FileDir.ToLower().Substring(0,5)=="\\data")
+                    {
+                        continue;
+                    }
+                    String DownApplyFilePath = downloadpath + fileDR.FileDir + "\\" + fileDR.FileNames;
+
+                    if (File.Exists(DownApplyFilePath))
+                    {
+
+                        string tempfilemd5 = HashHelper.ComputeMD5(DownApplyFilePath);
+
+                        if (tempfilemd5 == fileDR.Verify)
+                        {
+                            serteset += fileDR.FileNames + "\t" + fileDR.Verify + "\t" + fileDR.FileDir + "\n";
+                        }
+                        else
+                        {
+                            serteset = "";
+                            break;
+                        }
+
                     }
                     else
                     {
                         serteset = "";
                         break;
                     }
+                }
 
+                string newMd5 = "";
+                if ((serteset ?? "") != "")
+                    newMd5 = HashHelper.ComputeMD5FromString(serteset);
+
+                if (newMd5 == "" || newMd5 != ClientMd5)
+                {
+                    if (CheckIsDownload(DownloadTable))
+                    {
+                        UpdataFile(companyCode, historypath, downloadpath);
+                        DownloadTable = new DataTable();
+                        CheckFiring(true);
+                    }
+                }      
+                SetVersions();
+
+                string terminalMessage = "";
+                m_DataLayer.SelectProgramUpdateDataSet(companyCode, programCode, out terminalMessage, TerminalId);
+
+                if ((terminalMessage ?? "") != "")
+                {
+                    ShowMessage(terminalMessage);
                 }
                 else
                 {
-                    serteset = "";
-                    break;
+
+
+                    int checkReturn = 0;
+                    m_DataLayer.CheckVersion(companyCode, programCode, FileVersion, ServiceTerminals, out checkReturn);
+
+                    if (checkReturn == 1)
+                    {
+                        ShowMessage("服务正在更新中，请尽快保存并关闭。待更新完成后再运行");
+                    }
+                    else if (checkReturn == 2)
+                    {
+                        ShowMessage("服务有更新");
+                    }
+                    else if (checkReturn == 3)
+                    {
+                        ShowMessage("版本不正确");
+                    }
                 }
             }
-
-            string newMd5 = "";
-            if ((serteset ?? "") != "")
-                newMd5 = HashHelper.ComputeMD5FromString(serteset);
-
-            if (newMd5 == "" || newMd5 != ClientMd5)
+            finally
             {
-                if (CheckIsDownload(DownloadTable))
-                {
-                    UpdataFile(companyCode, historypath, downloadpath);
-                    DownloadTable = new DataTable();
-                    CheckFiring(true);
-                }
-            }      
-            SetVersions();
-
-            string terminalMessage = "";
-            m_DataLayer.SelectProgramUpdateDataSet(companyCode, programCode, out terminalMessage, TerminalId);
-
-            if ((terminalMessage ?? "") != "")
-            {
-                ShowMessage(terminalMessage);
+                HeartPulseTime.Start();
             }
-            else
-            {
-
-
-                int checkReturn = 0;
-                m_DataLayer.CheckVersion(companyCode, programCode, FileVersion, ServiceTerminals, out checkReturn);
-
-                if (checkReturn == 1)
-                {
-                    ShowMessage("服务正在更新中，请尽快保存并关闭。待更新完成后再运行");
-                }
-                else if (checkReturn == 2)
-                {
-                    ShowMessage("服务有更新");
-                }
-                else if (checkReturn == 3)
-                {
-                    ShowMessage("版本不正确");
-                }
-            }
-            HeartPulseTime.Start();
         }
 
         private void UpdataFile(string companyCode, string historypath, string downloadpath)

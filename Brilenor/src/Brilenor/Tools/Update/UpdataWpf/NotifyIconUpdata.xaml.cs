@@ -171,9 +171,15 @@ namespace Brilenor.Tools.Update.UpdataWpf
         void CheckFiringTime_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
         {
             CheckFiringTime.Stop();
-            if (!isAssist)
-                CheckFiring(false);
-            CheckFiringTime.Start();
+            try
+            {
+                if (!isAssist)
+                    CheckFiring(false);
+            }
+            finally
+            {
+                CheckFiringTime.Start();
+            }
         }
         private void OnTimedEvent(object source, System.Timers.ElapsedEventArgs e)
         {

@@ -646,9 +646,13 @@ namespace Brilenor.Tools.Update.UpdataWpf
                 HistoryResultRow = -1;
             }
 
-            _alAllFolder.Clear();
-            getAllFolder(Sourcepath);
-            string[] PathArr = (string[])_alAllFolder.ToArray(typeof(string));
+            string[] PathArr;
+            lock (_alAllFolder)
+            {
+                _alAllFolder.Clear();
+                getAllFolder(Sourcepath);
+                PathArr = (string[])_alAllFolder.ToArray(typeof(string));
+            }
 
             SourceVersions = SourceVersions + 1;
             foreach (string item in PathArr)
@@ -811,9 +815,13 @@ namespace Brilenor.Tools.Update.UpdataWpf
             }
 
 
-            _alAllFolder.Clear();
-            getAllFolder(downloadpath);
-            string[] PathArr = (string[])_alAllFolder.ToArray(typeof(string));
+            string[] PathArr;
+            lock (_alAllFolder)
+            {
+                _alAllFolder.Clear();
+                getAllFolder(downloadpath);
+                PathArr = (string[])_alAllFolder.ToArray(typeof(string));
+            }
 
             foreach (string item in PathArr)
             {
@@ -1445,9 +1453,13 @@ namespace Brilenor.Tools.Update.UpdataWpf
 
             }
 
-            _alAllFolder.Clear();
-            getAllFolder(downloadpath);
-            string[] PathArr = (string[])_alAllFolder.ToArray(typeof(string));
+            string[] PathArr;
+            lock (_alAllFolder)
+            {
+                _alAllFolder.Clear();
+                getAllFolder(downloadpath);
+                PathArr = (string[])_alAllFolder.ToArray(typeof(string));
+            }
 
             DownloadTable.Clear();
             LastUpdataFile dsMust = new LastUpdataFile();

@@ -68,11 +68,11 @@ namespace Tests.HR
             t.Columns.Add("Day", typeof(DateTime));
             t.Rows.Add("kept", new DateTime(2024, 1, 2, 3, 4, 5));
             t.Rows.Add("old", DBNull.Value);
-            t.Rows.Add("gone", DBNull.Value);
+            t.Rows.Add("<gone>", DBNull.Value);
             t.AcceptChanges();
             t.Rows[1]["Name"] = "a,b(c)";
             t.Rows[2].Delete();
-            t.Rows.Add("new?", DBNull.Value);
+            t.Rows.Add("\"new?\"", DBNull.Value);
             // Under Mono a ScriptItem cannot be built (its views hold WPF controls); the method reads no field of it.
             var toXml = (Func<DataTable, string>)Delegate.CreateDelegate(typeof(Func<DataTable, string>), null,
                 typeof(ScriptItem).GetMethod("DataTableToXml", BindingFlags.NonPublic | BindingFlags.Instance));
@@ -82,8 +82,8 @@ namespace Tests.HR
                 "<ROW Name=\"kept\"  Day=\"2024-01-02 03:04:05\"  RowState=\"1\" ></ROW>",
                 "<ROW Name=\"old\"  RowState=\"2\" ></ROW>",
                 "<ROW Name=\"a，b（c）\"  RowState=\"1\" ></ROW>",
-                "<ROW Name=\"gone\"  RowState=\"2\" ></ROW>",
-                "<ROW Name=\"new？\"  RowState=\"1\" ></ROW>",
+                "<ROW Name=\"＜gone＞\"  RowState=\"2\" ></ROW>",
+                "<ROW Name=\"＂new？＂\"  RowState=\"1\" ></ROW>",
                 "</ROOT>",
             }, toXml(t).Split(new[] { "\r\n", "\n" }, StringSplitOptions.RemoveEmptyEntries));
         }

@@ -692,12 +692,12 @@ namespace HR.ConfigReport
                         {
                             if (dr[dataColumnsIndex, DataRowVersion.Original] != DBNull.Value && dr[dataColumnsIndex, DataRowVersion.Original] != null)
                             {
-                                conStringOld += " " + dt.Columns[dataColumnsIndex].ColumnName + "=\"" + dr[dataColumnsIndex, DataRowVersion.Original].ToString() + "\" ";
+                                conStringOld += " " + dt.Columns[dataColumnsIndex].ColumnName + "=\"" + dr[dataColumnsIndex, DataRowVersion.Original].ToString().Replace('"', '＂').Replace('<', '＜').Replace('>', '＞') + "\" ";
                             }
                         }
                         if (dr.RowState != DataRowState.Deleted && dr[dataColumnsIndex] != DBNull.Value && dr[dataColumnsIndex] != null)
                         {
-                            conString += " " + dt.Columns[dataColumnsIndex].ColumnName + "=\"" + dr[dataColumnsIndex].ToString() + "\" ";
+                            conString += " " + dt.Columns[dataColumnsIndex].ColumnName + "=\"" + dr[dataColumnsIndex].ToString().Replace('"', '＂').Replace('<', '＜').Replace('>', '＞') + "\" ";
                         }
                     }
                 }
@@ -724,7 +724,7 @@ namespace HR.ConfigReport
             // Before this returns, the whole text has ? # & ! $ ( ) and , swapped for their
             // full-width forms. This includes the markup, so any value holding one of these
             // characters reaches the query changed, and the receiving side must expect the
-            // full-width forms.
+            // full-width forms. Quotes and angle brackets in values were made full-width above.
             return sb.ToString();
         }
     }

@@ -49,7 +49,7 @@ namespace HR
             result.Merge(可能带父项的数据集);
             for (int i = result.dtWage_ConfigWage.Rows.Count - 1; i >= 0; i--)
             {
-                System.Data.DataRow[] __Rows = result.dtWage_ConfigWage.Select(
+                System.Data.DataRow[] __Rows = 可能带父项的数据集.dtWage_ConfigWage.Select(
                                                 result.dtWage_ConfigWage.parentIdColumn.ColumnName + "='" + result.dtWage_ConfigWage[i].ID + "'");
                 if (__Rows.Length > 0)
                 {

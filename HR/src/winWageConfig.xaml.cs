@@ -263,7 +263,8 @@ namespace HR
 
         private void ComboBox_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            txt_express.Text += " [" + cmb_Parameter.SelectedValue + "] ";
+            if (cmb_Parameter.SelectedValue != null)
+                txt_express.Text += " [" + cmb_Parameter.SelectedValue + "] ";
         }
 
     }

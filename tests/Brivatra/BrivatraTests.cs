@@ -69,6 +69,18 @@ namespace Tests.Brivatra
             Assert.Equal(DBNull.Value, strict.Rows[0]["Qty"]);
         }
 
+        // excelOperate.ReadLine reads the sheet chosen with setCurWorkSheet, not the active one (AddSheet's new sheet).
+        [Fact]
+        public void ExcelReadLineReadsTheChosenSheet()
+        {
+            var excel = new excelOperate();
+            excel.AddSheet("active");
+            excel.GetSheetByName("Sheet1").Cells[1, 2] = "x";
+
+            Assert.True(excel.setCurWorkSheet(2));
+            Assert.Equal(new[] { "", "x" }, excel.ReadLine(1, 1, 2));
+        }
+
         // The report windows add their rate columns over the still empty typed tables in Window_Loaded, then group by
         // the columns their check boxes name and sum their SumList.
         [Fact]

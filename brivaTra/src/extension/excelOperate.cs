@@ -101,8 +101,8 @@ namespace extension
         {
             get
             {
-                // Set by setCurWorkSheet and cleared by ClearCurWorkSheet. ReadCurSheet uses
-                // currentSheet, so it should only be called while this is true.
+                // Set by setCurWorkSheet and cleared by ClearCurWorkSheet. ReadCurSheet and
+                // ReadLine use currentSheet, so they should only be called while this is true.
                 if (currentSheet != null)
                 {
                     return true;
@@ -171,9 +171,9 @@ namespace extension
             // array is returned.
             for (int i = bColIndex; i <= eColIndex; i++)
             {
-                // Cells is taken from the application, so this reads the active sheet, not
-                // currentSheet. Text is the cell's displayed text, as formatted on screen.
-                string cell = m_excel.Cells[rowIndex, i].Text;
+                // Reads currentSheet, the sheet chosen with setCurWorkSheet. Text is the cell's
+                // displayed text, as formatted on screen.
+                string cell = currentSheet.Cells[rowIndex, i].Text;
                 lst.Add(cell);
             }
             return lst.ToArray();

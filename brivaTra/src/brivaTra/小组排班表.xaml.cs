@@ -22,8 +22,8 @@ namespace brivaTra {
 		public bool IsSelected组名View_CurrentRow = false;
 		private extension.ProductPlanDataAccessSrv.ds班次设置.dt排班明细Row 排班明细View_CurrentRow; // 当前行。
 		private extension.ProductPlanDataAccessSrv.ds小组排班表.dt小组排班表Row 小组排班表View_CurrentRow; // 当前行。
-		public extension.ProductPlanDataAccessSrv.ds班次设置.dt班次设置Row[] Select班次设置View_CurrentRows;
-		public bool IsSelected班次设置View_CurrentRow = false;
+		public extension.ProductPlanDataAccessSrv.ds小组排班表.dt小组排班表Row[] Select小组排班表View_CurrentRows;
+		public bool IsSelected小组排班表View_CurrentRow = false;
 		private DataView 班次设置View_ViewVar;
 		private DataView 组名View_ViewVar;
 		private DataView 小组排班表View_ViewVar;
@@ -327,8 +327,8 @@ namespace brivaTra {
 			{
 				list.Add(iView.Row);
 			}
-			this.Select班次设置View_CurrentRows = (extension.ProductPlanDataAccessSrv.ds班次设置.dt班次设置Row[])(list.ToArray(typeof(extension.ProductPlanDataAccessSrv.ds班次设置.dt班次设置Row)));
-			this.IsSelected班次设置View_CurrentRow = true;
+			this.Select小组排班表View_CurrentRows = (extension.ProductPlanDataAccessSrv.ds小组排班表.dt小组排班表Row[])(list.ToArray(typeof(extension.ProductPlanDataAccessSrv.ds小组排班表.dt小组排班表Row)));
+			this.IsSelected小组排班表View_CurrentRow = true;
 		}
 		private void 视图3_btnImport_OK_Click(object sender, RoutedEventArgs e)
 		{
@@ -338,8 +338,8 @@ namespace brivaTra {
 			{
 				list.Add(iView.Row);
 			}
-			this.Select班次设置View_CurrentRows = (extension.ProductPlanDataAccessSrv.ds班次设置.dt班次设置Row[])(list.ToArray(typeof(extension.ProductPlanDataAccessSrv.ds班次设置.dt班次设置Row)));
-			this.IsSelected班次设置View_CurrentRow = true;
+			this.Select小组排班表View_CurrentRows = (extension.ProductPlanDataAccessSrv.ds小组排班表.dt小组排班表Row[])(list.ToArray(typeof(extension.ProductPlanDataAccessSrv.ds小组排班表.dt小组排班表Row)));
+			this.IsSelected小组排班表View_CurrentRow = true;
 			this.Close();
 		}
 		

@@ -2756,7 +2756,10 @@ namespace brivaTra
                 for (i = nowDataSet.productBillProcess.Count - 1; i >= 0; i--)
                 {
                     delRow = (ds生产订单生产功能.productBillProcessRow)nowDataSet.productBillProcess[i];
-                    delRow.Delete();
+                    if (delRow.RowState != DataRowState.Deleted)
+                    {
+                        delRow.Delete();
+                    }
                 }
                 foreach (ds生产订单生产功能.productBillProcessRow row in newApp.byId.productBillProcess)
                 {

@@ -3098,7 +3098,10 @@ namespace brivaTra
             {
                 for (int i = nowDataSet.productBillProcess.Count - 1; i >= 0; i--)
                 {
-                    nowDataSet.productBillProcess[i].Delete();
+                    if (nowDataSet.productBillProcess[i].RowState != DataRowState.Deleted)
+                    {
+                        nowDataSet.productBillProcess[i].Delete();
+                    }
                 }
                 foreach (ds生产订单生产功能.productBillProcessRow dr in dlg.byId.productBillProcess)
                 {

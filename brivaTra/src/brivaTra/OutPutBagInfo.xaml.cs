@@ -93,6 +93,11 @@ namespace brivaTra
                 MessageBox.Show("目前还没有数据，这样的导出没有意义");
                 return;
             }
+            if (_ProductBillRow == null)
+            {
+                MessageBox.Show("制单号为空或不存在");
+                return;
+            }
             SaveFileDialog dialog = new SaveFileDialog();
             dialog.Filter = "Excel文件 | *.xls";
             dialog.FileName = txt_Title.Text;//设置默认的文件名
@@ -384,6 +389,11 @@ namespace brivaTra
 
         private void btn_SelectData_Click(object sender, RoutedEventArgs e)
         {
+            if (_ProductBillRow == null)
+            {
+                MessageBox.Show("制单号为空或不存在");
+                return;
+            }
             int int_BomId = -1;
             int int_ProcessId = -1;
             if (cb_Type.SelectedValue != null)

@@ -2444,7 +2444,10 @@ namespace brivaTra
                     for (i = nowDataSet.productBillProcess.Count - 1; i >= 0; i--)
                     {
                         delRow = (ds生产订单生产功能.productBillProcessRow)nowDataSet.productBillProcess[i];
-                        delRow.Delete();
+                        if (delRow.RowState != DataRowState.Deleted)
+                        {
+                            delRow.Delete();
+                        }
                     }
                     System.Collections.SortedList sortArray = new System.Collections.SortedList();
                     foreach (StyleNoCollection.productBillProcessRow item in newsty.productBillProcess)

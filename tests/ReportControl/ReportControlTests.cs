@@ -147,6 +147,36 @@ namespace Tests.ReportControl
         {
             Assert.Equal(DateTime.Parse(end), wd.seekEnd(DateTime.Parse(start), hours));
         }
+
+        // Runs recalculate on group G1's jobs (sequence, hours; each starting 8 Jan 08:00) as the stand-in's work group
+        // plan, and gives the saved jobs as "sequence start".
+        private string Saved(Func<WorkingDateInfo, bool> recalculate, params double[][] jobs)
+        {
+            var kept = (System.Collections.Generic.Dictionary<string, DataSet>)typeof(Responder).GetField("kept", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            DataSet plan = new DataSet();
+            plan.Tables.Add("dtWorkGroup").Columns.Add("workGroupID", typeof(int));
+            plan.Tables[0].Columns.Add("workGroupNo");
+            plan.Tables[0].Rows.Add(1, "G1");
+            DataTable order = plan.Tables.Add("dtWorkGroupJobOrder");
+            foreach (string c in "id workGroupID sequenceInGroup rowState".Split(' ')) order.Columns.Add(c, typeof(int));
+            order.Columns.Add("workGroupNo");
+            order.Columns.Add("hoursNeed", typeof(double));
+            order.Columns.Add("startPoint", typeof(DateTime));
+            foreach (double[] job in jobs) order.Rows.Add(job[0], 1, job[0], 0, "G1", job[1], new DateTime(2024, 1, 8, 8, 0, 0));
+            lock (kept) { kept["WorkGroupPlan"] = plan; kept.Remove("updateWorkGroupPlan"); }
+
+            System.Threading.Tasks.Task<bool> run = System.Threading.Tasks.Task.Run(() => recalculate(wd));
+            Assert.True(run.Wait(20000) && run.Result);
+            return string.Join(",", kept["updateWorkGroupPlan"].Tables[0].Select("", "sequenceInGroup").Select(r => r["sequenceInGroup"] + " " + ((DateTime)r["startPoint"]).ToString("MM-dd HH:mm")));
+        }
+
+        [Fact]
+        public void A_gap_in_a_groups_sequence_is_passed_over_and_the_next_job_starts_where_the_last_one_ends()
+        {
+            double[][] jobs = { new double[] { 1, 3 }, new double[] { 3, 3 }, new double[] { 5, 1 } };
+            Assert.Equal("1 01-08 08:00,3 01-08 11:00,5 01-08 15:00", Saved(w => w.recalculateWorkGroupPlan(), jobs));
+            Assert.Equal("1 01-09 08:00,3 01-09 11:00,5 01-09 15:00", Saved(w => w.recalculateWorkGroupPlan_ByNewPoin(1, new DateTime(2024, 1, 9, 8, 0, 0)), jobs));
+        }
     }
 
     [Collection("ReportControl")]

@@ -438,20 +438,20 @@ namespace CalreBex.ReportControl.Mirenix
                 {
                     //WHILE LOOP
 
-                    int sequenceInGroupBegin = System.Convert.ToInt32(dt.Rows[1]["sequenceInGroup"]);
+                    int sequenceInGroupBegin = System.Convert.ToInt32(dt.Rows[0]["sequenceInGroup"]) + 1;
                     int sequenceInGroupEnd = System.Convert.ToInt32(dt.Rows[dt.Rows.Count - 1]["sequenceInGroup"]);
                     DateTime startPoint = System.DateTime.Parse("1900-1-1");
                     double hoursNeed = -1;
-                    // Walks the sequence numbers one by one. If a number is missing in this group,
-                    // the search below never advances sequenceInGroupBegin and the loop does not
-                    // end.
+                    DateTime preEnd = System.DateTime.Parse("1900-1-1");
+                    // Walks the sequence numbers one by one from the one after the group's first
+                    // job. A number missing in this group is passed over, and preEnd is kept, so
+                    // the job after the gap starts at the end of the last job before it.
                     while (sequenceInGroupBegin < (sequenceInGroupEnd + 1))
                     {
                         //先从dtWorkGroupJobOrder中筛选出上一项
-                        DateTime preEnd = System.DateTime.Parse("1900-1-1");
                         // Has no break, so if two rows share the previous sequence number, the
-                        // last one found wins. A job that has no predecessor gets preEnd, which is
-                        // the 1900-1-1 sentinel.
+                        // last one found wins. When no job has the previous number, preEnd keeps
+                        // the end of the last job found.
                         for (int j = 0; j < dtY.Rows.Count; j++)
                         {
                             if ((System.Convert.ToInt32(dtY.Rows[j]["sequenceInGroup"]) == (sequenceInGroupBegin - 1)) && (System.Convert.ToInt32(dtY.Rows[j]["workGroupID"]) == selectedWorkGgroupID))
@@ -470,10 +470,10 @@ namespace CalreBex.ReportControl.Mirenix
                                 // step reads this updated value as its predecessor. This keeps the
                                 // changes chained down the sequence.
                                 dtY.Rows[j]["startPoint"] = preEnd;
-                                sequenceInGroupBegin++;
                                 break;
                             }
                         }
+                        sequenceInGroupBegin++;
                     }
                     //WHILE LOOP
 
@@ -556,10 +556,12 @@ namespace CalreBex.ReportControl.Mirenix
                 //WHILE LOOP
                 DateTime startPoint = System.DateTime.Parse("1900-1-1");
                 double hoursNeed = -1;
+                // A sequence number missing in the group is passed over; preEnd is kept, so the
+                // job after the gap starts at the end of the last job before it.
+                DateTime preEnd = System.DateTime.Parse("1900-1-1");
                 while (sequenceBegin < syequenceEnd + 1)
                 {
                     //先从dtWorkGroupJobOrder中筛选出上一项
-                    DateTime preEnd = System.DateTime.Parse("1900-1-1");
                     for (int j = 0; j < dtY.Rows.Count; j++)
                     {
                         if ((System.Convert.ToInt32(dtY.Rows[j]["sequenceInGroup"]) == (sequenceBegin - 1)) && (System.Convert.ToInt32(dtY.Rows[j]["workGroupID"]) == updatedWorkGroupID))
@@ -577,10 +579,10 @@ namespace CalreBex.ReportControl.Mirenix
                         {
                             dtY.Rows[j]["startPoint"] = preEnd;
                             dtY.Rows[j]["rowState"] = 1;
-                            sequenceBegin++;
                             break;
                         }
                     }
+                    sequenceBegin++;
                 }
                 //WHILE LOOP
             }

@@ -177,6 +177,12 @@ namespace Tests.ReportControl
             Assert.Equal("1 01-08 08:00,3 01-08 11:00,5 01-08 15:00", Saved(w => w.recalculateWorkGroupPlan(), jobs));
             Assert.Equal("1 01-09 08:00,3 01-09 11:00,5 01-09 15:00", Saved(w => w.recalculateWorkGroupPlan_ByNewPoin(1, new DateTime(2024, 1, 9, 8, 0, 0)), jobs));
         }
+
+        [Fact]
+        public void Moving_the_first_of_two_jobs_moves_the_second_after_it()
+        {
+            Assert.Equal("1 01-09 08:00,2 01-09 11:00", Saved(w => w.recalculateWorkGroupPlan_ByNewPoin(1, new DateTime(2024, 1, 9, 8, 0, 0)), new double[] { 1, 3 }, new double[] { 2, 3 }));
+        }
     }
 
     [Collection("ReportControl")]

@@ -549,9 +549,8 @@ namespace CalreBex.ReportControl.Mirenix
             dv.Sort = "sequenceInGroup";
             DataTable dt = dv.ToTable();
             syequenceEnd = System.Convert.ToInt32(dt.Rows[dt.Rows.Count - 1]["sequenceInGroup"]);
-            // The chain is recomputed only when the group holds more than two jobs, so a group of
-            // exactly two keeps its second job's old start.
-            if (dt.Rows.Count > 2)
+            // The chain is recomputed when the group holds more than one job.
+            if (dt.Rows.Count > 1)
             {
                 //WHILE LOOP
                 DateTime startPoint = System.DateTime.Parse("1900-1-1");

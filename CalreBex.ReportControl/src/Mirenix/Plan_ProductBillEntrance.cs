@@ -429,9 +429,7 @@ namespace CalreBex.ReportControl.Mirenix
                 {
                     startPoint = Convert.ToDateTime(dtTemp.Rows[i]["startPoint"]);
                     quantity_Planeed = Convert.ToInt32(dtTemp.Rows[i]["quantity_planned"]);
-                    // hoursNeed goes through Convert.ToInt32, so fractional hours are rounded to a
-                    // whole number.
-                    hoursNeed = Convert.ToInt32(dtTemp.Rows[i]["hoursNeed"]);
+                    hoursNeed = Convert.ToDouble(dtTemp.Rows[i]["hoursNeed"]);
                 }
                 catch { }
 

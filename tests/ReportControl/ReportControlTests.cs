@@ -421,6 +421,23 @@ namespace Tests.ReportControl
                 Assert.Equal("L2,L3", string.Join(",", Ui.Find<System.Windows.Forms.ComboBox>(form, "cmbLotNo").Items.Cast<string>()));
             }
         }
+
+        [Fact]
+        public void A_group_plan_under_an_hour_is_scheduled_on_its_day()
+        {
+            using (var form = new CalreBex.ReportControl.Mirenix.Plan_ProductBillEntrance())
+            {
+                DataTable plan = new DataTable();
+                plan.Columns.Add("startPoint", typeof(DateTime));
+                plan.Columns.Add("quantity_planned", typeof(int));
+                plan.Columns.Add("hoursNeed", typeof(double));
+                plan.Rows.Add(DateTime.Today.AddHours(8), 10, 0.4);
+
+                form.GetType().GetMethod("reloadData_Schedule_Group", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { plan, 1 });
+
+                Assert.Equal("10 _100%", plan.Rows[0][3]);
+            }
+        }
     }
 
     [Collection("ReportControl")]

@@ -497,7 +497,7 @@ namespace CalreBex.ReportControl.Mirenix
                     {
                         startPoint = Convert.ToDateTime(dt.Rows[i]["startPoint"]);
                         quantity_Planeed = Convert.ToInt32(dt.Rows[i]["quantity_planned"]);
-                        hoursNeed = Convert.ToInt32(dt.Rows[i]["hoursNeed"]);
+                        hoursNeed = Convert.ToDouble(dt.Rows[i]["hoursNeed"]);
                     }
                     catch { }
 

@@ -438,6 +438,17 @@ namespace Tests.ReportControl
                 Assert.Equal("10 _100%", plan.Rows[0][3]);
             }
         }
+
+        [Fact]
+        public void A_day_count_that_is_no_number_is_asked_for_again()
+        {
+            using (var form = new CalreBex.ReportControl.Mirenix.Plan_ProductBillEntrance())
+            {
+                Ui.Find<TextBox>(form, "txbDatesToShow").Text = "";
+
+                Ui.Answering(() => Ui.Click(form, "btnInquerySchedule_Click"));
+            }
+        }
     }
 
     [Collection("ReportControl")]

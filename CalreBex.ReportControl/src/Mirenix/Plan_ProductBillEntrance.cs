@@ -651,9 +651,13 @@ namespace CalreBex.ReportControl.Mirenix
 
         private void btnInquerySchedule_Click(object sender, EventArgs e)
         {
-            // A non-numeric day count throws here; the Enter handler on the same textbox catches
-            // it.
-            this.reloadData_Schedule(Convert.ToInt32(this.txbDatesToShow.Text));
+            int datesOfSchedule;
+            if (!int.TryParse(this.txbDatesToShow.Text, out datesOfSchedule))
+            {
+                MessageBox.Show("天数请输入整数");
+                return;
+            }
+            this.reloadData_Schedule(datesOfSchedule);
             this.clearDuplicate();
         }
 

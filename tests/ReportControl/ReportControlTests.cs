@@ -447,6 +447,7 @@ namespace Tests.ReportControl
                 Ui.Find<TextBox>(form, "txbDatesToShow").Text = "";
 
                 Ui.Answering(() => Ui.Click(form, "btnInquerySchedule_Click"));
+                Ui.Answering(() => Ui.Click(form, "btnGroupSchedule_Click"));
             }
         }
     }

@@ -713,6 +713,12 @@ namespace CalreBex.ReportControl.Mirenix
 
         private void btnGroupSchedule_Click(object sender, EventArgs e)
         {
+            int datesOfSchedule;
+            if (!int.TryParse(this.txbDatesToShow.Text, out datesOfSchedule))
+            {
+                MessageBox.Show("天数请输入整数");
+                return;
+            }
             // The start-point command is shown once the group view is loaded, because it reads
             // that view's "startPoint" and "id" columns. It stays visible after switching to other
             // views.
@@ -722,7 +728,7 @@ namespace CalreBex.ReportControl.Mirenix
             { workgroupStr = ""; }
                 
             DataTable data = m_rportDataLayer.getProductBillworkGroupSchedule(workgroupStr);
-            DataTable dt = reloadData_Schedule_Group(data, Convert.ToInt32(this.txbDatesToShow.Text));
+            DataTable dt = reloadData_Schedule_Group(data, datesOfSchedule);
             dataGridView1.DataSource = dt;
             dataGridView1.Columns["workGroupNo"].HeaderText = "组别";
             dataGridView1.Columns["quantity_planned"].HeaderText = "组数量";

@@ -56,6 +56,7 @@ namespace CalreBex.ReportControl
             set
             {
                 groupID = value;
+                comGroup.SelectedValue = value;
             }
         }
 
@@ -94,9 +95,11 @@ namespace CalreBex.ReportControl
 
             // Both handlers are attached to TextChanged, not SelectedIndexChanged. They run on
             // typed text too, and only after the binding and the -1 resets above, so the initial
-            // load raises no notification.
+            // load raises no notification unless a group was set before it.
             comLine.TextChanged += new EventHandler(comLine_SelectedIndexChanged);
             comGroup.TextChanged += new EventHandler(comGroup_SelectedIndexChanged);
+            // A group set through GroupID before the load is selected now that the list is filled.
+            comGroup.SelectedValue = groupID;
         }
 
         private void comLine_SelectedIndexChanged(object sender, EventArgs e)

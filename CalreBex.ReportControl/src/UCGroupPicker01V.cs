@@ -66,6 +66,7 @@ namespace CalreBex.ReportControl
             set
             {
                 groupID = value;
+                comGroup.SelectedValue = value;
             }
         }
 
@@ -182,6 +183,8 @@ namespace CalreBex.ReportControl
             // user types.
             comLine.TextChanged += new EventHandler(comLine_SelectedIndexChanged);
             comGroup.TextChanged += new EventHandler(comGroup_SelectedIndexChanged);
+            // A group set through GroupID before this is selected now that the list is filled.
+            comGroup.SelectedValue = groupID;
         }
         /// <summary>
         /// 没有选择

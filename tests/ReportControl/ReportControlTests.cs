@@ -477,6 +477,20 @@ namespace Tests.ReportControl
         }
 
         [Fact]
+        public void UCGroupPicker_selects_the_group_set_through_GroupID_before_and_after_its_load()
+        {
+            UCGroupPicker picker = new UCGroupPicker { GroupID = 12 };
+            using (Ui.Host(picker))
+            {
+                System.Windows.Forms.ComboBox line = Ui.Find<System.Windows.Forms.ComboBox>(picker, "comLine");
+                Assert.Equal("12 G2 2", picker.GroupID + " " + picker.GroupName + " " + line.SelectedValue);
+
+                picker.GroupID = 10;
+                Assert.Equal("10 G1 1", picker.GroupID + " " + picker.GroupName + " " + line.SelectedValue);
+            }
+        }
+
+        [Fact]
         public void UcPbPicker_lists_the_bills_of_the_picked_style_and_gives_the_picked_bill()
         {
             UcPbPicker picker = new UcPbPicker();
